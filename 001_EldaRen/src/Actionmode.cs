@@ -82,13 +82,13 @@ namespace EldaRen
         {
             if (b)
             {
-                p1.BackgroundImage = Image.FromFile(@"..\..\Resources\selectc.png");
-                p2.BackgroundImage = Image.FromFile(@"..\..\Resources\selectc-p.png");
+                p1.BackgroundImage = Image.FromFile(NoticeTime.getresourcepath() + "selectc.png");
+                p2.BackgroundImage = Image.FromFile(NoticeTime.getresourcepath() + "selectc-p.png");
             }
             else
             {
-                p1.BackgroundImage = Image.FromFile(@"..\..\Resources\selectc-p.png");
-                p2.BackgroundImage = Image.FromFile(@"..\..\Resources\selectc.png");
+                p1.BackgroundImage = Image.FromFile(NoticeTime.getresourcepath() + "selectc-p.png");
+                p2.BackgroundImage = Image.FromFile(NoticeTime.getresourcepath() + "selectc.png");
             }
         }
 

@@ -31,4 +31,28 @@ namespace EldaRen {
         public void BindLanguageText() {
         }
     }
+    /// <summary>
+    /// Picks the language whose text file Language loads.
+    /// </summary>
+    public static class GlobalData {
+        /// <summary>
+        /// Code of the language file to load: "cn" loads text-cn.xml and "en" loads text-en.xml.
+        /// Set by getLocalLanguage.
+        /// </summary>
+        public static string SystemLanguage;
+        /// <summary>
+        /// Sets SystemLanguage. A language chosen in Setting (NoticeTime.iscustomedlang, with the
+        /// code in NoticeTime.cuslang) wins; otherwise the Windows display language decides:
+        /// "cn" for Chinese, "en" for any other.
+        /// </summary>
+        public static void getLocalLanguage() {
+            if (NoticeTime.iscustomedlang && !string.IsNullOrEmpty(NoticeTime.cuslang)) {
+                SystemLanguage = NoticeTime.cuslang;
+            } else if (System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "zh") {
+                SystemLanguage = "cn";
+            } else {
+                SystemLanguage = "en";
+            }
+        }
+    }
 }

@@ -18,8 +18,6 @@ namespace EldaRen
 
 
         #region ErrorChange
-        public delegate void ErrorChange(int errorcode);
-
         public static event ErrorChange ErrorChanged;
 
 
@@ -426,6 +424,7 @@ namespace EldaRen
                 case "DeskHeight":
                     lbl_deskheight.Text = hst["Num"].ToString();
                     nt.deskstatuschange(hst["Num"].ToString());
+                    MascotHeightChanged?.Invoke(hst["Num"].ToString());
                     break;
 
                 //桌子复位
@@ -465,6 +464,7 @@ namespace EldaRen
                 case "DeskError":
                     lbl_deskheight.Text = hst["Num"].ToString();
                     isnatural = false;
+                    ErrorChanged?.Invoke(hst, true);
                     break;
             }
         }
@@ -692,8 +692,6 @@ namespace EldaRen
             }
         }
 
-
-        public delegate void MascotHeightChange(double height);
 
         public static event MascotHeightChange MascotHeightChanged;
         #region 计时器相关

@@ -1,5 +1,3 @@
-using Dordemex.BLE.Model;
-using Dordemex.BLE.Model.Entities;
 using EldaRen.cuscontrols;
 using System;
 using System.Drawing;

@@ -11,15 +11,6 @@ namespace EldaRen
 
 
 
-        /// <summary>
-        /// 提醒窗口函数，运行提醒窗口
-        /// </summary>
-        public delegate void NoticeTimeChange(bool functionopen);
-
-        /// <summary>
-        /// 学者模式转换函数，将模式修改为FiftyFifty然后运行静坐提醒
-        /// </summary>
-        public delegate void CholeNoticeChange();
 
         #endregion
 

@@ -1,12 +1,9 @@
 using EldaRen.cuscontrols;
 using DraleNo;
-using DraleNo.Models;
-using DraleNo.Utils;
 using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using static EldaRen.DataReceive;
 using Timer = System.Windows.Forms.Timer;
 
 

@@ -759,5 +759,61 @@ namespace EldaRen
             // the key it is looked up by.
             con.Text = Language.DicLanguage[con.Name];
         }
+        private void tbx_heightstand_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            numberfilter(sender, e);
+        }
+        private void tbx_heightdown_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            numberfilter(sender, e);
+        }
+        private void tbx_limitup_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            numberfilter(sender, e);
+        }
+        private void tbx_limitdown_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            numberfilter(sender, e);
+        }
+        private void tbx_memorypos1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            numberfilter(sender, e);
+        }
+        private void tbx_memorypos2_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            numberfilter(sender, e);
+        }
+        private void tbx_memorypos3_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            numberfilter(sender, e);
+        }
+        private void tbx_memorypos4_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            numberfilter(sender, e);
+        }
+        /// <summary>
+        /// The filter of Notice's tbx_sitdivide: backspace, digits and at most one '.'.
+        /// </summary>
+        private void numberfilter(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8 && !((e.KeyChar >= 48) && (e.KeyChar <= 57)) && e.KeyChar != '.')
+            {
+                e.Handled = true;
+            }
+            if (e.KeyChar == '.' && ((TextBox)sender).Text.IndexOf('.') >= 0)
+            {
+                e.Handled = true;
+            }
+        }
+        private void panelEnhanced1_MouseDown(object sender, MouseEventArgs e)
+        {
+            ReleaseCapture();
+            SendMessage(this.Handle, 0x0112, 0xF012, 0);
+        }
+        private void panelEnhanced2_MouseDown(object sender, MouseEventArgs e)
+        {
+            ReleaseCapture();
+            SendMessage(this.Handle, 0x0112, 0xF012, 0);
+        }
     }
 }

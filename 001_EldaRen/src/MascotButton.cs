@@ -1,4 +1,3 @@
-using EldaRen.Login;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

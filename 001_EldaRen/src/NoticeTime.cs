@@ -115,14 +115,14 @@ namespace EldaRen
         public static string getresourcepath()
         {
             string path = string.Empty;
-            string[] ab = Application.StartupPath.Split('\\');
+            string[] ab = Application.StartupPath.Split(System.IO.Path.DirectorySeparatorChar);
             // With fewer than three segments the loop does not run, and the result is the relative
             // path Resources\.
             for (int i = 0; i < ab.Length - 2; i++)
             {
-                path = path + ab[i] + "\\";
+                path = path + ab[i] + System.IO.Path.DirectorySeparatorChar;
             }
-            path += "Resources\\";
+            path += "Resources" + System.IO.Path.DirectorySeparatorChar;
             return path;
         }
 

@@ -1,0 +1,436 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace EldaRen
+{
+    /// <summary>
+    /// The desktop mascot: a small borderless window, see-through around its picture, that
+    /// Main.ChloeChanged creates, shows and disposes. It owns the mascot pop-ups that nobody else
+    /// opens: the button bar (MascotButton) below it, the speech bubble (MascotTip) above it, the
+    /// reminder answer (MascotNoticeChange) to its right and the error prompt (MascotError) to its
+    /// left, and it keeps them next to it while it is dragged.
+    /// </summary>
+    public partial class Mascot : Form
+    {
+        /// <summary>
+        /// Raised when Main closes the mascot; each MascotButton closes its pop-ups.
+        /// </summary>
+        public delegate void MascotClose();
+
+        public static event MascotClose MascotClosed;
+
+        /// <summary>
+        /// Raised right after MascotClosed; each MascotButton closes its pop-ups.
+        /// </summary>
+        public delegate void MascotButtonClose();
+
+        public static event MascotButtonClose MascotButtonClosed;
+
+        /// <summary>
+        /// Carries the bubble text to MascotTip, which subscribes itself when it is created.
+        /// </summary>
+        public delegate void MascotTipTextChange(string str);
+
+        public static event MascotTipTextChange MascotTipTextChanged;
+
+        // MascotButton and MascotTip subscribe to static events in their constructors and never
+        // unsubscribe, so each is created once per mascot and then only shown and hidden.
+        private MascotButton mb;
+        private MascotTip mt;
+        private MascotNoticeChange mnc;
+        private MascotError me;
+        /// <summary>
+        /// When closeFormed last hid the bar. A press on the mascot first takes the focus from the
+        /// bar, which hides it; the same press must not show it again.
+        /// </summary>
+        private DateTime buttonHiddenAt = DateTime.MinValue;
+        private bool subformsclosed = false;
+
+        public Mascot()
+        {
+            InitializeComponent();
+            // As in the other Mascot forms, the back colour is also the transparency key, so only
+            // the picture shows.
+            BackColor = Color.FromArgb(255, 255, 254);
+            this.TransparencyKey = Color.FromArgb(255, 255, 254);
+            form1binding();
+            // Main shows the mascot without placing it: it starts near the bottom right of the
+            // primary screen's working area, with room below for the button bar.
+            Rectangle area = Screen.PrimaryScreen.WorkingArea;
+            this.Left = area.Right - this.Width - 120;
+            this.Top = area.Bottom - this.Height - 120;
+            Main.MascotClosed += Main_MascotClosed;
+            Main.CholeNoticeChanged += Main_CholeNoticeChanged;
+            Main.NoticeTimeChanged += Main_NoticeTimeChanged;
+            Main.MascotHeightChanged += Main_MascotHeightChanged;
+            Main.ErrorChanged += Main_ErrorChanged;
+            MascotButton.closeFormed += MascotButton_closeFormed;
+            MascotNoticeChange.MascotTipChanged += MascotNoticeChange_MascotTipChanged;
+            this.Move += Mascot_Move;
+            this.Disposed += Mascot_Disposed;
+        }
+
+        public void bindingtext(Control con)
+        {
+            con.Text = Language.DicLanguage[con.Name];
+        }
+
+        /// <summary>
+        /// Same lookup as the other Mascot forms: top level and one level of children, only names
+        /// found in DicLanguage.
+        /// </summary>
+        public void form1binding()
+        {
+            var cons = this.Controls;
+            foreach (Control c in cons)
+            {
+                if (c is MenuStrip || c is ContextMenuStrip)
+                    continue;
+
+                if (Language.DicLanguage.ContainsKey(c.Name))
+                {
+                    bindingtext(c);
+                }
+
+                if (c.Controls.Count != 0)
+                {
+                    foreach (Control s in c.Controls)
+                    {
+                        if (Language.DicLanguage.ContainsKey(s.Name))
+                        {
+                            bindingtext(s);
+                        }
+                    }
+                }
+            }
+        }
+
+        #region ---拖动---
+        [DllImport("user32.dll")]
+        public static extern bool ReleaseCapture();
+        [DllImport("user32.dll")]
+        public static extern bool SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
+
+        /// <summary>
+        /// A press starts the title-bar drag loop as in Connect.cs; it returns when the button is
+        /// released. If the window did not move, the press was a click, which shows or hides the
+        /// button bar. Without the Win32 calls every press counts as a click.
+        /// </summary>
+        private void lbl_mascotpicture_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left)
+            {
+                return;
+            }
+            // Read before the drag loop, which returns only when the button is released.
+            bool baropen = (mb != null && !mb.IsDisposed && mb.Visible)
+                || (DateTime.Now - buttonHiddenAt).TotalMilliseconds < 300;
+            Point before = this.Location;
+            try
+            {
+                ReleaseCapture(); //释放鼠标
+                SendMessage(this.Handle, 0x0112, 0xF012, 0); //发送标题栏定义事件
+            }
+            catch (DllNotFoundException)
+            {
+            }
+            catch (EntryPointNotFoundException)
+            {
+            }
+            if (!this.IsDisposed && this.Location == before)
+            {
+                ToggleButton(baropen);
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// baropen: the bar was showing when the press began (or closeFormed hid it for this very
+        /// press), so the click hides it; otherwise the click shows it.
+        /// </summary>
+        private void ToggleButton(bool baropen)
+        {
+            if (baropen)
+            {
+                if (mb != null && !mb.IsDisposed && mb.Visible)
+                {
+                    mb.Hide();
+                }
+                return;
+            }
+            if (mb == null || mb.IsDisposed)
+            {
+                mb = new MascotButton();
+            }
+            PlaceSubforms();
+            mb.Show();
+            mb.Activate();
+        }
+
+        /// <summary>
+        /// The bar raises closeFormed when it loses the focus while none of its pop-ups is open.
+        /// </summary>
+        private void MascotButton_closeFormed(bool isclose)
+        {
+            if (this.IsDisposed || !isclose)
+            {
+                return;
+            }
+            if (mb != null && !mb.IsDisposed && mb.Visible)
+            {
+                mb.Hide();
+                buttonHiddenAt = DateTime.Now;
+            }
+        }
+
+        /// <summary>
+        /// Bar centred below, bubble centred above, reminder answer to the right and error prompt
+        /// to the left, both level with the mascot's bottom edge.
+        /// </summary>
+        private void PlaceSubforms()
+        {
+            if (mb != null && !mb.IsDisposed)
+            {
+                mb.Location = new Point(this.Left + (this.Width - mb.Width) / 2, this.Bottom + 6);
+            }
+            if (mt != null && !mt.IsDisposed)
+            {
+                mt.Location = new Point(this.Left + (this.Width - mt.Width) / 2, this.Top - mt.Height - 4);
+            }
+            if (mnc != null && !mnc.IsDisposed)
+            {
+                mnc.Location = new Point(this.Right + 4, this.Bottom - mnc.Height);
+            }
+            if (me != null && !me.IsDisposed)
+            {
+                me.Location = new Point(this.Left - me.Width - 4, this.Bottom - me.Height);
+            }
+        }
+
+        private void Mascot_Move(object sender, EventArgs e)
+        {
+            PlaceSubforms();
+        }
+
+        /// <summary>
+        /// Sets the bubble text through MascotTipTextChanged and shows the bubble if it is hidden.
+        /// </summary>
+        private void ShowTip(string text)
+        {
+            if (mt == null || mt.IsDisposed)
+            {
+                mt = new QuietTip();
+            }
+            if (MascotTipTextChanged != null)
+            {
+                MascotTipTextChanged(text);
+            }
+            PlaceSubforms();
+            if (!mt.Visible)
+            {
+                mt.Show();
+            }
+        }
+
+        /// <summary>
+        /// The bubble appears on its own (the desk height, the reminder state), so it is shown
+        /// without taking the focus from whatever the user is doing, and stays on top like the
+        /// mascot. Topmost comes from the window style: setting TopMost would activate it.
+        /// </summary>
+        private sealed class QuietTip : MascotTip
+        {
+            protected override bool ShowWithoutActivation
+            {
+                get { return true; }
+            }
+
+            protected override CreateParams CreateParams
+            {
+                get
+                {
+                    CreateParams cp = base.CreateParams;
+                    cp.ExStyle |= 0x00000008; // WS_EX_TOPMOST
+                    return cp;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs action on this window's thread; Main raises its events from Bluetooth and timer
+        /// threads too. wait uses Invoke instead of BeginInvoke. Once the mascot is disposed,
+        /// nothing runs.
+        /// </summary>
+        private void OnUiThread(MethodInvoker action, bool wait)
+        {
+            if (this.IsDisposed || this.Disposing)
+            {
+                return;
+            }
+            if (this.InvokeRequired)
+            {
+                MethodInvoker guarded = delegate
+                {
+                    if (!this.IsDisposed && !this.Disposing)
+                    {
+                        action();
+                    }
+                };
+                try
+                {
+                    if (wait)
+                    {
+                        this.Invoke(guarded);
+                    }
+                    else
+                    {
+                        this.BeginInvoke(guarded);
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                    // The handle went away in between (ObjectDisposedException is one of these).
+                }
+            }
+            else
+            {
+                action();
+            }
+        }
+
+        private void Main_NoticeTimeChanged(bool isnoticetime)
+        {
+            OnUiThread(delegate
+            {
+                ShowTip(isnoticetime ? lbl_mascotnoticeon.Text : lbl_mascotnoticeoff.Text);
+            }, false);
+        }
+
+        private void Main_MascotHeightChanged(string str)
+        {
+            OnUiThread(delegate
+            {
+                ShowTip(str);
+            }, false);
+        }
+
+        /// <summary>
+        /// A reminder is due: the bubble says so and MascotNoticeChange offers "OK" and "later".
+        /// Either answer raises MascotTipChanged, which hides the bubble.
+        /// </summary>
+        private void Main_CholeNoticeChanged()
+        {
+            OnUiThread(delegate
+            {
+                ShowTip(lbl_mascotnoticedue.Text);
+                if (mnc == null || mnc.IsDisposed)
+                {
+                    mnc = new MascotNoticeChange();
+                    PlaceSubforms();
+                    mnc.Show();
+                }
+                else
+                {
+                    mnc.Activate();
+                }
+            }, false);
+        }
+
+        private void MascotNoticeChange_MascotTipChanged()
+        {
+            if (this.IsDisposed)
+            {
+                return;
+            }
+            if (mt != null && !mt.IsDisposed)
+            {
+                mt.Hide();
+            }
+        }
+
+        /// <summary>
+        /// An error shows MascotError, whose button has Main reset the desk; the all-clear closes
+        /// it. The table itself is not read here.
+        /// </summary>
+        private void Main_ErrorChanged(Hashtable hst, bool iserror)
+        {
+            OnUiThread(delegate
+            {
+                if (iserror)
+                {
+                    if (me == null || me.IsDisposed)
+                    {
+                        me = new MascotError();
+                        PlaceSubforms();
+                        me.Show();
+                    }
+                    else
+                    {
+                        me.Activate();
+                    }
+                }
+                else if (me != null && !me.IsDisposed)
+                {
+                    me.Close();
+                }
+            }, false);
+        }
+
+        /// <summary>
+        /// Main raises this just before it disposes the mascot, so it runs at once (Invoke, not
+        /// BeginInvoke).
+        /// </summary>
+        private void Main_MascotClosed()
+        {
+            OnUiThread(CloseSubforms, true);
+        }
+
+        /// <summary>
+        /// Runs once: tells the button bars to close their pop-ups, then closes the mascot's own.
+        /// </summary>
+        private void CloseSubforms()
+        {
+            if (subformsclosed)
+            {
+                return;
+            }
+            subformsclosed = true;
+            if (MascotClosed != null)
+            {
+                MascotClosed();
+            }
+            if (MascotButtonClosed != null)
+            {
+                MascotButtonClosed();
+            }
+            Form[] subforms = { mb, mt, mnc, me };
+            foreach (Form f in subforms)
+            {
+                if (f != null && !f.IsDisposed)
+                {
+                    f.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// However the mascot ends (Main's Dispose, or closed directly), its pop-ups are closed
+        /// first, while the handlers are still attached (a closing bar may still raise
+        /// closeFormed), and then every handler on another class's static event is removed, so a
+        /// later mascot does not get each call twice.
+        /// </summary>
+        private void Mascot_Disposed(object sender, EventArgs e)
+        {
+            CloseSubforms();
+            Main.MascotClosed -= Main_MascotClosed;
+            Main.CholeNoticeChanged -= Main_CholeNoticeChanged;
+            Main.NoticeTimeChanged -= Main_NoticeTimeChanged;
+            Main.MascotHeightChanged -= Main_MascotHeightChanged;
+            Main.ErrorChanged -= Main_ErrorChanged;
+            MascotButton.closeFormed -= MascotButton_closeFormed;
+            MascotNoticeChange.MascotTipChanged -= MascotNoticeChange_MascotTipChanged;
+        }
+    }
+}

@@ -1,0 +1,213 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace EldaRen
+{
+    /// <summary>
+    /// Fourth and last guide step, about the reminder settings button at the top right of the
+    /// reminder panel. OK for next (done), Cancel for skip; noviceShow ends the guide either way.
+    /// </summary>
+    public class Novice4 : Form
+    {
+        public Novice4()
+        {
+            this.InitializeComponent();
+            form1binding();
+        }
+        public void bindingtext(Control con)
+        {
+            // Throws if the name has no entry, so form1binding checks ContainsKey before calling
+            // this.
+            con.Text = Language.DicLanguage[con.Name];
+        }
+        public void form1binding()
+        {
+            Control.ControlCollection cols = this.Controls;
+            foreach (Control c in cols)
+            {
+                if (c is MenuStrip || c is ContextMenuStrip)
+                {
+                    continue;
+                }
+
+                if (Language.DicLanguage.ContainsKey(c.Name))
+                {
+                    bindingtext(c);
+                }
+                if (c.Controls.Count != 0)
+                {
+                    foreach (Control s in c.Controls)
+                    {
+                        if (Language.DicLanguage.ContainsKey(s.Name))
+                        {
+                            bindingtext(s);
+                        }
+                    }
+                }
+            }
+        }
+
+
+        //圆角功能
+        public void SetWindowRegion()//设置窗体圆角
+        {
+            GraphicsPath FormPath;
+            Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
+            FormPath = GetRoundedRectPath(rect, 32);
+            this.Region = new Region(FormPath);
+        }
+
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)//获取圆角路径
+        {
+            int diameter = radius;
+            Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
+            GraphicsPath path = new GraphicsPath();
+            path.AddArc(arcRect, 180, 90);
+            arcRect.X = rect.Right - diameter;
+            path.AddArc(arcRect, 270, 90);
+            arcRect.Y = rect.Bottom - diameter;
+            path.AddArc(arcRect, 0, 90);
+            arcRect.X = rect.Left;
+            path.AddArc(arcRect, 90, 90);
+            path.CloseFigure();
+            return path;
+        }
+
+        /// <summary>
+        /// The region is rebuilt from the current size on every resize, including the one caused by
+        /// setting ClientSize in InitializeComponent.
+        /// </summary>
+        protected override void OnResize(System.EventArgs e)//窗体尺寸调整时调整区域
+        {
+            this.Region = null;
+            SetWindowRegion();
+        }
+
+        /// <summary>
+        /// The arrow image panel acts like the next label and returns OK.
+        /// </summary>
+        private void panel2_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void lbl_novice4next_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void lbl_novice4skip_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        private Label lbl_novicegif;
+        private Label lbl_novice4skip;
+        private Label lbl_novice4content;
+        private Panel panel1;
+        private Label lbl_novice4next;
+        private Panel panel2;
+        private IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Laid out like Novice2: the spaces after the first word of the content text leave a gap
+        /// for panel1, which shows the settings button's own icon and is added before the label so
+        /// it is drawn over it. A translated text needs a gap at the same spot.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lbl_novice4skip = new Label();
+            this.lbl_novice4content = new Label();
+            this.panel1 = new Panel();
+            this.lbl_novicegif = new Label();
+            this.lbl_novice4next = new Label();
+            this.panel2 = new Panel();
+            this.SuspendLayout();
+
+            this.lbl_novice4skip.AutoSize = true;
+            this.lbl_novice4skip.Cursor = Cursors.Hand;
+            this.lbl_novice4skip.Font = new Font("微软雅黑", 12F);
+            this.lbl_novice4skip.ForeColor = Color.FromArgb(43, 103, 252);
+            this.lbl_novice4skip.Location = new Point(167, 12);
+            this.lbl_novice4skip.Name = "lbl_novice4skip";
+            this.lbl_novice4skip.Size = new Size(42, 21);
+            this.lbl_novice4skip.TabIndex = 1;
+            this.lbl_novice4skip.Text = "跳过";
+            this.lbl_novice4skip.Click += new EventHandler(this.lbl_novice4skip_Click);
+
+            this.lbl_novice4content.AutoSize = true;
+            this.lbl_novice4content.Font = new Font("微软雅黑", 12F);
+            this.lbl_novice4content.Location = new Point(24, 55);
+            this.lbl_novice4content.MaximumSize = new Size(176, 0);
+            this.lbl_novice4content.Name = "lbl_novice4content";
+            this.lbl_novice4content.Size = new Size(176, 63);
+            this.lbl_novice4content.TabIndex = 2;
+            this.lbl_novice4content.Text = "点击       打开提醒设置，可修改提醒间隔、提醒方式和稍后提醒的时长。";
+
+            this.panel1.BackgroundImage = Properties.Resources.remind_set;
+            this.panel1.Location = new Point(60, 52);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new Size(24, 24);
+            this.panel1.TabIndex = 3;
+
+            this.lbl_novicegif.Image = Properties.Resources.久坐提醒周边;
+            this.lbl_novicegif.Location = new Point(228, 0);
+            this.lbl_novicegif.Name = "lbl_novicegif";
+            this.lbl_novicegif.Size = new Size(270, 188);
+            this.lbl_novicegif.TabIndex = 0;
+
+            this.lbl_novice4next.AutoSize = true;
+            this.lbl_novice4next.Cursor = Cursors.Hand;
+            this.lbl_novice4next.Font = new Font("微软雅黑", 12F);
+            this.lbl_novice4next.ForeColor = Color.FromArgb(43, 103, 252);
+            this.lbl_novice4next.Location = new Point(24, 142);
+            this.lbl_novice4next.Name = "lbl_novice4next";
+            this.lbl_novice4next.Size = new Size(42, 21);
+            this.lbl_novice4next.TabIndex = 4;
+            this.lbl_novice4next.Text = "完成";
+            this.lbl_novice4next.Click += new EventHandler(this.lbl_novice4next_Click);
+
+            this.panel2.BackgroundImage = Properties.Resources.next;
+            this.panel2.Cursor = Cursors.Hand;
+            this.panel2.Location = new Point(64, 140);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new Size(24, 24);
+            this.panel2.TabIndex = 5;
+            this.panel2.Click += new EventHandler(this.panel2_Click);
+
+            this.AutoScaleDimensions = new SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.White;
+            this.ClientSize = new Size(498, 188);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.lbl_novice4next);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.lbl_novice4content);
+            this.Controls.Add(this.lbl_novice4skip);
+            this.Controls.Add(this.lbl_novicegif);
+            this.FormBorderStyle = FormBorderStyle.None;
+            this.Name = "Novice4";
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.Manual;
+            this.Text = "Novice4";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace EldaRen
+{
+    /// <summary>
+    /// Asks to confirm the desk reset. ResetChanged(true) on confirm, ResetChanged(false) on
+    /// cancel or close.
+    /// </summary>
+    public partial class ResetCheckForm : Form
+    {
+        public delegate void ResetChange(bool isreset);
+        public static event ResetChange ResetChanged;
+
+        public ResetCheckForm()
+        {
+            InitializeComponent();
+            form1binding();
+        }
+
+        //设置窗体的圆角效果
+        public void SetWindowRegion()
+        {
+            System.Drawing.Drawing2D.GraphicsPath FormPath;
+            Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
+            FormPath = GetRoundedRectPath(rect, 32);
+            this.Region = new Region(FormPath);
+        }
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        {
+            int diameter = radius;
+            Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
+            GraphicsPath path = new GraphicsPath();
+            // 左上角
+            path.AddArc(arcRect, 180, 90);
+            // 右上角
+            arcRect.X = rect.Right - diameter;
+            path.AddArc(arcRect, 270, 90);
+            // 右下角
+            arcRect.Y = rect.Bottom - diameter;
+            path.AddArc(arcRect, 0, 90);
+            // 左下角
+            arcRect.X = rect.Left;
+            path.AddArc(arcRect, 90, 90);
+            path.CloseFigure();
+            return path;
+        }
+        protected override void OnResize(EventArgs e)
+        {
+            this.Region = null;
+            SetWindowRegion();
+        }
+
+        //多语言实现
+        public void bindingtext(Control con)
+        {
+            con.Text = Language.DicLanguage[con.Name];
+        }
+
+        /// <summary>
+        /// Translates the form's children and their direct children (the button labels sit inside
+        /// their panels), as the other dialogs do.
+        /// </summary>
+        public void form1binding()
+        {
+            foreach (Control con in this.Controls)
+            {
+                if (con is MenuStrip || con is ContextMenuStrip)
+                {
+                    continue;
+                }
+                if (Language.DicLanguage.ContainsKey(con.Name))
+                {
+                    bindingtext(con);
+                }
+                if (con.Controls.Count != 0)
+                {
+                    foreach (Control con1 in con.Controls)
+                    {
+                        if (Language.DicLanguage.ContainsKey(con1.Name))
+                        {
+                            bindingtext(con1);
+                        }
+                    }
+                }
+            }
+        }
+
+        //确定重置
+        private void resetconfirm_Click(object sender, EventArgs e)
+        {
+            ResetChanged?.Invoke(true);
+            this.Close();
+        }
+
+        //取消重置
+        private void resetcancel_Click(object sender, EventArgs e)
+        {
+            ResetChanged?.Invoke(false);
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace EldaRen.cuscontrols
+{
+    public enum SwitchType
+    {
+        Ellipse,
+        Quadrilateral,
+        Line
+    }
+}

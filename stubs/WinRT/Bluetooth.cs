@@ -124,10 +124,14 @@ namespace Windows.Devices.Bluetooth.Advertisement
         public ulong BluetoothAddress { get; internal set; }
     }
 
-    /// <summary>Raises Received every half second for each simulated desk until Stop.</summary>
+    /// <summary>
+    /// Raises Received for the simulated desks until Stop: one desk each quarter second, in turn,
+    /// as desks advertise at their own times.
+    /// </summary>
     public class BluetoothLEAdvertisementWatcher
     {
         private Timer timer;
+        private int next;
 
         public event TypedEventHandler<BluetoothLEAdvertisementWatcher, BluetoothLEAdvertisementReceivedEventArgs> Received;
 
@@ -145,7 +149,7 @@ namespace Windows.Devices.Bluetooth.Advertisement
                 throw new InvalidOperationException("The Bluetooth radio is off.");
             }
             Status = BluetoothLEAdvertisementWatcherStatus.Started;
-            timer = new Timer(_ => Advertise(), null, 0, 500);
+            timer = new Timer(_ => Advertise(), null, 250, 250);
         }
 
         public void Stop()
@@ -157,12 +161,9 @@ namespace Windows.Devices.Bluetooth.Advertisement
 
         private void Advertise()
         {
-            foreach (SimulatedDesk desk in SimulatedDesk.All)
+            SimulatedDesk desk = SimulatedDesk.All[next++ % SimulatedDesk.All.Count];
+            if (Status == BluetoothLEAdvertisementWatcherStatus.Started)
             {
-                if (Status != BluetoothLEAdvertisementWatcherStatus.Started)
-                {
-                    return;
-                }
                 Received?.Invoke(this, new BluetoothLEAdvertisementReceivedEventArgs { BluetoothAddress = desk.Address });
             }
         }

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Windows.Devices.Bluetooth;
+using Windows.Devices.Bluetooth.Advertisement;
 
 namespace EldaRen.Tests
 {
@@ -35,6 +36,9 @@ namespace EldaRen.Tests
         }
 
         public static string StartupPath => Application.StartupPath;
+
+        /// <summary>The Main of this test, once its constructor has finished.</summary>
+        public static Main Current { get; private set; }
 
         public static T Ui<T>(Func<T> action)
         {
@@ -70,15 +74,9 @@ namespace EldaRen.Tests
         /// static events (the program only ever has one Main), puts back the shipped data files and
         /// the stand-in desks' starting state, and starts a new Main, past the novice guide.
         /// </summary>
-        public static Main StartMain(Action beforeStart = null)
+        public static Main StartMain(Action beforeStart = null, bool modal = false)
         {
-            Ui(() =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    form.Dispose();
-                }
-            });
+            CloseForms();
             foreach (Type type in new[] { typeof(Main), typeof(DraleNo.BleHelper) }.SelectMany(t => t.Assembly.GetTypes()))
             {
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
@@ -105,12 +103,67 @@ namespace EldaRen.Tests
             string settings = Path.Combine(StartupPath, "heightsave.xml");
             File.WriteAllText(settings, File.ReadAllText(settings).Replace("<isnovice>True</isnovice>", "<isnovice>False</isnovice>"));
             beforeStart?.Invoke();
-            return Ui(() =>
+            // The window is made but not shown: the Bluetooth threads change its controls, and
+            // painting it at the same time is not safe under Mono's GDI+.
+            Current = null;
+            if (modal)
             {
-                var main = new Main();
-                main.Show();
-                return main;
+                // The constructor opens a modal dialog, so nothing waits for it.
+                Post(() => Current = new Main());
+                return null;
+            }
+            return Ui(() => Current = new Main());
+        }
+
+        /// <summary>Sets an element of the settings file that the next Main reads.</summary>
+        public static void Setting(string name, string value)
+        {
+            string settings = Path.Combine(StartupPath, "heightsave.xml");
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(settings);
+            doc.SelectSingleNode("main/" + name).InnerText = value;
+            doc.Save(settings);
+        }
+
+        /// <summary>Starts Main with desk A's address saved, and waits until it shows the desk's height.</summary>
+        public static Main ConnectedMain()
+        {
+            Main main = StartMain(() => Setting("macaddress", DeskA.Address.ToString("x")));
+            Until(() => Get<Label>(main, "lbl_deskheight").Text == "72", "the desk's height");
+            return main;
+        }
+
+        public static SimulatedDesk DeskA => SimulatedDesk.All[0];
+
+        /// <summary>
+        /// Ends the previous program run as its exit would: its timers and Bluetooth link stop and
+        /// its windows close.
+        /// </summary>
+        public static void CloseForms()
+        {
+            var forms = Ui(() => Application.OpenForms.Cast<Form>().Concat(new[] { Current }).Where(f => f != null).Distinct().ToList());
+            foreach (object field in forms.SelectMany(Fields).OfType<System.Timers.Timer>())
+            {
+                ((System.Timers.Timer)field).Dispose();
+            }
+            Thread.Sleep(300);
+            Ui(() =>
+            {
+                foreach (Form form in forms)
+                {
+                    foreach (DraleNo.BleHelper ble in Fields(form).OfType<DraleNo.BleHelper>())
+                    {
+                        Fields(ble).OfType<BluetoothLEAdvertisementWatcher>().FirstOrDefault()?.Stop();
+                        ble.Dispose();
+                    }
+                    form.Dispose();
+                }
             });
+        }
+
+        private static System.Collections.Generic.IEnumerable<object> Fields(object owner)
+        {
+            return owner.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(owner));
         }
 
         public static T Get<T>(object owner, string field)

@@ -1,0 +1,101 @@
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Windows.Forms;
+using DraleNo;
+using Windows.Devices.Bluetooth;
+using Xunit;
+
+namespace EldaRen.Tests
+{
+    /// <summary>BleHelper as Main joins it, against the stand-in desk.</summary>
+    [Collection("App")]
+    public class BluetoothTests
+    {
+        [Fact]
+        public void ScanConnectsTheSavedDeskAndShowsItsHeightAndRange()
+        {
+            Main main = App.ConnectedMain();
+            BleHelper ble = App.Get<BleHelper>(main, "ble");
+            Assert.Equal("0000ff01-0000-1000-8000-00805f9b34fb", ble.CurrentWriteCharacteristic.Uuid.ToString());
+            Assert.Equal("0000ff02-0000-1000-8000-00805f9b34fb", ble.CurrentNotifyCharacteristic.Uuid.ToString());
+            App.Until(() => App.Get<Label>(main, "lbl_downheight").Text == "62cm" && App.Get<Label>(main, "lbl_upheight").Text == "127cm", "the desk's range");
+            App.Until(() => App.Get<Control>(main, "rpan_btn_up").Enabled, "the desk's buttons");
+        }
+
+        [Fact]
+        public void RepliesArriveAsMessages()
+        {
+            Main main = App.ConnectedMain();
+            BleHelper ble = App.Get<BleHelper>(main, "ble");
+            var replies = new BlockingCollection<Hashtable>();
+            ble.MessAgeChanged += (type, hst) => replies.Add(hst);
+
+            ble.Write(ble.PostCommandGetHeightRange);
+            Hashtable range = Next(replies, "DeskRange");
+            Assert.Equal("127", range["DeskTop"]);
+            Assert.Equal("62", range["DeskLow"]);
+
+            ble.Write(ble.PostCommandUp);
+            Assert.Equal("72.5", Next(replies, "DeskHeight")["Num"]);
+
+            App.DeskA.ErrorCode = "0A";
+            ble.Write(ble.PostCommandUp);
+            Assert.Equal("E10", Next(replies, "DeskError")["Num"]);
+            // Replies reach the window on pool threads in no set order, so the error is sent until it stays.
+            App.Until(() =>
+            {
+                ble.Write(ble.PostCommandUp);
+                return App.Get<Label>(main, "lbl_deskheight").Text == "E10";
+            }, "the error on the main window");
+            Assert.Equal(725, App.DeskA.Height);
+        }
+
+        [Fact]
+        public void GoToHeightFrameBringsTheDeskThere()
+        {
+            Main main = App.ConnectedMain();
+            BleHelper ble = App.Get<BleHelper>(main, "ble");
+            for (int i = 0; i < 30 && App.DeskA.Height != 805; i++)
+            {
+                ble.Write(ble.GetSpecifiedHeight(80.5));
+                System.Threading.Thread.Sleep(20);
+            }
+            App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "80.5", "the new height");
+        }
+
+        [Fact]
+        public void BluetoothOffOpensTheBluetoothPrompt()
+        {
+            App.StartMain(() =>
+            {
+                App.Setting("macaddress", App.DeskA.Address.ToString("x"));
+                SimulatedDesk.BluetoothOff = true;
+            }, modal: true);
+            App.Until(() => App.OpenForm<BleOpen>() != null, "the Bluetooth prompt");
+            App.Ui(() => App.OpenForm<BleOpen>().Close());
+            App.Until(() => App.Current != null, "the rest of Main's start");
+        }
+
+        [Fact]
+        public void AnAddressThatNoDeskHasGivesNoDevice()
+        {
+            Main main = App.StartMain(() => App.Setting("macaddress", "abcdef012345"));
+            System.Threading.Thread.Sleep(1500);
+            Assert.Null(App.Get<BleHelper>(main, "ble").CurrentDevice);
+            Assert.False(App.Ui(() => App.Get<Control>(main, "rpan_btn_up").Enabled));
+        }
+
+        private static Hashtable Next(BlockingCollection<Hashtable> replies, string type)
+        {
+            Hashtable hst;
+            while (replies.TryTake(out hst, 5000))
+            {
+                if ((string)hst["Type"] == type)
+                {
+                    return hst;
+                }
+            }
+            throw new System.TimeoutException("No " + type + " reply");
+        }
+    }
+}

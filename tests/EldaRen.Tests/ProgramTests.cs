@@ -1,0 +1,101 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+namespace EldaRen.Tests
+{
+    /// <summary>The main window's jobs, through Main as the program starts it.</summary>
+    [Collection("App")]
+    public class ProgramTests
+    {
+        private static Form OpenSettingsItem(Main main, string item)
+        {
+            App.Raise(App.Get<Control>(main, "rpan_btn_setting"), "OnMouseClick");
+            Form menu = App.OpenForm<MainSetForm>();
+            App.Raise(App.Get<Control>(menu, item), "OnClick", System.EventArgs.Empty);
+            Assert.True(App.Ui(() => menu.IsDisposed));
+            return menu;
+        }
+
+        [Fact]
+        public void SettingsMenuOpensAboutWithTheVersionFromUpdateList()
+        {
+            Main main = App.StartMain();
+            OpenSettingsItem(main, "lbl_mainset_about");
+            Form about = App.OpenForm<About>();
+            Assert.Equal("Version  1.0.0", App.Ui(() => App.Get<Label>(about, "lbl_version").Text));
+        }
+
+        [Fact]
+        public void LanguageSwitchLoadsTheOtherFilesTexts()
+        {
+            Main main = App.StartMain();
+            var texts = new XmlDocument();
+            texts.Load(Path.Combine(App.StartupPath, "text-cn.xml"));
+            string chinese = texts.SelectSingleNode("main/lbl_memorytitle").InnerText;
+            Assert.NotEqual(chinese, App.Ui(() => App.Get<Label>(main, "lbl_memorytitle").Text));
+
+            OpenSettingsItem(main, "lbl_mainset_mainsetting");
+            Form setting = App.OpenForm<Setting>();
+            App.Raise(App.Get<Control>(setting, "pan_langugaeicon"), "OnMouseClick");
+            App.Ui(() => App.Get<ListBox>(setting, "lbx_appsettting").SelectedIndex = 0);
+
+            Assert.Equal(chinese, App.Ui(() => App.Get<Label>(main, "lbl_memorytitle").Text));
+            Assert.Equal("cn", NoticeTime.cuslang);
+        }
+
+        [Fact]
+        public void SettingsWrittenByUpdatexmlAreReadBack()
+        {
+            App.StartMain();
+            NoticeTime.customersitheight = 70.5;
+            NoticeTime.noticemode = false;
+            NoticeTime.dividetime = 45;
+            NoticeTime.uptext = "Ctrl + U";
+            NoticeTime.updatexml();
+            NoticeTime.customersitheight = 0;
+            NoticeTime.noticemode = true;
+            NoticeTime.dividetime = 0;
+            NoticeTime.uptext = "";
+
+            new NoticeTime().getnuminit();
+
+            Assert.Equal(70.5, NoticeTime.customersitheight);
+            Assert.False(NoticeTime.noticemode);
+            Assert.Equal(45, NoticeTime.dividetime);
+            Assert.Equal("Ctrl + U", NoticeTime.uptext);
+        }
+
+        [Fact]
+        public void ConfirmedResetDrivesTheDeskThroughRstBackToAHeight()
+        {
+            Main main = App.ConnectedMain();
+            App.Until(() => NoticeTime.desklowpos == 62, "the desk's range");
+            App.Raise(App.Get<Control>(main, "rpan_btn_reset"), "OnMouseClick");
+            Form check = App.OpenForm<ResetCheckForm>();
+            App.Raise(App.Get<Control>(check, "lbl_ok_resetcheck"), "OnClick", System.EventArgs.Empty);
+
+            App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "RST", "RST", 30);
+            App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "62", "the height after the reset", 30);
+            Assert.False(App.DeskA.InReset);
+        }
+
+        [Fact]
+        public void MascotSwitchedOnInSettingShowsTheDesksError()
+        {
+            Main main = App.ConnectedMain();
+            OpenSettingsItem(main, "lbl_mainset_mainsetting");
+            Form setting = App.OpenForm<Setting>();
+            App.Raise(App.Get<Control>(setting, "pan_chloesetting"), "OnMouseClick");
+            App.Ui(() => App.Get<ListBox>(setting, "lbx_appsettting").SelectedIndex = 0);
+            App.Until(() => App.OpenForm<Mascot>() != null, "the mascot");
+
+            App.DeskA.ErrorCode = "01";
+            var ble = App.Get<DraleNo.BleHelper>(main, "ble");
+            ble.Write(ble.PostCommandUp);
+            App.Until(() => App.OpenForm<MascotError>() != null, "the mascot's error window");
+        }
+    }
+}

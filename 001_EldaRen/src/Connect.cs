@@ -35,6 +35,8 @@ namespace EldaRen
             // Subscribe before starting the watcher so devices reported straight away are not
             // missed.
             ble.DeviceWatcherChanged += BleCore_DeviceWatcherChanged;
+            // A saved desk clicked in the shown list is picked in the hidden one, which connects it.
+            ucListExt1.ItemClick += entity => lbx_bleconnected.SelectedItem = entity.Title;
             this.ble.StartBleDeviceWatcher();
         }
 

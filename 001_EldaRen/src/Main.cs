@@ -476,6 +476,19 @@ namespace EldaRen
                 nt.getbleinit();
 
             }
+            // The picked desk becomes the current one, under its saved name, as on the MAC path.
+            NoticeTime.macaddress = a["mac"].ToString();
+            currentinputmacaddress = NoticeTime.macaddress;
+            lbl_macaddressconnect.Text = NoticeTime.macaddress;
+            foreach (DictionaryEntry bleEntry in NoticeTime.blehst)
+            {
+                if (bleEntry.Value.ToString() == NoticeTime.macaddress)
+                {
+                    lbl_macaddressconnect.Text = bleEntry.Key.ToString();
+                }
+            }
+            NoticeTime.bleconnectname = lbl_macaddressconnect.Text;
+            NoticeTime.updatexml();
         }
         private void TimerRestarted()
         {

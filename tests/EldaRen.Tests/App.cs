@@ -130,6 +130,7 @@ namespace EldaRen.Tests
         {
             Main main = StartMain(() => Setting("macaddress", DeskA.Address.ToString("x")));
             Until(() => Get<Label>(main, "lbl_deskheight").Text == "72", "the desk's height");
+            Until(() => Get<DraleNo.BleHelper>(main, "ble").isconnected, "the link's status poll");
             return main;
         }
 

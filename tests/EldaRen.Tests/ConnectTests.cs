@@ -1,0 +1,123 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using EldaRen.cuscontrols;
+using Xunit;
+
+namespace EldaRen.Tests
+{
+    /// <summary>Connecting to a desk through the device menu and Connect.</summary>
+    [Collection("App")]
+    public class ConnectTests
+    {
+        private static string DeskB => Windows.Devices.Bluetooth.SimulatedDesk.All[1].Address.ToString("x");
+
+        /// <summary>Opens the device menu beside the desk name and clicks one of its items.</summary>
+        private static void DeviceMenu(Main main, string item)
+        {
+            App.Raise(App.Get<Control>(main, "pan_blemacset"), "OnMouseClick");
+            Form menu = App.OpenForm<MACinputset>();
+            App.Raise(App.Get<Control>(menu, item), "OnClick", System.EventArgs.Empty);
+        }
+
+        private static void Click(Form form, string control)
+        {
+            App.Raise(App.Get<Control>(form, control), "OnClick", System.EventArgs.Empty);
+        }
+
+        private static string SavedName(string mac)
+        {
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(App.StartupPath, "Bleconnect.xml"));
+            return doc.SelectSingleNode("main").ChildNodes.Cast<XmlNode>().Skip(1)
+                .Where(n => n["Mac"].InnerText == mac).Select(n => n["Name"].InnerText).SingleOrDefault();
+        }
+
+        private static void WaitConnected(Main main, string mac)
+        {
+            App.Until(() => App.Get<DraleNo.BleHelper>(main, "ble").CurrentDevice?.BluetoothAddress.ToString("x") == mac
+                && App.Get<Control>(main, "rpan_btn_up").Enabled, "the desk " + mac);
+        }
+
+        [Fact]
+        public void MacTypedInConnectConnectsAndIsSaved()
+        {
+            Main main = App.StartMain();
+            string mac = App.DeskA.Address.ToString("x");
+            DeviceMenu(main, "lbl_macisconnectble");
+            Form connect = App.OpenForm<Connect>();
+            App.Ui(() => App.Get<TextBox>(connect, "tbx_macinput").Text = mac);
+            Click(connect, "pan_btn_connect");
+
+            WaitConnected(main, mac);
+            App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "72", "the desk's height");
+            Assert.Equal(mac, SavedName(mac));
+        }
+
+        [Fact]
+        public void DeskFromTheScanListBecomesTheCurrentDeskAndCanBeRenamed()
+        {
+            Main main = App.ConnectedMain();
+            DeviceMenu(main, "lbl_macischangeble");
+            Form connect = App.OpenForm<Connect>();
+            ListBox found = App.Get<ListBox>(connect, "tplbx_bleadd");
+            App.Until(() => found.Items.Contains("DESK-B"), "desk B in the scan list");
+            App.Ui(() => found.SelectedItem = "DESK-B");
+
+            WaitConnected(main, DeskB);
+            Assert.Equal(DeskB, NoticeTime.macaddress);
+            Assert.Equal(DeskB, App.Ui(() => App.Get<Label>(main, "lbl_macaddressconnect").Text));
+
+            DeviceMenu(main, "lbl_macischangename");
+            Form rename = App.OpenForm<ModifyName>();
+            App.Ui(() => App.Get<TextBox>(rename, "tbx_macinputname").Text = "");
+            Click(rename, "lbl_modifynamesave");
+            Assert.True(App.Ui(() => App.Get<Label>(rename, "lbl_maciserrortext").Visible));
+            Assert.Equal(DeskB, SavedName(DeskB));
+
+            App.Ui(() => App.Get<TextBox>(rename, "tbx_macinputname").Text = "Standing desk");
+            Click(rename, "lbl_modifynamesave");
+            Assert.Equal("Standing desk", SavedName(DeskB));
+            Assert.Equal(App.DeskA.Address.ToString("x"), SavedName(App.DeskA.Address.ToString("x")));
+            Assert.Equal("Standing desk", App.Ui(() => App.Get<Label>(main, "lbl_macaddressconnect").Text));
+        }
+
+        [Fact]
+        public void SavedDeskPickedInConnectConnects()
+        {
+            Main main = App.ConnectedMain();
+            DeviceMenu(main, "lbl_macischangeble");
+            Form connect = App.OpenForm<Connect>();
+            ListBox found = App.Get<ListBox>(connect, "tplbx_bleadd");
+            App.Until(() => found.Items.Contains("DESK-B"), "desk B in the scan list");
+            App.Ui(() => found.SelectedItem = "DESK-B");
+            WaitConnected(main, DeskB);
+
+            DeviceMenu(main, "lbl_macischangeble");
+            connect = App.OpenForm<Connect>();
+            Click(connect, "lbl_searchdesk");
+            UCListExt saved = App.Get<UCListExt>(connect, "ucListExt1");
+            int row = App.Ui(() => App.Get<ListBox>(connect, "lbx_bleconnected").Items.IndexOf(App.DeskA.Address.ToString("x")));
+            App.Raise(saved, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, row * saved.ItemHeight + 5, 0));
+
+            WaitConnected(main, App.DeskA.Address.ToString("x"));
+            Assert.True(App.Ui(() => connect.IsDisposed));
+        }
+
+        [Fact]
+        public void DisconnectThenReconnect()
+        {
+            Main main = App.ConnectedMain();
+            DeviceMenu(main, "lbl_macisdisconnect");
+            Form disconnect = App.OpenForm<Disconnect>();
+            Click(disconnect, "lbl_ok_disconnect");
+            App.Until(() => !App.Get<Control>(main, "rpan_btn_up").Enabled, "the desk's buttons off");
+            System.Threading.Thread.Sleep(500);
+            Assert.Null(App.Get<DraleNo.BleHelper>(main, "ble").CurrentDevice);
+
+            DeviceMenu(main, "lbl_macisreconnect");
+            WaitConnected(main, App.DeskA.Address.ToString("x"));
+        }
+    }
+}

@@ -1136,6 +1136,14 @@ namespace EldaRen
             {
                 downlastkey = ((Keys)(Enum.Parse(typeof(Keys), NoticeTime.downlastkey)));
             }
+            if (!String.IsNullOrEmpty(transformctrl(NoticeTime.stopfirstkey)))
+            {
+                stopfirstkey = ((Keys)(Enum.Parse(typeof(Keys), NoticeTime.stopfirstkey)));
+            }
+            if (!String.IsNullOrEmpty(transformctrl(NoticeTime.stoplastkey)))
+            {
+                stoplastkey = ((Keys)(Enum.Parse(typeof(Keys), NoticeTime.stoplastkey)));
+            }
             if (!String.IsNullOrEmpty(transformctrl(NoticeTime.memorypos1firstkey)))
             {
                 memorypos1firstkey = ((Keys)(Enum.Parse(typeof(Keys), NoticeTime.memorypos1firstkey)));
@@ -1170,6 +1178,7 @@ namespace EldaRen
             }
             lbl_hotkeyup.Text = NoticeTime.uptext;
             lbl_hotkeydown.Text = NoticeTime.downtext;
+            lbl_hotkeystop.Text = NoticeTime.stoptext;
             lbl_hotkeymemorypos1.Text = NoticeTime.memorypos1text;
             lbl_hotkeymemorypos2.Text = NoticeTime.memorypos2text;
             lbl_hotkeymemorypos3.Text = NoticeTime.memorypos3text;

@@ -77,6 +77,23 @@ namespace EldaRen
                 }
             }
 
+            //停止
+            if (!string.IsNullOrEmpty(lbl_hotkeystop.Text) && (stopfirstkey != 0 || stoplastkey != 0))
+            {
+                if (stopfirstkey == Keys.ControlKey)
+                {
+                    stopfirstkey = Keys.Control;
+                }
+                Hotkeystop = gethotkey(stopfirstkey, stoplastkey);
+                NoticeTime.stopfirstkey = stopfirstkey.ToString();
+                if (NoticeTime.stopfirstkey == "Control")
+                {
+                    NoticeTime.stopfirstkey = "ControlKey";
+                }
+                NoticeTime.stoplastkey = stoplastkey.ToString();
+                NoticeTime.stoptext = lbl_hotkeystop.Text;
+            }
+
             //记忆位置一
             if (!string.IsNullOrEmpty(lbl_hotkeymemorypos1.Text) && (memorypos1firstkey != 0 || memorypos1lastkey != 0))
             {
@@ -115,7 +132,7 @@ namespace EldaRen
                         NoticeTime.memorypos2firstkey = "ControlKey";
                     }
                     NoticeTime.memorypos2lastkey = memorypos2lastkey.ToString();
-                    NoticeTime.memorypos2text = tbx_memorypos2.Text;
+                    NoticeTime.memorypos2text = lbl_hotkeymemorypos2.Text;
                 }
             }
 
@@ -136,7 +153,7 @@ namespace EldaRen
                         NoticeTime.memorypos3firstkey = "ControlKey";
                     }
                     NoticeTime.memorypos3lastkey = memorypos3lastkey.ToString();
-                    NoticeTime.memorypos3text = tbx_memorypos3.Text;
+                    NoticeTime.memorypos3text = lbl_hotkeymemorypos3.Text;
                 }
             }
 
@@ -157,7 +174,7 @@ namespace EldaRen
                         NoticeTime.memorypos4firstkey = "ControlKey";
                     }
                     NoticeTime.memorypos4lastkey = memorypos4lastkey.ToString();
-                    NoticeTime.memorypos4text = tbx_memorypos4.Text;
+                    NoticeTime.memorypos4text = lbl_hotkeymemorypos4.Text;
                 }
             }
 

@@ -46,6 +46,8 @@ namespace EldaRen
         private int Hotkeymemorypos2 = 0;
         private int Hotkeymemorypos3 = 0;
         private int Hotkeymemorypos4 = 0;
+        private Keys stopfirstkey = Keys.None, stoplastkey = Keys.None;
+        private int Hotkeystop = 0;
         private bool ismouseclick = false;
         [DllImport("user32.dll")]
         public static extern bool ReleaseCapture();

@@ -250,6 +250,20 @@ namespace EldaRen
 
                             }
                         }
+                        else if (node.Name == "stopfirstkey")
+                        {
+                            if (!string.IsNullOrEmpty(node.InnerText))
+                            {
+                                stopfirstkey = node.InnerText;
+                            }
+                        }
+                        else if (node.Name == "stoplastkey")
+                        {
+                            if (!string.IsNullOrEmpty(node.InnerText))
+                            {
+                                stoplastkey = node.InnerText;
+                            }
+                        }
                         else if (node.Name == "memorypos1firstkey")
                         {
                             if (!string.IsNullOrEmpty(node.InnerText))
@@ -322,6 +336,13 @@ namespace EldaRen
                             if (!string.IsNullOrEmpty(node.InnerText))
                             {
                                 downtext = node.InnerText;
+                            }
+                        }
+                        else if (node.Name == "stoptext")
+                        {
+                            if (!string.IsNullOrEmpty(node.InnerText))
+                            {
+                                stoptext = node.InnerText;
                             }
                         }
                         else if (node.Name == "memorypos1text")
@@ -498,6 +519,14 @@ namespace EldaRen
                     {
                         node.InnerText = downlastkey;
                     }
+                    else if (node.Name == "stopfirstkey")
+                    {
+                        node.InnerText = stopfirstkey;
+                    }
+                    else if (node.Name == "stoplastkey")
+                    {
+                        node.InnerText = stoplastkey;
+                    }
                     else if (node.Name == "memorypos1firstkey")
                     {
                         node.InnerText = memorypos1firstkey;
@@ -537,6 +566,10 @@ namespace EldaRen
                     else if (node.Name == "downtext")
                     {
                         node.InnerText = downtext;
+                    }
+                    else if (node.Name == "stoptext")
+                    {
+                        node.InnerText = stoptext;
                     }
                     else if (node.Name == "memorypos1text")
                     {

@@ -72,9 +72,10 @@ namespace EldaRen.Tests
         /// <summary>
         /// Closes the forms of the previous test, drops the handlers that earlier forms left on
         /// static events (the program only ever has one Main), puts back the shipped data files and
-        /// the stand-in desks' starting state, and starts a new Main, past the novice guide.
+        /// the stand-in desks' starting state, and starts a new Main, past the novice guide. A
+        /// restart keeps the files as the last run left them.
         /// </summary>
-        public static Main StartMain(Action beforeStart = null, bool modal = false)
+        public static Main StartMain(Action beforeStart = null, bool modal = false, bool restart = false)
         {
             CloseForms();
             foreach (Type type in new[] { typeof(Main), typeof(DraleNo.BleHelper) }.SelectMany(t => t.Assembly.GetTypes()))
@@ -88,9 +89,15 @@ namespace EldaRen.Tests
                 }
             }
             string data = Path.Combine(StartupPath, "..", "..", "data");
-            foreach (string file in Directory.GetFiles(data, "*.xml"))
+            foreach (string file in restart ? new string[0] : Directory.GetFiles(data, "*.xml"))
             {
                 File.Copy(file, Path.Combine(StartupPath, Path.GetFileName(file)), true);
+            }
+            // Back to the static state a new process starts with.
+            typeof(Main).TypeInitializer.Invoke(null, null);
+            if (!restart)
+            {
+                typeof(NoticeTime).TypeInitializer.Invoke(null, null);
             }
             foreach (SimulatedDesk desk in SimulatedDesk.All)
             {
@@ -101,7 +108,10 @@ namespace EldaRen.Tests
             }
             SimulatedDesk.BluetoothOff = false;
             string settings = Path.Combine(StartupPath, "heightsave.xml");
-            File.WriteAllText(settings, File.ReadAllText(settings).Replace("<isnovice>True</isnovice>", "<isnovice>False</isnovice>"));
+            if (!restart)
+            {
+                File.WriteAllText(settings, File.ReadAllText(settings).Replace("<isnovice>True</isnovice>", "<isnovice>False</isnovice>"));
+            }
             beforeStart?.Invoke();
             // The window is made but not shown: the Bluetooth threads change its controls, and
             // painting it at the same time is not safe under Mono's GDI+.

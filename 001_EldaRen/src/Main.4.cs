@@ -1107,6 +1107,7 @@ namespace EldaRen
                         }
                         else
                         {
+                            isdelay = false;
                             if (!NoticeTime.ischloe)
                             {
                                 //临时性的显示给客户提示

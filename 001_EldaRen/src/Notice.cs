@@ -58,8 +58,6 @@ namespace EldaRen
             this.LostFocus += Notice_LostFocus;
             this.backimgchange(this.pan_cbx_modenotice, this.pan_cbx_modeaction, NoticeTime.isNotice);
             this.backimgchange(this.pan_cbx_tipmsgbox, this.pan_cbx_tipbubble, NoticeTime.noticemode);
-            // The height box is filled from customerdivideheight, but the save handlers write it
-            // into dividepos.
             this.tbx_sitdivide.Text = NoticeTime.customerdivideheight.ToString();
             this.tbx_noticedivide.Text = NoticeTime.dividetime.ToString();
             this.tbx_delaydivide.Text = NoticeTime.delaytime.ToString();
@@ -310,7 +308,7 @@ namespace EldaRen
             NoticeTime.isNotice = this.ismodenotice;
             NoticeTime.dividetime = int.Parse(this.tbx_noticedivide.Text);
             NoticeTime.delaytime = int.Parse(this.tbx_delaydivide.Text);
-            NoticeTime.dividepos = double.Parse(this.tbx_sitdivide.Text);
+            NoticeTime.customerdivideheight = double.Parse(this.tbx_sitdivide.Text);
             NoticeTime.updatexml();
             Close();
         }
@@ -325,7 +323,7 @@ namespace EldaRen
             NoticeTime.isNotice = this.ismodenotice;
             NoticeTime.dividetime = int.Parse(this.tbx_noticedivide.Text);
             NoticeTime.delaytime = int.Parse(this.tbx_delaydivide.Text);
-            NoticeTime.dividepos = double.Parse(this.tbx_sitdivide.Text);
+            NoticeTime.customerdivideheight = double.Parse(this.tbx_sitdivide.Text);
             NoticeTime.updatexml();
             Close();
         }

@@ -23,16 +23,22 @@ namespace EldaRen.Tests
             Control created = null;
             var thread = new Thread(() =>
             {
-                created = new Control();
-                created.CreateControl();
-                ready.Set();
+                try
+                {
+                    created = new Control();
+                    created.CreateControl();
+                }
+                finally
+                {
+                    ready.Set();
+                }
                 Application.Run();
             });
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             ready.WaitOne();
-            marshal = created;
+            marshal = created ?? throw new InvalidOperationException("No display for the forms");
         }
 
         public static string StartupPath => Application.StartupPath;
@@ -136,9 +142,13 @@ namespace EldaRen.Tests
         }
 
         /// <summary>Starts Main with desk A's address saved, and waits until it shows the desk's height.</summary>
-        public static Main ConnectedMain()
+        public static Main ConnectedMain(Action beforeStart = null)
         {
-            Main main = StartMain(() => Setting("macaddress", DeskA.Address.ToString("x")));
+            Main main = StartMain(() =>
+            {
+                Setting("macaddress", DeskA.Address.ToString("x"));
+                beforeStart?.Invoke();
+            });
             Until(() => Get<Label>(main, "lbl_deskheight").Text == "72", "the desk's height");
             Until(() => Get<DraleNo.BleHelper>(main, "ble").isconnected, "the link's status poll");
             return main;

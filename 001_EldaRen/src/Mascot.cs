@@ -11,7 +11,7 @@ namespace EldaRen
     /// Main.ChloeChanged creates, shows and disposes. It owns the mascot pop-ups that nobody else
     /// opens: the button bar (MascotButton) below it, the speech bubble (MascotTip) above it, the
     /// reminder answer (MascotNoticeChange) to its right and the error prompt (MascotError) to its
-    /// left, and it keeps them next to it while it is dragged.
+    /// left.
     /// </summary>
     public partial class Mascot : Form
     {
@@ -69,7 +69,6 @@ namespace EldaRen
             Main.ErrorChanged += Main_ErrorChanged;
             MascotButton.closeFormed += MascotButton_closeFormed;
             MascotNoticeChange.MascotTipChanged += MascotNoticeChange_MascotTipChanged;
-            this.Move += Mascot_Move;
             this.Disposed += Mascot_Disposed;
         }
 
@@ -117,7 +116,7 @@ namespace EldaRen
         /// <summary>
         /// A press starts the title-bar drag loop as in Connect.cs; it returns when the button is
         /// released. If the window did not move, the press was a click, which shows or hides the
-        /// button bar. Without the Win32 calls every press counts as a click.
+        /// button bar.
         /// </summary>
         private void lbl_mascotpicture_MouseDown(object sender, MouseEventArgs e)
         {
@@ -129,17 +128,8 @@ namespace EldaRen
             bool baropen = (mb != null && !mb.IsDisposed && mb.Visible)
                 || (DateTime.Now - buttonHiddenAt).TotalMilliseconds < 300;
             Point before = this.Location;
-            try
-            {
-                ReleaseCapture(); //释放鼠标
-                SendMessage(this.Handle, 0x0112, 0xF012, 0); //发送标题栏定义事件
-            }
-            catch (DllNotFoundException)
-            {
-            }
-            catch (EntryPointNotFoundException)
-            {
-            }
+            ReleaseCapture(); //释放鼠标
+            SendMessage(this.Handle, 0x0112, 0xF012, 0); //发送标题栏定义事件
             if (!this.IsDisposed && this.Location == before)
             {
                 ToggleButton(baropen);
@@ -210,11 +200,6 @@ namespace EldaRen
             }
         }
 
-        private void Mascot_Move(object sender, EventArgs e)
-        {
-            PlaceSubforms();
-        }
-
         /// <summary>
         /// Sets the bubble text through MascotTipTextChanged and shows the bubble if it is hidden.
         /// </summary>
@@ -222,7 +207,7 @@ namespace EldaRen
         {
             if (mt == null || mt.IsDisposed)
             {
-                mt = new QuietTip();
+                mt = new MascotTip();
             }
             if (MascotTipTextChanged != null)
             {
@@ -232,29 +217,6 @@ namespace EldaRen
             if (!mt.Visible)
             {
                 mt.Show();
-            }
-        }
-
-        /// <summary>
-        /// The bubble appears on its own (the desk height, the reminder state), so it is shown
-        /// without taking the focus from whatever the user is doing, and stays on top like the
-        /// mascot. Topmost comes from the window style: setting TopMost would activate it.
-        /// </summary>
-        private sealed class QuietTip : MascotTip
-        {
-            protected override bool ShowWithoutActivation
-            {
-                get { return true; }
-            }
-
-            protected override CreateParams CreateParams
-            {
-                get
-                {
-                    CreateParams cp = base.CreateParams;
-                    cp.ExStyle |= 0x00000008; // WS_EX_TOPMOST
-                    return cp;
-                }
             }
         }
 

@@ -81,9 +81,11 @@ namespace Windows.Devices.Bluetooth
             return new DoneOperation<GattDeviceServicesResult>(new GattDeviceServicesResult(new List<GattDeviceService> { service }));
         }
 
+        /// <summary>Closes the link; as with WinRT's Close, a closed device raises no more events.</summary>
         public void Dispose()
         {
-            SetStatus(BluetoothConnectionStatus.Disconnected);
+            ConnectionStatus = BluetoothConnectionStatus.Disconnected;
+            ConnectionStatusChanged = null;
         }
 
         private void SetStatus(BluetoothConnectionStatus status)

@@ -132,7 +132,7 @@ namespace Windows.Devices.Bluetooth.GenericAttributeProfile
 
         public IAsyncOperation<GattCommunicationStatus> WriteClientCharacteristicConfigurationDescriptorAsync(GattClientCharacteristicConfigurationDescriptorValue clientCharacteristicConfigurationDescriptorValue)
         {
-            return new DoneOperation<GattCommunicationStatus>(Reachable ? GattCommunicationStatus.Success : GattCommunicationStatus.Unreachable);
+            return new DoneOperation<GattCommunicationStatus>(GattCommunicationStatus.Success);
         }
 
         /// <summary>Hands the frame to the desk; its answers are raised in order on a thread-pool thread.</summary>

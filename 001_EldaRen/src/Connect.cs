@@ -37,6 +37,8 @@ namespace EldaRen
             ble.DeviceWatcherChanged += BleCore_DeviceWatcherChanged;
             // A saved desk clicked in the shown list is picked in the hidden one, which connects it.
             ucListExt1.ItemClick += entity => lbx_bleconnected.SelectedItem = entity.Title;
+            // The handle is made first, so that the rows can be handed to this dialog's thread.
+            CreateHandle();
             this.ble.StartBleDeviceWatcher();
         }
 
@@ -410,8 +412,8 @@ namespace EldaRen
         }
         private void BleCore_DeviceWatcherChanged(MsgType type, Windows.Devices.Bluetooth.BluetoothLEDevice bluetoothLEDevice)
         {
-            // Runs on a thread-pool thread and returns at once. Nothing waits for it.
-            RunAsync(() =>
+            // Hands the rows to this dialog's thread from a thread-pool thread and returns at once.
+            RunAsync(() => Invoke(new Action(() =>
             {
                 // Every watcher callback is handled the same way, whatever its MsgType. Only the
                 // device name decides whether a row is added.
@@ -426,7 +428,7 @@ namespace EldaRen
                     this.tplbx_bleadd.Items.Add(bluetoothLEDevice.Name);
                     DeviceList.Add(bluetoothLEDevice);
                 };
-            });
+            })));
         }
 
         #endregion

@@ -108,7 +108,7 @@ namespace EldaRen
                     //和设备交流收到回复的消息
                     if (!String.IsNullOrEmpty(hst["Num"].ToString()))
                     {
-                        msghandle(hst);
+                        Invoke(new Action(() => msghandle(hst)));
                     }
 
 
@@ -141,7 +141,7 @@ namespace EldaRen
         private void BleCore_DeviceWatcherChanged(MsgType type, BluetoothLEDevice bluetoothLEDevice)
         {
 
-            RunAsync(() =>
+            RunAsync(() => Invoke(new Action(() =>
             {
                 // The entered MAC text is parsed as hexadecimal to compare with BluetoothAddress;
                 // for example, "1a2b" gives 6699. Every scanned device is added to DeviceList
@@ -206,7 +206,7 @@ namespace EldaRen
                     MessageBox.Show(ex.Message);
                 }
 
-            });
+            })));
 
         }
 
@@ -251,7 +251,7 @@ namespace EldaRen
         private void BleCore_CharacteristicAdded(GattCharacteristic gattCharacteristic)
         {
 
-            RunAsync(() =>
+            RunAsync(() => Invoke(new Action(() =>
             {
                 try
                 {
@@ -269,7 +269,7 @@ namespace EldaRen
 
                 }
 
-            });
+            })));
         }
         #endregion
 

@@ -16,8 +16,8 @@ namespace EldaRen
         private Mascot m;
         private BleHelper ble = new BleHelper();
         /// <summary>
-        /// Every System.Timers.Timer field here raises Elapsed on a thread-pool thread.
-        /// noticetimer, timer5 and timermove are Windows Forms timers and tick on the UI thread.
+        /// Every System.Timers.Timer field here raises Elapsed on this window's thread, through
+        /// SynchronizingObject. noticetimer, timer5 and timermove are Windows Forms timers and tick there too.
         /// </summary>
         private System.Timers.Timer connectstatustimer = new System.Timers.Timer();
         private System.Windows.Forms.Timer noticetimer = new System.Windows.Forms.Timer();
@@ -222,11 +222,16 @@ namespace EldaRen
                 heightsitandstand();
                 lbx_hotkey.Width = 107;
                 lbx_hotkey.Height = 184;
-                // Several handlers wired below run off the UI thread: System.Timers.Timer Elapsed
-                // events arrive on thread-pool threads, and the BLE helper raises its own
-                // callbacks. With this set to false, Windows Forms does not throw when those
-                // handlers touch controls directly.
+                // The BLE helper raises its callbacks on thread-pool threads; the handlers wired
+                // below hand what changes controls to this window's thread with Invoke, and the
+                // System.Timers.Timer fields raise Elapsed there. The handle is made now, so that
+                // Invoke works before the window is shown.
                 CheckForIllegalCrossThreadCalls = false;
+                CreateHandle();
+                foreach (System.Timers.Timer timer in new[] { connectstatustimer, uptimer, downtimer, memorypos1timer, memorypos2timer, memorypos3timer, memorypos4timer, rsttimer, rstwaittimer })
+                {
+                    timer.SynchronizingObject = this;
+                }
                 ble.MessAgeChanged += BleCore_MessAgeChanged;
                 ble.DeviceWatcherChanged += BleCore_DeviceWatcherChanged;
                 ble.GattDeviceServiceAdded += BleCore_GattDeviceServiceAdded;
@@ -305,6 +310,11 @@ namespace EldaRen
         }
         private void Macaddresstransformadded(string str)
         {
+            // The scan starts from empty lists, so that every desk is reported to it again.
+            ble.ClearDeviceList();
+            DeviceList.Clear();
+            GattCharacteristics.Clear();
+            GattDeviceServices.Clear();
             if (ble.CurrentDevice == null)
             {
                 lbl_macaddressconnect.Text = NoticeTime.macaddress;
@@ -451,6 +461,10 @@ namespace EldaRen
         }
         private void BleMatchChanged(BluetoothLEDevice bluetoothLEDevice)
         {
+            // The old desk's services and characteristics go, so that the new desk's are used.
+            DeviceList.Clear();
+            GattCharacteristics.Clear();
+            GattDeviceServices.Clear();
             if (ble.CurrentDevice == null)
             {
                 ble.StartMatching(bluetoothLEDevice);

@@ -119,16 +119,19 @@ namespace EldaRen.Tests
                 File.WriteAllText(settings, File.ReadAllText(settings).Replace("<isnovice>True</isnovice>", "<isnovice>False</isnovice>"));
             }
             beforeStart?.Invoke();
-            // The window is made but not shown: the Bluetooth threads change its controls, and
-            // painting it at the same time is not safe under Mono's GDI+.
+            // The window is shown, as Application.Run shows it.
             Current = null;
             if (modal)
             {
                 // The constructor opens a modal dialog, so nothing waits for it.
-                Post(() => Current = new Main());
+                Post(() => (Current = new Main()).Show());
                 return null;
             }
-            return Ui(() => Current = new Main());
+            return Ui(() =>
+            {
+                (Current = new Main()).Show();
+                return Current;
+            });
         }
 
         /// <summary>Sets an element of the settings file that the next Main reads.</summary>

@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using EldaRen.cuscontrols;
@@ -45,14 +48,89 @@ namespace EldaRen.Tests
         {
             Main main = App.StartMain();
             string mac = App.DeskA.Address.ToString("x");
-            DeviceMenu(main, "lbl_macisconnectble");
-            Form connect = App.OpenForm<Connect>();
-            App.Ui(() => App.Get<TextBox>(connect, "tbx_macinput").Text = mac);
-            Click(connect, "pan_btn_connect");
+            TypeAddress(main, "lbl_macisconnectble", mac);
 
             WaitConnected(main, mac);
             App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "72", "the desk's height");
             Assert.Equal(mac, SavedName(mac));
+        }
+
+        private static void TypeAddress(Main main, string menuItem, string mac)
+        {
+            DeviceMenu(main, menuItem);
+            Form connect = App.OpenForm<Connect>();
+            App.Ui(() => App.Get<TextBox>(connect, "tbx_macinput").Text = mac);
+            Click(connect, "pan_btn_connect");
+        }
+
+        /// <summary>Up starts the desk and a second Up stops it (the shipped toggle mode); waits until the window shows where it stopped.</summary>
+        private static void MoveUp(Main main, Windows.Devices.Bluetooth.SimulatedDesk desk)
+        {
+            int start = desk.Height;
+            App.Raise(App.Get<Control>(main, "rpan_btn_up"), "OnMouseDown");
+            App.Until(() => desk.Height > start, "the desk " + desk.Name + " moving");
+            App.Raise(App.Get<Control>(main, "rpan_btn_up"), "OnMouseDown");
+            App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == (desk.Height / 10.0).ToString(), "the new height shown");
+        }
+
+        [Fact]
+        public void ConnectingChangesTheWindowOnItsOwnThreadOnly()
+        {
+            Main main = App.StartMain();
+            int ui = App.Ui(() => Thread.CurrentThread.ManagedThreadId);
+            var offThread = new ConcurrentBag<string>();
+            string[] boxes = { "tbx_memorypos1", "tbx_memorypos2", "tbx_memorypos3", "tbx_memorypos4", "tbx_limitup", "tbx_limitdown", "lbl_deskheight" };
+            foreach (string name in boxes.Concat(new[] { "lbl_macaddressconnect", "rpan_btn_up" }))
+            {
+                EventHandler record = (sender, e) =>
+                {
+                    if (Thread.CurrentThread.ManagedThreadId != ui)
+                    {
+                        offThread.Add(name);
+                    }
+                };
+                App.Get<Control>(main, name).TextChanged += record;
+                App.Get<Control>(main, name).EnabledChanged += record;
+            }
+            TypeAddress(main, "lbl_macisconnectble", App.DeskA.Address.ToString("x"));
+
+            App.Until(() => App.Get<Control>(main, "rpan_btn_up").Enabled && App.Get<Label>(main, "lbl_deskheight").Text == "72", "the desk's height");
+            Thread.Sleep(1000);
+            Assert.Equal(new[] { "75", "110", "90", "100", "127", "62", "72" }, App.Ui(() => boxes.Select(b => App.Get<Control>(main, b).Text).ToArray()));
+            Assert.Empty(offThread);
+        }
+
+        [Fact]
+        public void RightAddressTypedAfterAWrongOneConnects()
+        {
+            Main main = App.StartMain();
+            TypeAddress(main, "lbl_macisconnectble", "001122334455");
+            System.Threading.Thread.Sleep(1500);
+            Assert.Null(App.Get<DraleNo.BleHelper>(main, "ble").CurrentDevice);
+
+            TypeAddress(main, "lbl_macisconnectble", App.DeskA.Address.ToString("x"));
+            WaitConnected(main, App.DeskA.Address.ToString("x"));
+            App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "72", "the desk's height");
+        }
+
+        [Fact]
+        public void SwitchedDeskIsTheOneThatMoves()
+        {
+            Main main = App.ConnectedMain();
+            var deskB = Windows.Devices.Bluetooth.SimulatedDesk.All[1];
+            DeviceMenu(main, "lbl_macischangeble");
+            ListBox found = App.Get<ListBox>(App.OpenForm<Connect>(), "tplbx_bleadd");
+            App.Until(() => found.Items.Contains("DESK-B"), "desk B in the scan list");
+            App.Ui(() => found.SelectedItem = "DESK-B");
+            WaitConnected(main, DeskB);
+            MoveUp(main, deskB);
+            Assert.Equal(720, App.DeskA.Height);
+
+            TypeAddress(main, "lbl_macischangeble", App.DeskA.Address.ToString("x"));
+            WaitConnected(main, App.DeskA.Address.ToString("x"));
+            int heightB = deskB.Height;
+            MoveUp(main, App.DeskA);
+            Assert.Equal(heightB, deskB.Height);
         }
 
         [Fact]

@@ -43,7 +43,8 @@ namespace EldaRen {
         /// <summary>
         /// Sets SystemLanguage. A language chosen in Setting (NoticeTime.iscustomedlang, with the
         /// code in NoticeTime.cuslang) wins; otherwise the Windows display language decides:
-        /// "cn" for Chinese, "en" for any other.
+        /// "cn" for Chinese, "en" for any other. cuslang and cuslangtext, which the lists and
+        /// Setting read, then name the language loaded, so every text is in one language.
         /// </summary>
         public static void getLocalLanguage() {
             if (NoticeTime.iscustomedlang && !string.IsNullOrEmpty(NoticeTime.cuslang)) {
@@ -53,6 +54,7 @@ namespace EldaRen {
             } else {
                 SystemLanguage = "en";
             }
+            NoticeTime.cuslang = NoticeTime.cuslangtext = SystemLanguage;
         }
     }
 }

@@ -206,6 +206,7 @@ namespace EldaRen
                 SetStyle(ControlStyles.UserPaint, true);
                 SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
                 nt.getnuminit();
+                Language a = new Language();
                 nt.getvisioninit();
                 // The mascot is only opened here, never closed. A saved false leaves m null.
                 if (bool.Parse(NoticeTime.cuschloe))
@@ -245,7 +246,6 @@ namespace EldaRen
                 memorypos2timer.Elapsed += timer4_Tick;
                 memorypos3timer.Elapsed += timer6_Tick;
                 memorypos4timer.Elapsed += timer7_Tick;
-                Language a = new Language();
                 Setting.LanguageChanged += languagechange;
                 Connect.macaddresstransformevent += Macaddresstransformadded;
                 Connect.BleMatchChanged += BleMatchChanged;

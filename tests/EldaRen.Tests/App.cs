@@ -101,6 +101,7 @@ namespace EldaRen.Tests
             }
             // Back to the static state a new process starts with.
             typeof(Main).TypeInitializer.Invoke(null, null);
+            Language.DicLanguage.Clear();
             if (!restart)
             {
                 typeof(NoticeTime).TypeInitializer.Invoke(null, null);

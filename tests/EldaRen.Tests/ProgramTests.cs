@@ -29,7 +29,7 @@ namespace EldaRen.Tests
         }
 
         [Fact]
-        public void LanguageSwitchLoadsTheOtherFilesTexts()
+        public void LanguageSwitchLoadsTheOtherFilesTextsAndOutlastsARestart()
         {
             Main main = App.StartMain();
             var texts = new XmlDocument();
@@ -44,6 +44,10 @@ namespace EldaRen.Tests
 
             Assert.Equal(chinese, App.Ui(() => App.Get<Label>(main, "lbl_memorytitle").Text));
             Assert.Equal("cn", NoticeTime.cuslang);
+
+            // A new process on the same non-Chinese system keeps the saved choice.
+            main = App.StartMain(() => typeof(NoticeTime).TypeInitializer.Invoke(null, null), restart: true);
+            Assert.Equal("设为上限位", App.Ui(() => App.Get<ListBox>(main, "lbx_hotkey").Items[0]));
         }
 
         [Fact]

@@ -211,7 +211,7 @@ namespace EldaRen
         }
 
         /// <summary>
-        /// The six key labels are always shown or hidden together.
+        /// The seven key labels are always shown or hidden together.
         /// </summary>
         private void lblvisible(bool show)
         {
@@ -221,6 +221,7 @@ namespace EldaRen
             lbl_hotkeymemorypos2.Visible = show;
             lbl_hotkeymemorypos3.Visible = show;
             lbl_hotkeymemorypos4.Visible = show;
+            lbl_hotkeystop.Visible = show;
         }
 
         private void addhotkeylist()
@@ -616,9 +617,10 @@ namespace EldaRen
         {
             // 1 marks the stand-height button and 2 the sit-height button. The value is set even
             // on a right click that only closes the menu.
-            heightmore = 1;
-            // Clearing the selection lets the same memory slot be chosen again from this menu.
+            // Clearing the selection lets the same memory slot be chosen again from this menu. It
+            // comes first, since a cleared pick resets heightmore to 0.
             lbx_heightmoreset.ClearSelected();
+            heightmore = 1;
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 pan_back_heightset.BringToFront();
@@ -638,8 +640,8 @@ namespace EldaRen
         {
             // Same as the stand button, but records 2 so the chosen memory slot applies to the sit
             // height.
-            heightmore = 2;
             lbx_heightmoreset.ClearSelected();
+            heightmore = 2;
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 pan_back_heightset.BringToFront();

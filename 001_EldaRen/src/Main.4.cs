@@ -431,27 +431,7 @@ namespace EldaRen
         /// </summary>
         private void lbl_limitsave_Click(object sender, EventArgs e)
         {
-            double up = Double.Parse(tbx_limitup.Text);
-            double down = Double.Parse(tbx_limitdown.Text);
-            if (up <= down) ;//不执行
-            else
-            {
-                if (up > desktoppos)
-                    return;
-                if (down < desklowpos)
-                    return;
-                // This label path sends only when exactly one switch is on. With both on or both
-                // off it sends nothing.
-                if (islimitup == true && islimitdown == false)
-                {
-                    ble.Write(ble.GetlimitupSpecifiedHeight(Double.Parse(tbx_limitup.Text)));
-
-                }
-                else if (islimitdown == true && islimitup == false)
-                {
-                    ble.Write(ble.GetlimitdownSpecifiedHeight(Double.Parse(tbx_limitdown.Text)));
-                }
-            }
+            rpan_btn_limitsave_Click(sender, e);
         }
 
 
@@ -749,7 +729,8 @@ namespace EldaRen
             {
                 NoticeTime.customersitheight = Double.Parse(tbx_heightdown.Text);
                 NoticeTime.customerstandheight = Double.Parse(tbx_heightstand.Text);
-                NoticeTime.customerheight = Double.Parse(lbl_heighthuman.Text);
+                if (lbl_heighthuman.Text != "***")
+                    NoticeTime.customerheight = Double.Parse(lbl_heighthuman.Text);
                 // The dividing height is the midpoint of sit and stand. For example, sit 72.0 and
                 // stand 110.0 give 91.0.
                 NoticeTime.customerdivideheight = (NoticeTime.customersitheight + NoticeTime.customerstandheight) / 2;
@@ -771,7 +752,8 @@ namespace EldaRen
             {
                 NoticeTime.customersitheight = Double.Parse(tbx_heightdown.Text);
                 NoticeTime.customerstandheight = Double.Parse(tbx_heightstand.Text);
-                NoticeTime.customerheight = Double.Parse(lbl_heighthuman.Text);
+                if (lbl_heighthuman.Text != "***")
+                    NoticeTime.customerheight = Double.Parse(lbl_heighthuman.Text);
                 NoticeTime.customerdivideheight = (NoticeTime.customersitheight + NoticeTime.customerstandheight) / 2;
                 NoticeTime.updatexml();
             }

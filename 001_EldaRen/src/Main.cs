@@ -636,9 +636,10 @@ namespace EldaRen
                     tbx_heightstand.Text = desktoppos.ToString();
                     NoticeTime.customerstandheight = desktoppos;
                 }
-                // The person height is taken from the label, not from a text box. It is persisted
-                // together with the clamped desk heights.
-                NoticeTime.customerheight = double.Parse(lbl_heighthuman.Text);
+                // The person height is taken from the label, not from a text box, unless it is
+                // hidden. It is persisted together with the clamped desk heights.
+                if (lbl_heighthuman.Text != "***")
+                    NoticeTime.customerheight = double.Parse(lbl_heighthuman.Text);
                 // The divide height is the midpoint of sit and stand. For example, sit 72 and
                 // stand 110 give 91.
                 NoticeTime.customerdivideheight = (NoticeTime.customersitheight + NoticeTime.customerstandheight) / 2.0;

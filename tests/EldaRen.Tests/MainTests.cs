@@ -1,0 +1,95 @@
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+namespace EldaRen.Tests
+{
+    /// <summary>Main's own panels: hotkey labels, sit/stand heights and height limits.</summary>
+    [Collection("App")]
+    public class MainTests
+    {
+        private static void Click(Main main, string control)
+        {
+            App.Raise(App.Get<Control>(main, control), "OnClick", System.EventArgs.Empty);
+        }
+
+        private static void Text(Main main, string box, string text)
+        {
+            App.Ui(() => App.Get<Control>(main, box).Text = text);
+        }
+
+        /// <summary>Desk A's main, once the desk's range has come (it fills the limit boxes).</summary>
+        private static Main RangedMain()
+        {
+            Main main = App.ConnectedMain();
+            App.Until(() => App.Get<double>(main, "desktoppos") == 127, "the desk's range");
+            return main;
+        }
+
+        [Fact]
+        public void ShowHotkeysShowsTheStopLabelToo()
+        {
+            Main main = App.StartMain();
+            App.Ui(() => main.Show());
+            Click(main, "rpan_cbx_showhotkey");
+            Assert.True(App.Ui(() => App.Get<Label>(main, "lbl_hotkeyup").Visible));
+            Assert.True(App.Ui(() => App.Get<Label>(main, "lbl_hotkeystop").Visible));
+        }
+
+        [Fact]
+        public void EachSitOrStandPickFillsItsMemorySlot()
+        {
+            Main main = RangedMain();
+            Text(main, "tbx_heightstand", "110");
+            Text(main, "tbx_heightdown", "72");
+            var list = App.Get<ListBox>(main, "lbx_heightmoreset");
+            App.Raise(App.Get<Control>(main, "rpan_btn_heightstandmore"), "OnMouseClick");
+            App.Ui(() => list.SelectedIndex = 2);
+            App.Raise(App.Get<Control>(main, "rpan_btn_heightsitmore"), "OnMouseClick");
+            App.Ui(() => list.SelectedIndex = 1);
+            Assert.Equal("110", App.Ui(() => App.Get<TextBox>(main, "tbx_memorypos3").Text));
+            Assert.Equal("72", App.Ui(() => App.Get<TextBox>(main, "tbx_memorypos2").Text));
+        }
+
+        [Fact]
+        public void LimitSaveTextSetsAndCancelsBothLimits()
+        {
+            Main main = RangedMain();
+            Click(main, "rpan_cbx_limitup");
+            Click(main, "rpan_cbx_limitdown");
+            Text(main, "tbx_limitup", "100");
+            Text(main, "tbx_limitdown", "70");
+            Click(main, "lbl_limitsave");
+            App.Until(() => App.DeskA.UpLimit == 1000 && App.DeskA.DownLimit == 700, "both limits set");
+
+            Click(main, "rpan_cbx_limitup");
+            Click(main, "rpan_cbx_limitdown");
+            Click(main, "lbl_limitsave");
+            App.Until(() => App.DeskA.UpLimit == null && App.DeskA.DownLimit == null, "both limits cancelled");
+        }
+
+        [Fact]
+        public void SavingWithTheBodyHeightHiddenKeepsTheStoredOne()
+        {
+            Main main = RangedMain();
+            // The shipped body height puts the ruler's knob on its panel.
+            Assert.InRange(App.Ui(() => App.Get<Panel>(main, "pan_heightbar").Top), 0, 177);
+            Click(main, "rpan_btn_hideheighthuman");
+            Text(main, "tbx_heightdown", "72");
+            Text(main, "tbx_heightstand", "110");
+            Click(main, "lbl_heightsave");
+            Assert.Equal(72, NoticeTime.customersitheight);
+
+            // Out of the desk's range: the range dialog clamps and saves.
+            Text(main, "tbx_heightstand", "130");
+            Click(main, "rpan_btn_heightsave");
+            App.Raise(App.Get<Control>(App.OpenForm<DeskRangeForm>(), "lbl_ok_deskrange"), "OnClick", System.EventArgs.Empty);
+            Assert.Equal(127, NoticeTime.customerstandheight);
+            var saved = new XmlDocument();
+            saved.Load(Path.Combine(App.StartupPath, "heightsave.xml"));
+            Assert.Equal("170", saved.SelectSingleNode("main/height").InnerText);
+            Assert.Equal("127", saved.SelectSingleNode("main/standheight").InnerText);
+        }
+    }
+}

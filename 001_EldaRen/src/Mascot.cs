@@ -57,11 +57,12 @@ namespace EldaRen
             BackColor = Color.FromArgb(255, 255, 254);
             this.TransparencyKey = Color.FromArgb(255, 255, 254);
             form1binding();
-            // Main shows the mascot without placing it: it starts near the bottom right of the
-            // primary screen's working area, with room below for the button bar.
+            // Main shows the mascot without placing it: it starts at the bottom right of the
+            // primary screen's working area, with room to the right for the reminder answer (4 +
+            // 175 px as laid out) and below for the bar and its memory pop-up (6 + 47 + 6 + 145).
             Rectangle area = Screen.PrimaryScreen.WorkingArea;
-            this.Left = area.Right - this.Width - 120;
-            this.Top = area.Bottom - this.Height - 120;
+            this.Left = area.Right - this.Width - 179;
+            this.Top = area.Bottom - this.Height - 204;
             Main.MascotClosed += Main_MascotClosed;
             Main.CholeNoticeChanged += Main_CholeNoticeChanged;
             Main.NoticeTimeChanged += Main_NoticeTimeChanged;

@@ -3,7 +3,8 @@
 // (F2 F2 …), heights in tenths of a cm, high byte first. Settings (see README):
 //   DESK_STUB_DESKS         desks to advertise, "hexaddress=Name,…" (two by default)
 //   DESK_STUB_BLUETOOTH_OFF "1": the radio is off and a scan fails
-//   DESK_STUB_ERROR         an error code byte (e.g. "01") reported instead of moving
+//   DESK_STUB_ERROR         an error code byte (e.g. "01") reported instead of moving; Down
+//                           still moves, and a reset at the lowest height ends the error
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -50,7 +51,7 @@ namespace Windows.Devices.Bluetooth
 
         public int? DownLimit { get; set; }
 
-        /// <summary>A hex code byte such as "01"; while set, the desk reports it instead of moving.</summary>
+        /// <summary>A hex code byte such as "01"; until a reset, the desk reports it for any move but down.</summary>
         public string ErrorCode { get; set; }
 
         public bool InReset { get; private set; }
@@ -77,7 +78,7 @@ namespace Windows.Devices.Bluetooth
             }
             byte command = frame[2];
             byte[] data = frame.Skip(4).Take(frame[3]).ToArray();
-            bool moves = command == 0x01 || command == 0x02 || command == 0x1B || command == 0x05 || command == 0x06 || command == 0x27 || command == 0x28;
+            bool moves = command == 0x01 || command == 0x1B || command == 0x05 || command == 0x06 || command == 0x27 || command == 0x28;
             if (moves && !string.IsNullOrEmpty(ErrorCode))
             {
                 answers.Add(Answer(0x02, byte.Parse(ErrorCode, NumberStyles.HexNumber)));
@@ -158,16 +159,17 @@ namespace Windows.Devices.Bluetooth
         }
 
         /// <summary>
-        /// At the lowest height, a Down that follows a Stop starts the reset; Down commands in
-        /// reset finish it after ResetCommands of them.
+        /// At the lowest height, a Down that follows a Stop, or any Down while in error, starts the
+        /// reset; Down commands in reset finish it after ResetCommands of them, which ends the error.
         /// </summary>
         private void Down()
         {
             if (InReset)
             {
                 InReset = ++resetCount < ResetCommands;
+                ErrorCode = InReset ? ErrorCode : null;
             }
-            else if (Height <= Low && stopped)
+            else if (Height <= Low && (stopped || !string.IsNullOrEmpty(ErrorCode)))
             {
                 InReset = true;
                 resetCount = 0;

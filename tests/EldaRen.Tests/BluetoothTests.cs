@@ -77,6 +77,32 @@ namespace EldaRen.Tests
         }
 
         [Fact]
+        public void TurnOnInTheBluetoothPromptStartsSettingsAndTheWindowsStay()
+        {
+            Main main = App.StartMain(() => SimulatedDesk.BluetoothOff = true);
+            App.Raise(App.Get<Control>(main, "pan_blemacset"), "OnMouseClick");
+            Control item = App.Get<Control>(App.OpenForm<MACinputset>(), "lbl_macisconnectble");
+            // Connect's scan fails and Main shows the prompt modally, so nothing waits for the click.
+            App.Post(() => App.Call(item, "OnClick", System.EventArgs.Empty));
+            App.Until(() => App.OpenForm<BleOpen>() != null, "the Bluetooth prompt");
+            // Started from the output folder as the README says, where the Settings stand-in lies.
+            string folder = System.Environment.CurrentDirectory;
+            System.Environment.CurrentDirectory = App.StartupPath;
+            try
+            {
+                App.Raise(App.Get<Control>(App.OpenForm<BleOpen>(), "lbl_bleopenok"), "OnClick", System.EventArgs.Empty);
+            }
+            finally
+            {
+                System.Environment.CurrentDirectory = folder;
+            }
+            Assert.NotNull(App.OpenForm<BleOpen>());
+            Assert.False(main.IsDisposed);
+            App.Ui(() => App.OpenForm<BleOpen>().Close());
+            App.Until(() => App.OpenForm<Connect>() != null, "Connect");
+        }
+
+        [Fact]
         public void AnAddressThatNoDeskHasGivesNoDevice()
         {
             Main main = App.StartMain(() => App.Setting("macaddress", "abcdef012345"));

@@ -31,7 +31,6 @@ namespace EldaRen.Tests
         public void ShowHotkeysShowsTheStopLabelToo()
         {
             Main main = App.StartMain();
-            App.Ui(() => main.Show());
             Click(main, "rpan_cbx_showhotkey");
             Assert.True(App.Ui(() => App.Get<Label>(main, "lbl_hotkeyup").Visible));
             Assert.True(App.Ui(() => App.Get<Label>(main, "lbl_hotkeystop").Visible));

@@ -42,7 +42,7 @@ namespace EldaRen.Tests
             App.Ui(() => App.Call(mascot, "Main_ErrorChanged", null, true));
 
             var forms = App.Ui(() => Application.OpenForms.Cast<Form>().ToDictionary(f => f.Name, f => f.Bounds));
-            Assert.Equal(8, forms.Count);
+            Assert.Equal(9, forms.Count); // Main and the mascot's eight
             Assert.All(forms, f => Assert.True(Screen.PrimaryScreen.WorkingArea.Contains(f.Value), f.Key + " " + f.Value));
         }
     }

@@ -222,9 +222,8 @@ namespace EldaRen
         }
 
         /// <summary>
-        /// Runs action on this window's thread; Main raises its events from Bluetooth and timer
-        /// threads too. wait uses Invoke instead of BeginInvoke. Once the mascot is disposed,
-        /// nothing runs.
+        /// Runs action on this window's thread, where Main raises its events. wait uses Invoke
+        /// instead of BeginInvoke. Once the mascot is disposed, nothing runs.
         /// </summary>
         private void OnUiThread(MethodInvoker action, bool wait)
         {

@@ -17,7 +17,8 @@ namespace EldaRen
         private BleHelper ble = new BleHelper();
         /// <summary>
         /// Every System.Timers.Timer field here raises Elapsed on this window's thread, through
-        /// SynchronizingObject. noticetimer, timer5 and timermove are Windows Forms timers and tick there too.
+        /// SynchronizingObject. noticetimer, timer5 and timermove are Windows Forms timers and
+        /// tick there too.
         /// </summary>
         private System.Timers.Timer connectstatustimer = new System.Timers.Timer();
         private System.Windows.Forms.Timer noticetimer = new System.Windows.Forms.Timer();

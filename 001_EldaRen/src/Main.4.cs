@@ -243,6 +243,9 @@ namespace EldaRen
 
         private void ResetStart()
         {
+            // A move still running would answer each tick with a height, so they are stopped
+            // first, as the stop button does.
+            Timerallstop();
             // Runs every 200 ms and repeats until Resetload switches to the wait timer.
             rsttimer.Interval = 200;
             rsttimer.AutoReset = true;
@@ -513,27 +516,28 @@ namespace EldaRen
             else if(lbx_hotkey.SelectedIndex == 2)
             {
                 // Items 2 to 5 store the current height in memory slots 1 to 4, both on the desk
-                // and in the local field and text box.
+                // and in the local fields and text box. The custom height is set too, or the next
+                // press of the memory button would drive back to the one saved before.
                 ble.Write(ble.PostCommandSetMemoryPos1);
-                deskmemorypos1 = Double.Parse(lbl_deskheight.Text);
+                customerdeskmemorypos1 = deskmemorypos1 = Double.Parse(lbl_deskheight.Text);
                 tbx_memorypos1.Text = lbl_deskheight.Text;
             }
             else if(lbx_hotkey.SelectedIndex == 3)
             {
                 ble.Write(ble.PostCommandSetMemoryPos2);
-                deskmemorypos2 = Double.Parse(lbl_deskheight.Text);
+                customerdeskmemorypos2 = deskmemorypos2 = Double.Parse(lbl_deskheight.Text);
                 tbx_memorypos2.Text = lbl_deskheight.Text;
             }
             else if(lbx_hotkey.SelectedIndex == 4)
             {
                 ble.Write(ble.PostCommandSetMemoryPos3);
-                deskmemorypos3 = Double.Parse(lbl_deskheight.Text);
+                customerdeskmemorypos3 = deskmemorypos3 = Double.Parse(lbl_deskheight.Text);
                 tbx_memorypos3.Text = lbl_deskheight.Text;
             }
             else if(lbx_hotkey.SelectedIndex == 5)
             {
                 ble.Write(ble.PostCommandSetMemoryPos4);
-                deskmemorypos4 = Double.Parse(lbl_deskheight.Text);
+                customerdeskmemorypos4 = deskmemorypos4 = Double.Parse(lbl_deskheight.Text);
                 tbx_memorypos4.Text = lbl_deskheight.Text;
             }
             // Clearing lets the same item be chosen again next time. The clear itself raises this
@@ -598,8 +602,9 @@ namespace EldaRen
         {
             timermove.Stop();
             // Every release of the bar stores the current texts and writes them out with
-            // updatexml.
-            NoticeTime.customerheight = Double.Parse(lbl_heighthuman.Text);
+            // updatexml. A hidden body height ("***") keeps the stored one.
+            if (lbl_heighthuman.Text != "***")
+                NoticeTime.customerheight = Double.Parse(lbl_heighthuman.Text);
             NoticeTime.customersitheight = Double.Parse(tbx_heightdown.Text);
             NoticeTime.customerstandheight = Double.Parse(tbx_heightstand.Text);
             NoticeTime.updatexml();

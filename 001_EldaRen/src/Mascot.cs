@@ -70,7 +70,25 @@ namespace EldaRen
             Main.ErrorChanged += Main_ErrorChanged;
             MascotButton.closeFormed += MascotButton_closeFormed;
             MascotNoticeChange.MascotTipChanged += MascotNoticeChange_MascotTipChanged;
+            Setting.LanguageChanged += languagechange;
             this.Disposed += Mascot_Disposed;
+        }
+
+        /// <summary>
+        /// A language chosen in Setting: the mascot's texts, and those of the pop-ups it keeps, are
+        /// bound again, as Main does its own.
+        /// </summary>
+        private void languagechange()
+        {
+            form1binding();
+            if (mnc != null && !mnc.IsDisposed)
+            {
+                mnc.form1binding();
+            }
+            if (me != null && !me.IsDisposed)
+            {
+                me.form1binding();
+            }
         }
 
         public void bindingtext(Control con)
@@ -393,6 +411,7 @@ namespace EldaRen
             Main.ErrorChanged -= Main_ErrorChanged;
             MascotButton.closeFormed -= MascotButton_closeFormed;
             MascotNoticeChange.MascotTipChanged -= MascotNoticeChange_MascotTipChanged;
+            Setting.LanguageChanged -= languagechange;
         }
     }
 }

@@ -69,12 +69,21 @@ namespace EldaRen.Tests
         }
 
         [Fact]
-        public void SavingWithTheBodyHeightHiddenKeepsTheStoredOne()
+        public void SavingOrClickingTheKnobWithTheBodyHeightHiddenKeepsTheStoredOne()
         {
             Main main = RangedMain();
             // The shipped body height puts the ruler's knob on its panel.
-            Assert.InRange(App.Ui(() => App.Get<Panel>(main, "pan_heightbar").Top), 0, 177);
+            var knob = App.Get<Panel>(main, "pan_heightbar");
+            Assert.InRange(App.Ui(() => knob.Top), 0, 177);
             Click(main, "rpan_btn_hideheighthuman");
+            // A click on the knob without a drag: no tick of the drag timer comes in between.
+            var press = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+            App.Ui(() =>
+            {
+                App.Call(knob, "OnMouseDown", press);
+                App.Call(knob, "OnMouseUp", press);
+            });
+            Assert.Equal(170, NoticeTime.customerheight);
             Text(main, "tbx_heightdown", "72");
             Text(main, "tbx_heightstand", "110");
             Click(main, "lbl_heightsave");
@@ -89,6 +98,22 @@ namespace EldaRen.Tests
             saved.Load(Path.Combine(App.StartupPath, "heightsave.xml"));
             Assert.Equal("170", saved.SelectSingleNode("main/height").InnerText);
             Assert.Equal("127", saved.SelectSingleNode("main/standheight").InnerText);
+        }
+
+        [Fact]
+        public void MemoryButtonGoesToTheHeightLastSavedByRightClick()
+        {
+            Main main = RangedMain();
+            Text(main, "tbx_memorypos1", "85");
+            Click(main, "rpan_btn_memorysave");
+            App.Raise(App.Get<Control>(main, "lbl_deskheight"), "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0));
+            App.Ui(() => App.Get<ListBox>(main, "lbx_hotkey").SelectedIndex = 2);
+            App.Until(() => App.DeskA.Memory[0] == 720, "the desk storing 72");
+
+            App.Raise(App.Get<Control>(main, "rpan_btn_memorypos1"), "OnMouseDown");
+            App.Until(() => !App.Get<System.Timers.Timer>(main, "memorypos1timer").Enabled, "the move to memory 1 ended");
+            Assert.Equal(720, App.DeskA.Height);
+            Assert.Equal(720, App.DeskA.Memory[0]);
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 
 namespace EldaRen.Tests
@@ -10,19 +12,44 @@ namespace EldaRen.Tests
     public class MascotTests
     {
         [Fact]
-        public void DeskErrorFixItResetsTheDeskAndHeightsComeBack()
+        public void DeskErrorFixItWhileUpRunsResetsTheDeskAndHeightsComeBack()
         {
             Main main = App.ConnectedMain(() => App.Setting("cuschloe", "True"));
             App.DeskA.ErrorCode = "01";
             var ble = App.Get<DraleNo.BleHelper>(main, "ble");
-            ble.Write(ble.PostCommandUp);
+            App.Raise(App.Get<Control>(main, "rpan_btn_up"), "OnMouseDown");
             App.Until(() => App.OpenForm<MascotError>() != null, "the mascot's error window");
 
             App.Raise(App.Get<Control>(App.OpenForm<MascotError>(), "lbl_mascoterrormecontent"), "OnClick", EventArgs.Empty);
             App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "RST", "RST", 30);
             App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "62", "the height after the reset", 30);
+            App.Until(() => App.Get<Control>(main, "rpan_btn_reset").Enabled, "the reset button back");
             ble.Write(ble.PostCommandUp);
             App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "62.5", "a move after the reset");
+        }
+
+        [Fact]
+        public void LanguageChosenInSettingReachesTheOpenMascotAndItsPopUps()
+        {
+            Main main = App.StartMain(() => App.Setting("cuschloe", "True"));
+            Form mascot = App.OpenForm<Mascot>();
+            App.Ui(() => App.Call(mascot, "Main_CholeNoticeChanged"));
+            App.Ui(() => App.Call(mascot, "Main_ErrorChanged", null, true));
+            var chinese = new XmlDocument();
+            chinese.Load(Path.Combine(App.StartupPath, "text-cn.xml"));
+            Func<string, string> text = name => chinese.SelectSingleNode("main/" + name).InnerText;
+            Assert.NotEqual(text("lbl_mnccontent"), App.Ui(() => App.Get<Label>(App.OpenForm<MascotNoticeChange>(), "lbl_mnccontent").Text));
+
+            App.Raise(App.Get<Control>(main, "rpan_btn_setting"), "OnMouseClick");
+            App.Raise(App.Get<Control>(App.OpenForm<MainSetForm>(), "lbl_mainset_mainsetting"), "OnClick", EventArgs.Empty);
+            Form setting = App.OpenForm<Setting>();
+            App.Raise(App.Get<Control>(setting, "pan_langugaeicon"), "OnMouseClick");
+            App.Ui(() => App.Get<ListBox>(setting, "lbx_appsettting").SelectedIndex = 0);
+
+            App.Ui(() => App.Call(mascot, "Main_NoticeTimeChanged", true));
+            Assert.Equal(text("lbl_mascotnoticeon"), App.Ui(() => App.Get<Label>(App.OpenForm<MascotTip>(), "lbl_mtcontent").Text));
+            Assert.Equal(text("lbl_mnccontent"), App.Ui(() => App.Get<Label>(App.OpenForm<MascotNoticeChange>(), "lbl_mnccontent").Text));
+            Assert.Equal(text("lbl_mascoterrormecontent"), App.Ui(() => App.Get<Label>(App.OpenForm<MascotError>(), "lbl_mascoterrormecontent").Text));
         }
 
         [Fact]

@@ -73,10 +73,12 @@ namespace EldaRen.Tests
         }
 
         [Fact]
-        public void ConfirmedResetDrivesTheDeskThroughRstBackToAHeight()
+        public void ResetConfirmedWhileTheDeskMovesDrivesItThroughRstToTheLowest()
         {
             Main main = App.ConnectedMain();
             App.Until(() => NoticeTime.desklowpos == 62, "the desk's range");
+            App.Raise(App.Get<Control>(main, "rpan_btn_up"), "OnMouseDown");
+            App.Until(() => App.DeskA.Height > 720, "the desk moving up");
             App.Raise(App.Get<Control>(main, "rpan_btn_reset"), "OnMouseClick");
             Form check = App.OpenForm<ResetCheckForm>();
             App.Raise(App.Get<Control>(check, "lbl_ok_resetcheck"), "OnClick", System.EventArgs.Empty);
@@ -84,6 +86,7 @@ namespace EldaRen.Tests
             App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "RST", "RST", 30);
             App.Until(() => App.Get<Label>(main, "lbl_deskheight").Text == "62", "the height after the reset", 30);
             Assert.False(App.DeskA.InReset);
+            App.Until(() => App.Get<Control>(main, "rpan_btn_reset").Enabled, "the reset button back");
         }
 
         [Fact]

@@ -243,9 +243,11 @@ namespace EldaRen
 
         private void ResetStart()
         {
-            // A move still running would answer each tick with a height, so they are stopped
-            // first, as the stop button does.
+            // A move still running would answer each tick with a height, so the move timers are
+            // stopped first, as the stop button does. The sitting reminder (timer5) keeps going.
+            bool reminding = timer5.Enabled;
             Timerallstop();
+            timer5.Enabled = reminding;
             // Runs every 200 ms and repeats until Resetload switches to the wait timer.
             rsttimer.Interval = 200;
             rsttimer.AutoReset = true;

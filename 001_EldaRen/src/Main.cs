@@ -566,7 +566,7 @@ namespace EldaRen
         private void MascotError_MascotErrorChanged()
         {
             ResetStart();
-            // The reset button stays disabled after a reset started from the mascot.
+            // The reset button stays disabled until this reset ends; ResetStop enables it again.
             rpan_btn_reset.Enabled = false;
         }
         private void Hotkey_CancelHotkeyChanged()

@@ -24,14 +24,15 @@ namespace EldaRen
         public delegate void AboutClose();
         /// <summary>
         /// Translation runs after InitializeComponent because it overwrites the designer text of
-        /// any control whose Name is a key in Language.DicLanguage. The dialog also closes whenever
-        /// layout.closeformchanged fires.
+        /// any control whose Name is a key in Language.DicLanguage. Until it is disposed, the dialog
+        /// also closes whenever layout.closeformchanged fires.
         /// </summary>
         public About()
         {
             InitializeComponent();
             form1binding();
             layout.closeformchanged += Layout_closeformchanged;
+            this.Disposed += (sender, e) => layout.closeformchanged -= Layout_closeformchanged;
             // This runs after form1binding, so a dictionary entry for lbl_version can never
             // replace the version text.
             lbl_version.Text = "Version  " + NoticeTime.Versionnow;
@@ -53,6 +54,7 @@ namespace EldaRen
             // giving a 16 px corner radius.
             FormPath = GetRoundedRectPath(rect, 32);
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
 
         }
         /// <summary>
@@ -94,6 +96,7 @@ namespace EldaRen
             // The old region is dropped before a new one is built from the new Width and Height.
             this.Region = null; // 释放圆角区域  
             SetWindowRegion();
+            base.OnResize(e);
         }
 
         public void bindingtext(Control con)

@@ -25,6 +25,7 @@ namespace EldaRen
             backimgchange(this.pan_cbx_point, this.pan_cbx_continuous, NoticeTime.ispoint);
             form1binding();
             layout.closeformchanged += Layout_closeformchanged;
+            this.Disposed += (sender, e) => layout.closeformchanged -= Layout_closeformchanged;
         }
 
         private void Layout_closeformchanged()
@@ -80,6 +81,8 @@ namespace EldaRen
         /// </summary>
         private void backimgchange(Panel p1, Panel p2, bool b)
         {
+            p1.BackgroundImage?.Dispose();
+            p2.BackgroundImage?.Dispose();
             if (b)
             {
                 p1.BackgroundImage = Image.FromFile(NoticeTime.getresourcepath() + "selectc.png");

@@ -279,7 +279,7 @@ namespace EldaRen
             this.tbx_macinput.Name = "tbx_macinput";
             this.tbx_macinput.Size = new System.Drawing.Size(244, 22);
             this.tbx_macinput.TabIndex = 0;
-            this.tbx_macinput.Text = "a406e98cb6fa";
+            this.tbx_macinput.Text = "";
             this.tbx_macinput.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tbx_macinput.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbx_macinput_KeyPress);
             // 

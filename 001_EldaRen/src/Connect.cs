@@ -94,7 +94,9 @@ namespace EldaRen
                 PointF[] p = new PointF[] { p1, p2, p3 };
                 g.FillPolygon(brush, p);
             }
-            g.FillPath(brush, DrawRoundRect(rectangle.X, rectangle.Y, rectangle.Width - k, rectangle.Height - 1, _radius));
+            using (GraphicsPath path = DrawRoundRect(rectangle.X, rectangle.Y, rectangle.Width - k, rectangle.Height - 1, _radius))
+                g.FillPath(brush, path);
+            brush.Dispose();
         }
         /// <param name="x">左上角x</param>
         /// <param name="y">左上角y</param>
@@ -124,7 +126,7 @@ namespace EldaRen
         private void pan_tbx_macinput_Paint(object sender, PaintEventArgs e)
         {
             // Both colours are white at alpha 50, so the "gradient" is a flat translucent fill.
-            Draw(e.ClipRectangle, e.Graphics, 58, false, Color.FromArgb(50, 255, 255, 255), Color.FromArgb(50, 255, 255, 255));
+            Draw(pan_tbx_macinput.ClientRectangle, e.Graphics, 58, false, Color.FromArgb(50, 255, 255, 255), Color.FromArgb(50, 255, 255, 255));
 
             base.OnPaint(e);
         }

@@ -49,8 +49,9 @@ namespace EldaRen
             InitializeComponent();
             hotkeyinit();
             form1binding();
-            // Closes this dialog whenever layout raises closeformchanged.
+            // Closes this dialog whenever layout raises closeformchanged, until it is disposed.
             layout.closeformchanged += Layout_closeformchanged;
+            this.Disposed += (sender, e) => layout.closeformchanged -= Layout_closeformchanged;
         }
 
         private void Layout_closeformchanged()
@@ -108,12 +109,12 @@ namespace EldaRen
         public void SetWindowRegion()
         {
             System.Drawing.Drawing2D.GraphicsPath FormPath;
-            FormPath = new System.Drawing.Drawing2D.GraphicsPath();
             // The top 22 pixels lie outside the region, so they are neither drawn nor clickable.
             // With the 340x480 client size the region rectangle is (0, 22, 340, 458).
             Rectangle rect = new Rectangle(0, 22, this.Width, this.Height - 22);
             FormPath = GetRoundedRectPath(rect, 32);
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
         }
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
         {
@@ -155,59 +156,59 @@ namespace EldaRen
             // is not in Keys makes it throw.
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.upfirstkey)))
             {
-                upfirstkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.upfirstkey));
+                upfirstkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.upfirstkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.uplastkey)))
             {
-                uplastkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.uplastkey));
+                uplastkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.uplastkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.downfirstkey)))
             {
-                downfirstkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.downfirstkey));
+                downfirstkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.downfirstkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.downlastkey)))
             {
-                downlastkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.downlastkey));
+                downlastkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.downlastkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.stopfirstkey)))
             {
-                stopfirstkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.stopfirstkey));
+                stopfirstkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.stopfirstkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.stoplastkey)))
             {
-                stoplastkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.stoplastkey));
+                stoplastkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.stoplastkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.memorypos1firstkey)))
             {
-                memorypos1firstkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.memorypos1firstkey));
+                memorypos1firstkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.memorypos1firstkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.memorypos1lastkey)))
             {
-                memorypos1lastkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.memorypos1lastkey));
+                memorypos1lastkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.memorypos1lastkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.memorypos2firstkey)))
             {
-                memorypos2firstkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.memorypos2firstkey));
+                memorypos2firstkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.memorypos2firstkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.memorypos2lastkey)))
             {
-                memorypos2lastkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.memorypos2lastkey));
+                memorypos2lastkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.memorypos2lastkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.memorypos3firstkey)))
             {
-                memorypos3firstkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.memorypos3firstkey));
+                memorypos3firstkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.memorypos3firstkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.memorypos3lastkey)))
             {
-                memorypos3lastkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.memorypos3lastkey));
+                memorypos3lastkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.memorypos3lastkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.memorypos4firstkey)))
             {
-                memorypos4firstkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.memorypos4firstkey));
+                memorypos4firstkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.memorypos4firstkey);
             }
             if (!string.IsNullOrEmpty(transformctrl(NoticeTime.memorypos4lastkey)))
             {
-                memorypos4lastkey = (Keys)Enum.Parse(typeof(Keys), transformctrl(NoticeTime.memorypos4lastkey));
+                memorypos4lastkey = (Keys)Enum.Parse(typeof(Keys), NoticeTime.memorypos4lastkey);
             }
             // The display text is restored as it was saved, not rebuilt from the parsed keys.
             tbx_hotkeyup.Text = NoticeTime.uptext;

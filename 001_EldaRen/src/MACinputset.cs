@@ -73,6 +73,7 @@ namespace EldaRen {
             // Cleared first so the new region is built from the current size.
             this.Region = null;
             this.SetWindowRegion();
+            base.OnResize(e);
         }
 
         public void bindingtext(Control con) {

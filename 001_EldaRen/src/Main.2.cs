@@ -334,6 +334,7 @@ namespace EldaRen
             connectstatustimer.Enabled = true;
 
             //连接后的一些操作
+            pan_blestatusicon.BackgroundImage?.Dispose();
             pan_blestatusicon.BackgroundImage = Image.FromFile(resourcepath + "online.png");
             status(true);
 
@@ -445,6 +446,7 @@ namespace EldaRen
                         desktoplimit = double.Parse(hst["Num"].ToString());
                         tbx_limitup.Text = hst["Num"].ToString();
                         islimitup = true;
+                        rpan_cbx_limitup.BackgroundImage?.Dispose();
                         rpan_cbx_limitup.BackgroundImage = Image.FromFile(resourcepath + "selectc.png");
                         tbx_limitup.Enabled = true;
                     }
@@ -456,6 +458,7 @@ namespace EldaRen
                         desklowlimit = double.Parse(hst["Num"].ToString());
                         tbx_limitdown.Text = hst["Num"].ToString();
                         islimitdown = true;
+                        rpan_cbx_limitdown.BackgroundImage?.Dispose();
                         rpan_cbx_limitdown.BackgroundImage = Image.FromFile(resourcepath + "selectc.png");
                         tbx_limitdown.Enabled = true;
                     }
@@ -659,7 +662,7 @@ namespace EldaRen
         }
 
         //内存位高度和目标高度比较；拿到指令；
-        private void setmemory(double cusheight, double height, string com1, System.Timers.Timer t, string com2)
+        private void setmemory(double cusheight, ref double height, string com1, System.Timers.Timer t, string com2)
         {
             // Same two-phase rule as the memory timers: move to the new height first, then store
             // it. The tolerance is 0.2 cm on both the memory comparison and the arrival check.
@@ -897,7 +900,7 @@ namespace EldaRen
             if (!(firstkey.ToString() == "None" || lastkey.ToString() == "None" || firstkey == 0 || lastkey == 0))
             {
                 //热键成功注册后在 OnHotkey 事件函数ID参数中获得该热键ID值，
-                //若热键已存在，在注册热键时会返回已存在的 热键ID（错误码：1408）
+                //若热键已被其他程序注册（错误码：1408），返回 0
                 if (firstkey.ToString() == "Control")
                 {//注册 CTRL 组合键
                     result = hotkey.RegisterHotkey(lastkey, Hotkey.KeyFlags.MOD_CONTROL);

@@ -97,7 +97,7 @@ namespace EldaRen
             //记忆位置一
             if (!string.IsNullOrEmpty(lbl_hotkeymemorypos1.Text) && (memorypos1firstkey != 0 || memorypos1lastkey != 0))
             {
-                if (lbl_hotkeymemorypos1.Text != lbl_hotkeyup.Text || lbl_hotkeymemorypos1.Text != lbl_hotkeydown.Text)
+                if (lbl_hotkeymemorypos1.Text != lbl_hotkeyup.Text && lbl_hotkeymemorypos1.Text != lbl_hotkeydown.Text)
                 {
                     if (memorypos1firstkey == Keys.ControlKey)  //如果是Ctrl就改为Control,格式上好看
                     {
@@ -118,7 +118,7 @@ namespace EldaRen
             //记忆位置二
             if (!string.IsNullOrEmpty(lbl_hotkeymemorypos2.Text) && (memorypos2firstkey != 0 || memorypos2lastkey != 0))
             {
-                if (lbl_hotkeymemorypos2.Text != lbl_hotkeyup.Text || lbl_hotkeymemorypos2.Text != lbl_hotkeydown.Text || lbl_hotkeymemorypos2.Text != lbl_hotkeymemorypos1.Text)
+                if (lbl_hotkeymemorypos2.Text != lbl_hotkeyup.Text && lbl_hotkeymemorypos2.Text != lbl_hotkeydown.Text && lbl_hotkeymemorypos2.Text != lbl_hotkeymemorypos1.Text)
                 {
                     if (memorypos2firstkey == Keys.ControlKey)  //如果是Ctrl就改为Control,格式上好看
                     {
@@ -139,7 +139,7 @@ namespace EldaRen
             //记忆位置三
             if (!string.IsNullOrEmpty(lbl_hotkeymemorypos3.Text) && (memorypos3firstkey != 0 || memorypos3lastkey != 0))
             {
-                if (lbl_hotkeymemorypos3.Text != lbl_hotkeyup.Text || lbl_hotkeymemorypos3.Text != lbl_hotkeydown.Text || lbl_hotkeymemorypos3.Text != lbl_hotkeymemorypos1.Text || lbl_hotkeymemorypos3.Text != lbl_hotkeymemorypos2.Text)
+                if (lbl_hotkeymemorypos3.Text != lbl_hotkeyup.Text && lbl_hotkeymemorypos3.Text != lbl_hotkeydown.Text && lbl_hotkeymemorypos3.Text != lbl_hotkeymemorypos1.Text && lbl_hotkeymemorypos3.Text != lbl_hotkeymemorypos2.Text)
                 {
                     if (memorypos3firstkey == Keys.ControlKey)  //如果是Ctrl就改为Control,格式上好看
                     {
@@ -160,7 +160,7 @@ namespace EldaRen
             //记忆位置四
             if (!string.IsNullOrEmpty(lbl_hotkeymemorypos4.Text) && (memorypos4firstkey != 0 || memorypos4lastkey != 0))
             {
-                if (lbl_hotkeymemorypos4.Text != lbl_hotkeyup.Text || lbl_hotkeymemorypos4.Text != lbl_hotkeydown.Text || lbl_hotkeymemorypos4.Text != lbl_hotkeymemorypos1.Text || lbl_hotkeymemorypos4.Text != lbl_hotkeymemorypos2.Text || lbl_hotkeymemorypos4.Text != lbl_hotkeymemorypos3.Text)
+                if (lbl_hotkeymemorypos4.Text != lbl_hotkeyup.Text && lbl_hotkeymemorypos4.Text != lbl_hotkeydown.Text && lbl_hotkeymemorypos4.Text != lbl_hotkeymemorypos1.Text && lbl_hotkeymemorypos4.Text != lbl_hotkeymemorypos2.Text && lbl_hotkeymemorypos4.Text != lbl_hotkeymemorypos3.Text)
                 {
                     if (memorypos4firstkey == Keys.ControlKey)  //如果是Ctrl就改为Control,格式上好看
                     {
@@ -392,14 +392,14 @@ namespace EldaRen
             if (radius > 0)
             {
                 gp.AddArc(x, y, radius, radius, 180, 90);
-                gp.AddArc(width - radius, y, radius, radius, 270, 90);
-                gp.AddArc(width - radius, height - radius, radius, radius, 0, 90);
-                gp.AddArc(x, height - radius, radius, radius, 90, 90);
+                gp.AddArc(x + width - radius, y, radius, radius, 270, 90);
+                gp.AddArc(x + width - radius, y + height - radius, radius, radius, 0, 90);
+                gp.AddArc(x, y + height - radius, radius, radius, 90, 90);
                 gp.CloseAllFigures();
             }
             else
             {
-                gp.AddRectangle(new Rectangle(x, y, x + width, y + height));
+                gp.AddRectangle(new Rectangle(x, y, width, height));
                 gp.CloseAllFigures();
             }
 
@@ -412,29 +412,36 @@ namespace EldaRen
         /// Draws a rounded outline with a pen whose alpha is 10 out of 255, so the border is only
         /// faintly visible.
         /// </summary>
-        private void paneldrawpath(PaintEventArgs e) // 主要用于画panel
+        private void paneldrawpath(Control panel, PaintEventArgs e) // 主要用于画panel
         {
             Graphics gh = e.Graphics; // 创建画笔
             // One pixel is taken off the width and height so the 1-pixel stroke on the right and
-            // bottom edges stays inside the painted area.
+            // bottom edges stays inside the panel, however little of it is repainted.
             int thicklines = 1; // 设定出来的线大小我设置为1
             gh.SmoothingMode = SmoothingMode.AntiAlias;
             gh.SmoothingMode = SmoothingMode.HighQuality;
             //画Path
-            gh.DrawPath(new System.Drawing.Pen(Color.FromArgb(10, 10, 24, 62)), DrawRoundRect(e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width - thicklines, e.ClipRectangle.Height - 1, 16));
+            using (Pen pen = new System.Drawing.Pen(Color.FromArgb(10, 10, 24, 62)))
+            using (GraphicsPath path = DrawRoundRect(0, 0, panel.Width - thicklines, panel.Height - 1, 16))
+            {
+                gh.DrawPath(pen, path);
+            }
         }
 
         /// <summary>
         /// Same rounded shape and one-pixel inset as paneldrawpath, filled white instead of
         /// outlined.
         /// </summary>
-        private void paneldrawfillpath(PaintEventArgs e) // 主要用于画panel
+        private void paneldrawfillpath(Control panel, PaintEventArgs e) // 主要用于画panel
         {
             Graphics gh = e.Graphics; // 创建画笔
             int thicklines = 1; // 设定出来的线大小我设置为1
             gh.SmoothingMode = SmoothingMode.AntiAlias;
             gh.SmoothingMode = SmoothingMode.HighQuality;
-            gh.FillPath(new SolidBrush(System.Drawing.Color.White), DrawRoundRect(e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width - thicklines, e.ClipRectangle.Height - 1, 16));
+            using (GraphicsPath path = DrawRoundRect(0, 0, panel.Width - thicklines, panel.Height - 1, 16))
+            {
+                gh.FillPath(Brushes.White, path);
+            }
         }
 
         /// <summary>
@@ -470,15 +477,20 @@ namespace EldaRen
             if (connect == false)
             {
                 //状态显示为蓝色
+                pan_blestatusicon.BackgroundImage?.Dispose();
                 pan_blestatusicon.BackgroundImage = System.Drawing.Image.FromFile(resourcepath + "offline.png");
                 //4个保存按钮样式改变
+                rpan_btn_limitsave.BackgroundImage?.Dispose();
                 rpan_btn_limitsave.BackgroundImage = System.Drawing.Image.FromFile(resourcepath + "save-n.png");
+                rpan_btn_memorysave.BackgroundImage?.Dispose();
                 rpan_btn_memorysave.BackgroundImage = System.Drawing.Image.FromFile(resourcepath + "save-n.png");
+                rpan_btn_heightsave.BackgroundImage?.Dispose();
                 rpan_btn_heightsave.BackgroundImage = System.Drawing.Image.FromFile(resourcepath + "save-n.png");
             }
             else
             {
                 //状态显示为绿色
+                pan_blestatusicon.BackgroundImage?.Dispose();
                 pan_blestatusicon.BackgroundImage = System.Drawing.Image.FromFile(resourcepath + "online.png");
             }
         }
@@ -709,17 +721,17 @@ namespace EldaRen
 
         private void pan_back_mainsetlbx_Paint(object sender, PaintEventArgs e)
         {
-            paneldrawpath(e);
+            paneldrawpath((Control)sender, e);
         }
 
         private void pan_back_heightset_Paint(object sender, PaintEventArgs e)
         {
-            paneldrawpath(e);
+            paneldrawpath((Control)sender, e);
         }
 
         private void pan_back_macinputset_Paint(object sender, PaintEventArgs e)    // 蓝牙设备选择框绘制
         {
-            paneldrawfillpath(e);
+            paneldrawfillpath((Control)sender, e);
         }
 
         private void lbx_macinputset_DrawItem(object sender, DrawItemEventArgs e)   // ListBox改写

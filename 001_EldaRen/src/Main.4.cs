@@ -329,11 +329,11 @@ namespace EldaRen
         /// <returns>处理后数值</returns>
         public double getmemoryheight(String str, double num)
         {
-            // Double.Parse throws on empty or non-numeric text and uses the current culture's
-            // decimal separator.
-            if (Double.Parse(str) != 0)
+            // The text is read with the current culture's decimal separator. Empty or non-numeric
+            // text leaves num unchanged.
+            double k;
+            if (Double.TryParse(str, out k) && k != 0)
             {
-                double k = Double.Parse(str);
                 // A value of 0, or one outside desklowpos to desktoppos inclusive, leaves num
                 // unchanged. The caller then keeps its previous height.
                 if (k >= desklowpos && k <= desktoppos)
@@ -383,8 +383,10 @@ namespace EldaRen
         /// </summary>
         private void rpan_btn_limitsave_Click(object sender, EventArgs e)
         {
-            double up =  Double.Parse(tbx_limitup.Text);
-            double down = Double.Parse(tbx_limitdown.Text);
+            double up, down;
+            // An empty or non-numeric box sends nothing.
+            if (!Double.TryParse(tbx_limitup.Text, out up) || !Double.TryParse(tbx_limitdown.Text, out down))
+                return;
             // Nothing is sent unless the upper limit is strictly above the lower one. The upper
             // limit may not exceed desktoppos and the lower may not go below desklowpos.
             if (up <= down) ;//不执行
@@ -730,7 +732,9 @@ namespace EldaRen
         private void rpan_btn_heightsave_Click(object sender, EventArgs e)
         {
             // Both heights must lie within desklowpos to desktoppos inclusive before anything is
-            // stored. Otherwise a range notice is shown.
+            // stored. Otherwise a range notice is shown. An empty or non-numeric box stores nothing.
+            if (!Double.TryParse(tbx_heightdown.Text, out _) || !Double.TryParse(tbx_heightstand.Text, out _))
+                return;
             if (Double.Parse(tbx_heightdown.Text) >= desklowpos && Double.Parse(tbx_heightdown.Text) <= desktoppos &&
                     Double.Parse(tbx_heightstand.Text) >= desklowpos && Double.Parse(tbx_heightstand.Text) <= desktoppos)
             {
@@ -754,6 +758,8 @@ namespace EldaRen
         }
         private void lbl_heightsave_Click(object sender, EventArgs e)
         {
+            if (!Double.TryParse(tbx_heightdown.Text, out _) || !Double.TryParse(tbx_heightstand.Text, out _))
+                return;
             if (Double.Parse(tbx_heightdown.Text) >= desklowpos && Double.Parse(tbx_heightdown.Text) <= desktoppos &&
             Double.Parse(tbx_heightstand.Text) >= desklowpos && Double.Parse(tbx_heightstand.Text) <= desktoppos)
             {

@@ -196,9 +196,7 @@ namespace EldaRen
         public Main()
         {
             InitializeComponent();
-            // Everything after a throwing step is skipped, because the catch below is empty. For
-            // example, bool.Parse throws FormatException when the saved mascot setting is not
-            // "True" or "False". Then no events, hotkeys or text bindings are set up.
+            // Everything after a throwing step is skipped, so the catch below shows the error.
             try
             {
                 // These three styles together make the form paint into an off-screen buffer in
@@ -209,10 +207,12 @@ namespace EldaRen
                 nt.getnuminit();
                 Language a = new Language();
                 nt.getvisioninit();
-                // The mascot is only opened here, never closed. A saved false leaves m null.
-                if (bool.Parse(NoticeTime.cuschloe))
+                // The mascot is only opened here, never closed. A saved false, or a value that is not
+                // "True" or "False", leaves m null.
+                bool chloe;
+                if (bool.TryParse(NoticeTime.cuschloe, out chloe) && chloe)
                 {
-                    ChloeChanged(bool.Parse(NoticeTime.cuschloe));
+                    ChloeChanged(chloe);
                 }
 
                 ispoint = NoticeTime.ispoint;
@@ -304,9 +304,9 @@ namespace EldaRen
                 }
                 status(false);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
         private void Macaddresstransformadded(string str)
@@ -771,6 +771,7 @@ namespace EldaRen
             // ShowDialog blocks this handler until the user closes the prompt. TopMost keeps it
             // above the main window.
             bo.ShowDialog();
+            bo.Dispose();
 
         }
         public void languagechange()

@@ -7,8 +7,7 @@ namespace EldaRen
     public partial class MascotButton : Form
     {
         /// <summary>
-        /// Handlers go onto static events of other forms, so those events keep this bar reachable
-        /// while they hold the handlers.
+        /// Handlers go onto static events of other forms until the bar is disposed.
         /// </summary>
         public MascotButton()
         {
@@ -27,6 +26,17 @@ namespace EldaRen
             MascotNoticeMain.MascotButtonMainChecked += MascotNoticeMain_MascotButtonMainChecked;
             Mascot.MascotClosed += Mascot_MascotClosed;
             Mascot.MascotButtonClosed += Mascot_MascotButtonClosed;
+            this.Disposed += MascotButton_Disposed;
+        }
+
+        private void MascotButton_Disposed(object sender, EventArgs e)
+        {
+            ActionMode.ActionmodeChanged -= ActionmodeChanged;
+            MascotMemoryButton.MascotButtonClosed -= MascotMemoryButton_MascotButtonClosed;
+            MascotNoticeCheck.MascotButtonChecked -= MascotNoticeCheck_MascotButtonChecked;
+            MascotNoticeMain.MascotButtonMainChecked -= MascotNoticeMain_MascotButtonMainChecked;
+            Mascot.MascotClosed -= Mascot_MascotClosed;
+            Mascot.MascotButtonClosed -= Mascot_MascotButtonClosed;
         }
         
         /// <summary>
@@ -42,7 +52,7 @@ namespace EldaRen
             {
                 mnm.Close();
             }
-            if (mmb != null || !mnc.IsDisposed)
+            if (mmb != null || !mmb.IsDisposed)
             {
                 mmb.Close();
             }

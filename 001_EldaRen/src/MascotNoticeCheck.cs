@@ -13,12 +13,13 @@ namespace EldaRen
         }
         public void SetWindowRegion()
         {
-            GraphicsPath FormPath = new GraphicsPath();
+            GraphicsPath FormPath;
             Rectangle rect = new Rectangle(0, 0,60, 32);
             // The arc box is 32 px, the full height, so each end is a 16 px-radius semicircle and
             // the 60×32 form becomes a pill.
             FormPath = GetRoundedRectPath(rect, 32);
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
         }
         /// <summary>
         /// 绘制GraphicsPath

@@ -10,10 +10,11 @@ namespace EldaRen
         public ModifyName()
         {
             InitializeComponent();
-            // This replaces the designer placeholder text with the current device name.
-            tbx_macinputname.Text = NoticeTime.bleconnectname;
             // Must run after InitializeComponent so the controls exist to be translated.
             form1binding();
+            // This replaces the designer placeholder, or its translation, with the current device
+            // name.
+            tbx_macinputname.Text = NoticeTime.bleconnectname;
         }
         NoticeTime nt = new NoticeTime();
         //设置窗体的圆角效果
@@ -24,6 +25,7 @@ namespace EldaRen
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);//必须 要这个参数0，0，否则会有小小的图像的一部分显示异常（不知道为什么会显示一部分白色的区域）
             FormPath = GetRoundedRectPath(rect, 32);//设置blog那把椭圆的大小
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
         }
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
         {
@@ -56,6 +58,7 @@ namespace EldaRen
         {
             this.Region = null;
             SetWindowRegion();
+            base.OnResize(e);
         }
 
         //多语言实现

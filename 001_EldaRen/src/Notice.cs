@@ -204,6 +204,8 @@ namespace EldaRen
         /// </summary>
         private void backimgchange(Panel p1, Panel p2, bool b)
         {
+            p1.BackgroundImage?.Dispose();
+            p2.BackgroundImage?.Dispose();
             if (b)
             {
                 p1.BackgroundImage = System.Drawing.Image.FromFile(NoticeTime.getresourcepath() + "selectc.png");
@@ -300,10 +302,15 @@ namespace EldaRen
         }
 
         /// <summary>
-        /// All values are assigned before updatexml, so the file written holds the new settings.
+        /// All values are assigned before updatexml, so the file written holds the new settings. An
+        /// empty time or a height that is no number changes nothing and leaves the dialog open.
         /// </summary>
         private void pan_btn_save_Click(object sender, EventArgs e)
         {
+            if (!int.TryParse(this.tbx_noticedivide.Text, out _) || !int.TryParse(this.tbx_delaydivide.Text, out _) || !double.TryParse(this.tbx_sitdivide.Text, out _))
+            {
+                return;
+            }
             NoticeTime.noticemode = this.isnoticemsgbox;
             NoticeTime.isNotice = this.ismodenotice;
             NoticeTime.dividetime = int.Parse(this.tbx_noticedivide.Text);
@@ -319,6 +326,10 @@ namespace EldaRen
         /// </summary>
         private void lbl_save_Click(object sender, EventArgs e)
         {
+            if (!int.TryParse(this.tbx_noticedivide.Text, out _) || !int.TryParse(this.tbx_delaydivide.Text, out _) || !double.TryParse(this.tbx_sitdivide.Text, out _))
+            {
+                return;
+            }
             NoticeTime.noticemode = this.isnoticemsgbox;
             NoticeTime.isNotice = this.ismodenotice;
             NoticeTime.dividetime = int.Parse(this.tbx_noticedivide.Text);

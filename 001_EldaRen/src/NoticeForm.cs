@@ -55,12 +55,13 @@ namespace EldaRen
 
         public void SetWindowRegion()
         {
-            GraphicsPath FormPath = new GraphicsPath();
+            GraphicsPath FormPath;
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
             // Built from the current Width and Height, so the shape must be rebuilt whenever the
             // size changes.
             FormPath = GetRoundedRectPath(rect, 32);
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
         }
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
         {
@@ -95,6 +96,7 @@ namespace EldaRen
             // old one.
             this.Region = null;
             SetWindowRegion();
+            base.OnResize(e);
         }
 
         /// <summary>

@@ -643,7 +643,16 @@ namespace EldaRen
             settings.IgnoreComments = true;//忽略文档里面的注释
 
             XmlReader reader = XmlReader.Create(Application.StartupPath + "\\Bleconnect.xml", settings);
-            doc.Load(reader);
+            try
+            {
+                doc.Load(reader);
+            }
+            finally
+            {
+                // The file is released once read, before the entries below can throw, and also when
+                // reading it throws.
+                reader.Close();
+            }
             XmlNode root = doc.SelectSingleNode("main");
             // The first child of main holds the number of saved desks. A non-numeric value throws
             // here, and this method has no catch, so the exception reaches the caller.
@@ -668,8 +677,6 @@ namespace EldaRen
                     }
                 }
             }
-
-                        reader.Close();
             doc = null;
         }
 

@@ -39,6 +39,7 @@ namespace EldaRen
             // The value is used as the side of each arc's box, so 32 gives corners of radius 16.
             FormPath = GetRoundedRectPath(rect, 32);
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
         }
 
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)//获取圆角路径

@@ -57,6 +57,7 @@ namespace EldaRen
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
             FormPath = GetRoundedRectPath(rect, 32);
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
         }
 
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)//获取圆角路径

@@ -56,6 +56,7 @@ namespace EldaRen
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
             FormPath = GetRoundedRectPath(rect, 32);
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
         }
 
         /// <summary>

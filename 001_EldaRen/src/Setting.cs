@@ -22,10 +22,15 @@ namespace EldaRen
             descbinding();
             form1binding();
 
-            // LanguageChanged is static, so every Setting instance that subscribed here rebinds
-            // its texts when any instance raises it.
+            // LanguageChanged is static, so every open Setting instance rebinds its texts when any
+            // instance raises it. A disposed instance takes its handlers off both events.
             LanguageChanged += new LanguageChangeHandle(languagechange);
             layout.closeformchanged += Layout_closeformchanged;
+            this.Disposed += (sender, e) =>
+            {
+                LanguageChanged -= languagechange;
+                layout.closeformchanged -= Layout_closeformchanged;
+            };
         }
 
         private void Layout_closeformchanged()
@@ -36,7 +41,7 @@ namespace EldaRen
         /// <summary>
         /// Labels first take the raw stored values. They get display text only when both cuslang
         /// and cuslangtext are "cn" or "en". bool.Parse accepts only "True"/"False" (any case) and
-        /// throws on anything else, including null.
+        /// throws on anything else, including null; a mascot setting that is neither shows as off.
         /// </summary>
         private void descbinding()
         {
@@ -56,7 +61,7 @@ namespace EldaRen
                     {
                         lbl_runsettingdesc.Text = "手动开启";
                     }
-                    if (bool.Parse(NoticeTime.cuschloe))
+                    if (bool.TryParse(NoticeTime.cuschloe, out bool chloe) && chloe)
                     {
                         lbl_chloesettingdesc.Text = "开启";
                     }
@@ -76,7 +81,7 @@ namespace EldaRen
                     {
                         lbl_runsettingdesc.Text = "Manual";
                     }
-                    if (bool.Parse(NoticeTime.cuschloe))
+                    if (bool.TryParse(NoticeTime.cuschloe, out bool chloe) && chloe)
                     {
                         lbl_chloesettingdesc.Text = "Enable";
                     }
@@ -97,10 +102,10 @@ namespace EldaRen
             // 340x396 form gives a visible rect of (0, 22, 340, 374) with corner arcs 32 px
             // across.
             System.Drawing.Drawing2D.GraphicsPath FormPath;
-            FormPath = new System.Drawing.Drawing2D.GraphicsPath();
             Rectangle rect = new Rectangle(0, 22, this.Width, this.Height - 22);
             FormPath = GetRoundedRectPath(rect, 32);
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
 
         }
 
@@ -133,16 +138,20 @@ namespace EldaRen
             return path;
         }
 
-        private void paneldrawpath(PaintEventArgs e)
+        private void paneldrawpath(Control panel, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             int penw = 1;
             g.SmoothingMode = SmoothingMode.AntiAlias;
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
             // Width and height are reduced by the 1 px pen so that the right and bottom strokes
-            // stay inside the panel. For a full 160x36 clip, the path spans 159x35 with 16 px
-            // corner arcs.
-            g.DrawPath(new Pen(Color.FromArgb(205, 217, 239)), DrawRoundRect(e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width - penw, e.ClipRectangle.Height - 1, 16));
+            // stay inside the panel. For a 160x36 panel, the path spans 159x35 with 16 px corner
+            // arcs, however little of it is repainted.
+            using (Pen pen = new Pen(Color.FromArgb(205, 217, 239)))
+            using (GraphicsPath path = DrawRoundRect(0, 0, panel.Width - penw, panel.Height - 1, 16))
+            {
+                g.DrawPath(pen, path);
+            }
         }
         /// <summary>
         /// 创建一个画圆角矩形按钮边框的GraphicsPath类
@@ -271,10 +280,11 @@ namespace EldaRen
             // follows the new bounds.
             this.Region = null;
             SetWindowRegion();//自定义
+            base.OnResize(e);
         }
         private void pan_languagesetting_Paint(object sender, PaintEventArgs e)
         {
-            paneldrawpath(e);
+            paneldrawpath((Control)sender, e);
         }
 
         /// <summary>
@@ -386,14 +396,14 @@ namespace EldaRen
                     // Owner drawing paints nothing by itself, so each branch fills its own white
                     // background. Width+1 and Height+1 also cover the last row and column of the
                     // bounds.
-                    g.DrawRectangle(new Pen(Color.White), rect.Left, rect.Top, rect.Width, rect.Height);
+                    g.DrawRectangle(Pens.White, rect.Left, rect.Top, rect.Width, rect.Height);
                     Rectangle re = new Rectangle(rect.Left, rect.Top, rect.Width, rect.Height);
                     g.FillRectangle(Brushes.White, re.X, re.Y, re.Width+1, re.Height+1);
                     TextRenderer.DrawText(g, text, Font, re, Color.FromArgb(43, 103, 252), TextFormatFlags.VerticalCenter );
                 }
                 else
                 {
-                    g.FillRectangle(new SolidBrush(Color.White), rect);      //奇怪，设置这个才正常默认背景
+                    g.FillRectangle(Brushes.White, rect);      //奇怪，设置这个才正常默认背景
                     //越选框颜色未选中色
                     TextRenderer.DrawText(g, text, Font, rect, Color.FromArgb(0, 0, 0), TextFormatFlags.VerticalCenter);
                 }
@@ -440,12 +450,12 @@ namespace EldaRen
 
         private void pan_back_chloesetting_Paint(object sender, PaintEventArgs e)
         {
-            paneldrawpath(e);
+            paneldrawpath((Control)sender, e);
         }
 
         private void pan_back_runsetting_Paint(object sender, PaintEventArgs e)
         {
-            paneldrawpath(e);
+            paneldrawpath((Control)sender, e);
         }
 
         #region 启动设置
@@ -540,13 +550,17 @@ namespace EldaRen
                 {
                     if (lbx_appsettting.SelectedIndex == 0)
                     {
-                        runstart(true);
-                        NoticeTime.cusrun = true.ToString();
+                        if (runstart(true))
+                        {
+                            NoticeTime.cusrun = true.ToString();
+                        }
                     }
                     else if (lbx_appsettting.SelectedIndex == 1)
                     {
-                        runstart(false);
-                        NoticeTime.cusrun = false.ToString();
+                        if (runstart(false))
+                        {
+                            NoticeTime.cusrun = false.ToString();
+                        }
                     }
                     // The label shows the chosen item as listed, in the current interface
                     // language.
@@ -581,10 +595,10 @@ namespace EldaRen
         /// <summary>
         /// Writes or removes the "EldaRen.exe" value under the current user's Run key.
         /// CreateSubKey opens the key, or creates it if it is missing. DeleteValue with false does
-        /// not throw when the value is absent. Any registry error is swallowed, so the caller still
-        /// records the choice.
+        /// not throw when the value is absent. A registry error returns false, so the caller keeps
+        /// the stored choice.
         /// </summary>
-        private void runstart(bool b)
+        private bool runstart(bool b)
         {
             try
             {
@@ -609,7 +623,9 @@ namespace EldaRen
             }
             catch (Exception)
             {
+                return false;
             }
+            return true;
         }
         public delegate void LanguageChangeHandle();
         public delegate void RunChangeHandle();

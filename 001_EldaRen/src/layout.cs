@@ -37,17 +37,22 @@ namespace EldaRen {
 
 
         /// <summary>
-        /// Listeners are told before the overlay closes. At least one must be subscribed; with
-        /// none, the call throws and the overlay stays open.
+        /// Listeners, if any, are told before the overlay closes.
         /// </summary>
         private void layout_Click(object sender, EventArgs e) {
-            closeformchanged();
+            closeformchanged?.Invoke();
             Close();
         }
 
         protected override void Dispose(bool disposing) {
             if (disposing && components != null)
                 components.Dispose();
+            if (disposing) {
+                ActionMode.Actionmodeclosed -= ActionMode_Actionmodeclosed;
+                Hotkey.HotkeyClosed -= Hotkey_HotkeyClosed;
+                Setting.SettingClosed -= Setting_SettingClosed;
+                About.AboutClosed -= About_AboutClosed;
+            }
             base.Dispose(disposing);
         }
 

@@ -228,11 +228,19 @@ namespace DraleNo
                         }
                         BluetoothLEDevice currentDevice = asyncInfo.GetResults();
                         // Devices are de-duplicated by Name, not by address, so two desks that
-                        // advertise the same name show up as one entry.
-                        if (DeviceList.FindIndex(x => x.Name.Equals(currentDevice.Name)) < 0)
+                        // advertise the same name show up as one entry. Lookups complete on several
+                        // threads at once, so the list is locked; a duplicate is released.
+                        lock (DeviceList)
                         {
-                            DeviceList.Add(currentDevice);
-                            DeviceWatcherChanged?.Invoke(MsgType.BleDevice, currentDevice);
+                            if (DeviceList.FindIndex(x => x.Name.Equals(currentDevice.Name)) < 0)
+                            {
+                                DeviceList.Add(currentDevice);
+                                DeviceWatcherChanged?.Invoke(MsgType.BleDevice, currentDevice);
+                            }
+                            else
+                            {
+                                currentDevice.Dispose();
+                            }
                         }
 
                     }
@@ -454,7 +462,8 @@ namespace DraleNo
             {
                 BluetoothLEDevice.FromIdAsync(Id).Completed = async (asyncInfo, asyncStatus) =>
                 {
-                    if (asyncStatus == AsyncStatus.Completed)
+                    // A desk out of range gives no device, and nothing is added.
+                    if (asyncStatus == AsyncStatus.Completed && asyncInfo.GetResults() != null)
                     {
                         BluetoothLEDevice bleDevice = asyncInfo.GetResults();
                         DeviceList.Add(bleDevice);

@@ -111,6 +111,17 @@ namespace EldaRen.Tests
             Assert.False(App.Ui(() => App.Get<Control>(main, "rpan_btn_up").Enabled));
         }
 
+        [Fact]
+        public void AReconnectToADeskOutOfRangeAddsNoDevice()
+        {
+            Main main = App.ConnectedMain();
+            BleHelper ble = App.Get<BleHelper>(main, "ble");
+            // The id that a reconnect builds, for an address that no desk in range has.
+            App.Call(ble, "Matching", "BluetoothLE#BluetoothLE00:15:5d:0a:0b:0c-aa:bb:cc:dd:ee:ff");
+            System.Threading.Thread.Sleep(500);
+            Assert.DoesNotContain(null, App.Get<System.Collections.Generic.List<BluetoothLEDevice>>(ble, "DeviceList"));
+        }
+
         private static Hashtable Next(BlockingCollection<Hashtable> replies, string type)
         {
             Hashtable hst;

@@ -147,8 +147,11 @@ namespace EldaRen.Tests
             Assert.Equal(DeskB, NoticeTime.macaddress);
             Assert.Equal(DeskB, App.Ui(() => App.Get<Label>(main, "lbl_macaddressconnect").Text));
 
+            // A language file's entry for the name box does not replace the desk's name.
+            Language.DicLanguage["tbx_macinputname"] = "Name";
             DeviceMenu(main, "lbl_macischangename");
             Form rename = App.OpenForm<ModifyName>();
+            Assert.Equal(NoticeTime.bleconnectname, App.Ui(() => App.Get<TextBox>(rename, "tbx_macinputname").Text));
             App.Ui(() => App.Get<TextBox>(rename, "tbx_macinputname").Text = "");
             Click(rename, "lbl_modifynamesave");
             Assert.True(App.Ui(() => App.Get<Label>(rename, "lbl_maciserrortext").Visible));

@@ -86,6 +86,11 @@ namespace EldaRen.Tests
             int stopped = App.DeskA.Height;
             System.Threading.Thread.Sleep(600);
             Assert.Equal(stopped, App.DeskA.Height);
+
+            // The dialog opens again on a hotkey stored with the Ctrl modifier's name.
+            NoticeTime.upfirstkey = "Control";
+            Form dialog = OpenHotkeyDialog(main);
+            Assert.Equal("Control+U", App.Ui(() => App.Get<TextBox>(dialog, "tbx_hotkeyup").Text));
         }
     }
 }

@@ -101,6 +101,25 @@ namespace EldaRen.Tests
         }
 
         [Fact]
+        public void SavingWithAnEmptyBoxKeepsTheStoredValues()
+        {
+            Main main = RangedMain();
+            Text(main, "tbx_memorypos1", "");
+            Click(main, "rpan_btn_memorysave");
+            Assert.Equal(App.Get<double>(main, "deskmemorypos1"), App.Get<double>(main, "customerdeskmemorypos1"));
+            Click(main, "rpan_cbx_limitup");
+            Text(main, "tbx_limitup", "");
+            Click(main, "lbl_limitsave");
+            Text(main, "tbx_heightdown", ".");
+            Text(main, "tbx_heightstand", "110");
+            Click(main, "rpan_btn_heightsave");
+            Click(main, "lbl_heightsave");
+            Assert.NotEqual(110, NoticeTime.customerstandheight);
+            Assert.Null(App.OpenForm<DeskRangeForm>());
+            Assert.Null(App.DeskA.UpLimit);
+        }
+
+        [Fact]
         public void MemoryButtonGoesToTheHeightLastSavedByRightClick()
         {
             Main main = RangedMain();

@@ -90,6 +90,38 @@ namespace EldaRen.Tests
         }
 
         [Fact]
+        public void AMascotSettingThatIsNoBooleanStillConnectsAndSettingOpens()
+        {
+            Main main = App.ConnectedMain(() => App.Setting("cuschloe", "yes"));
+            Assert.Null(App.OpenForm<Mascot>());
+            OpenSettingsItem(main, "lbl_mainset_mainsetting");
+            Assert.NotNull(App.OpenForm<Setting>());
+        }
+
+        [Fact]
+        public void AClosedSettingLeavesNoHandlersAndAnOverlayClosesOnAClick()
+        {
+            Main main = App.StartMain();
+            OpenSettingsItem(main, "lbl_mainset_mainsetting");
+            Form overlay = App.OpenForm<layout>();
+            App.Raise(App.Get<Control>(App.OpenForm<Setting>(), "pan_appsettingclose"), "OnClick", System.EventArgs.Empty);
+            Assert.True(App.Ui(() => overlay.IsDisposed));
+            Assert.Null(Handlers(typeof(layout), "closeformchanged"));
+            Assert.Single(Handlers(typeof(Setting), "LanguageChanged").GetInvocationList());
+
+            // One that no dialog listens to.
+            overlay = App.Ui(() => new layout());
+            App.Ui(() => overlay.Show());
+            App.Raise(overlay, "OnClick", System.EventArgs.Empty);
+            Assert.True(App.Ui(() => overlay.IsDisposed));
+        }
+
+        private static System.Delegate Handlers(System.Type type, string staticEvent)
+        {
+            return (System.Delegate)type.GetField(staticEvent, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+        }
+
+        [Fact]
         public void MascotSwitchedOnInSettingShowsTheDesksError()
         {
             Main main = App.ConnectedMain();

@@ -66,6 +66,24 @@ namespace EldaRen.Tests
         }
 
         [Fact]
+        public void SavingAnEmptyTimeKeepsTheSettingsAndTheDialog()
+        {
+            Main main = App.ConnectedMain();
+            App.Post(() => App.Call(main, "rpan_btn_remindsetting_Click", main, EventArgs.Empty));
+            App.Until(() => App.OpenForm<Notice>() != null, "the reminder settings");
+            Form notice = App.OpenForm<Notice>();
+            int divide = NoticeTime.dividetime;
+            bool mode = NoticeTime.isNotice;
+            App.Ui(() => App.Get<TextBox>(notice, "tbx_noticedivide").Text = "");
+            Click(notice, mode ? "pan_cbx_modeaction" : "pan_cbx_modenotice");
+            Click(notice, "lbl_save");
+            Assert.Equal(divide, NoticeTime.dividetime);
+            Assert.Equal(mode, NoticeTime.isNotice);
+            Assert.False(App.Ui(() => notice.IsDisposed));
+            App.Ui(() => notice.Close());
+        }
+
+        [Fact]
         public void BubbleAppearsClosesAndRestartsTheCountdown()
         {
             Main main = App.ConnectedMain();

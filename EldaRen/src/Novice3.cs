@@ -8,7 +8,7 @@ namespace EldaRen
 {
     /// <summary>
     /// Third guide step, about the reminder panel (its switch and the countdown ring). Same
-    /// contract as the steps before: OK for next, Cancel for skip. Main.4.cs noviceShow places it.
+    /// contract as the steps before: OK for next, Cancel for skip. Main.Buttons.cs noviceShow places it.
     /// </summary>
     public class Novice3 : Form
     {

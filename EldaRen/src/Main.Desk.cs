@@ -698,7 +698,7 @@ namespace EldaRen
 
         public static event MascotHeightChange MascotHeightChanged;
         #region 计时器相关
-        private void timer1_Tick(object sender, EventArgs e)
+        private void uptimer_Tick(object sender, EventArgs e)
         {
             if (uptimer.Enabled)
             {
@@ -727,7 +727,7 @@ namespace EldaRen
                 ble.Write(ble.PostCommandStop);
             }
         }
-        private void timer2_Tick(object sender, EventArgs e)
+        private void downtimer_Tick(object sender, EventArgs e)
         {
             // Same hold-to-move rule as moving up, checked against downfirstkey.
             if (ispoint)
@@ -748,7 +748,7 @@ namespace EldaRen
                 ble.Write(ble.PostCommandDown);
             }
         }
-        private void timer3_Tick(object sender, EventArgs e)
+        private void memorypos1timer_Tick(object sender, EventArgs e)
         {
             // Two phases. When a nonzero custom height differs from the stored memory height by
             // more than 0.2 cm, the desk is first driven to the custom height on each tick. Once
@@ -787,7 +787,7 @@ namespace EldaRen
                 }
             }
         }
-        private void timer4_Tick(object sender, EventArgs e)
+        private void memorypos2timer_Tick(object sender, EventArgs e)
         {
             if (Math.Abs(customerdeskmemorypos2 - deskmemorypos2) > 0.2 && customerdeskmemorypos2 != 0)
             {
@@ -820,7 +820,7 @@ namespace EldaRen
                 }
             }
         }
-        private void timer6_Tick(object sender, EventArgs e)
+        private void memorypos3timer_Tick(object sender, EventArgs e)
         {
             if (Math.Abs(customerdeskmemorypos3 - deskmemorypos3) > 0.2 && customerdeskmemorypos3 != 0)
             {
@@ -853,7 +853,7 @@ namespace EldaRen
                 }
             }
         }
-        private void timer7_Tick(object sender, EventArgs e)
+        private void memorypos4timer_Tick(object sender, EventArgs e)
         {
             if (Math.Abs(customerdeskmemorypos4 - deskmemorypos4) > 0.2 && customerdeskmemorypos4 != 0)
             {

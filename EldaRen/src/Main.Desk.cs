@@ -94,7 +94,7 @@ namespace EldaRen
         }
 
         //调用返回消息
-        private void BleCore_MessAgeChanged(MsgType type, Hashtable hst)
+        private void BleCore_MessageChanged(MsgType type, Hashtable hst)
         {
 
             // Only replies with a non-empty "Num" entry reach msghandle, so a DeskRange reply
@@ -1190,7 +1190,7 @@ namespace EldaRen
 
         }
 
-        private void binghotkey(Keys firstkey, Keys lastkey, int num)
+        private void bindhotkey(Keys firstkey, Keys lastkey, int num)
         {
             // ControlKey is mapped to Control because gethotkey matches the first key by the name
             // "Control".

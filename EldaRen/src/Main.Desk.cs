@@ -261,7 +261,7 @@ namespace EldaRen
                     ble.setopteron(GattCharacteristics);
 
                     deskmemoryInit();
-                    limitanddownsetting(memorynum);
+                    limitanddownsetting(limitstatus);
 
                 }
                 catch
@@ -321,7 +321,7 @@ namespace EldaRen
         {
 
             // These queries only send requests. The replies arrive later through msghandle and
-            // fill the range, limits and memorynum.
+            // fill the range, limits and limitstatus.
             ble.Write(ble.PostCommandGetControlBoxStatus);//获取设置的状态
 
             ble.Write(ble.PostCommandGetHeightRange);
@@ -397,11 +397,11 @@ namespace EldaRen
                         //赋值给NoticeTime
                         NoticeTime.desklowpos = desklowpos;
                         lbl_downheight.Text = hst["DeskLow"].ToString() + "cm";
-                        // memorynum comes from the DeskLimitStatus reply. 1 means the upper limit
+                        // limitstatus comes from the DeskLimitStatus reply. 1 means the upper limit
                         // is set, 2 the lower, 3 both, and 0 none. The range value fills a limit
                         // box only when that limit is not set, so a stored limit shown in the box
                         // is not overwritten.
-                        if (memorynum != 2 && memorynum != 3)
+                        if (limitstatus != 2 && limitstatus != 3)
                         {
                             tbx_limitdown.Text = hst["DeskLow"].ToString();
                         }
@@ -414,7 +414,7 @@ namespace EldaRen
                         //赋值给NoticeTime
                         NoticeTime.deskhighpos = desktoppos;
                         lbl_upheight.Text = hst["DeskTop"].ToString() + "cm";
-                        if (memorynum != 1 && memorynum != 3)
+                        if (limitstatus != 1 && limitstatus != 3)
                         {
                             tbx_limitup.Text = hst["DeskTop"].ToString();
                         }
@@ -437,7 +437,7 @@ namespace EldaRen
                 case "DeskLimitStatus":
                     // Sets which limits are active (0 none, 1 upper, 2 lower, 3 both); DeskRange
                     // and limitanddownsetting read it.
-                    memorynum = int.Parse(hst["Num"].ToString());
+                    limitstatus = int.Parse(hst["Num"].ToString());
                     break;
                 //桌子的上限
                 case "DeskLimitUp":

@@ -534,7 +534,7 @@ namespace EldaRen
                 //低于下限高度         下限跟实际一致                    下限有数值，等于0，或者大于下里
                 if (NoticeTime.customersitheight < desklowpos && (desklowlimit <= desklowpos || desklowlimit == 0))
                 {
-                    noticeheightmessage = desklowpos;
+                    noticeheight = desklowpos;
                 }
                 else
                 {
@@ -544,16 +544,16 @@ namespace EldaRen
                         //低于下限限定的高度
                         if (NoticeTime.customersitheight < desklowlimit)
                         {
-                            noticeheightmessage = desklowlimit;
+                            noticeheight = desklowlimit;
                         }
                         else
                         {
-                            noticeheightmessage = NoticeTime.customersitheight;
+                            noticeheight = NoticeTime.customersitheight;
                         }
                     }
                     else
                     {
-                        noticeheightmessage = NoticeTime.customersitheight;
+                        noticeheight = NoticeTime.customersitheight;
                     }
                 }
             }
@@ -564,7 +564,7 @@ namespace EldaRen
                 if (NoticeTime.customerstandheight > desktoppos && (desktoplimit >= desktoppos || desktoplimit == 0))
                 {
                     //高于上限高度  上限跟实际一致          上限有数值，等于0，或者小于上限
-                    noticeheightmessage = desktoppos;
+                    noticeheight = desktoppos;
                 }
                 else
                 {
@@ -573,27 +573,27 @@ namespace EldaRen
                         //高于上限限定的高度
                         if (NoticeTime.customerstandheight > desktoplimit)
                         {
-                            noticeheightmessage = desktoplimit;
+                            noticeheight = desktoplimit;
                         }
                         else
                         {
-                            noticeheightmessage = NoticeTime.customerstandheight;
+                            noticeheight = NoticeTime.customerstandheight;
                         }
                     }
                     else
                     {
-                        noticeheightmessage = NoticeTime.customerstandheight;
+                        noticeheight = NoticeTime.customerstandheight;
                     }
                 }
             }
 
             // The height command text has its spaces removed and is stored. noticetimer resends it
             // every 200 ms until the desk arrives. A null or empty command starts no movement.
-            num = ble.GetSpecifiedHeight(noticeheightmessage);
+            num = ble.GetSpecifiedHeight(noticeheight);
             if (num != null && !num.Equals(""))
             {
                 num = num.Replace(" ", "");
-                noticemessage = num;
+                noticecommand = num;
                 noticetimer.Interval = 200;
                 noticetimer.Enabled = true;
                 noticetimer.Start();
@@ -609,15 +609,15 @@ namespace EldaRen
             // An empty command or a zero target means there is nowhere to go. It ends the same way
             // as an arrival: the timer stops, the change is reported when ischloe is set, and
             // timer5 starts.
-            if (!String.IsNullOrEmpty(noticemessage) && noticeheightmessage != 0)
+            if (!String.IsNullOrEmpty(noticecommand) && noticeheight != 0)
             {
                 // Heights are compared in tenths of a centimetre, truncated to whole numbers. For
                 // example, a target of 72.0 gives 720 and a reading of 71.7 gives 717; the
                 // difference of 3 is more than 2, so the move command is sent again. A reading of
                 // 71.8 gives 718, the difference of 2 counts as arrived, and the timer stops.
-                if (Math.Abs((int)(noticeheightmessage * 10d) - (int)(double.Parse(lbl_deskheight.Text) * 10d)) > 2)
+                if (Math.Abs((int)(noticeheight * 10d) - (int)(double.Parse(lbl_deskheight.Text) * 10d)) > 2)
                 {
-                    ble.Write(noticemessage);
+                    ble.Write(noticecommand);
                 }
                 else
                 {

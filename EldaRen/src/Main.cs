@@ -36,9 +36,9 @@ namespace EldaRen
         private bool isinitdisconnect = false;
         private bool isnormal = true;
         private double desklowpos = 0, desktoppos = 0, desklowlimit = 0, desktoplimit = 0, deskmemorypos1 = 0, deskmemorypos2 = 0, deskmemorypos3 = 0, deskmemorypos4 = 0, customerdeskmemorypos1 = 0, customerdeskmemorypos2 = 0, customerdeskmemorypos3 = 0, customerdeskmemorypos4 = 0;
-        private double noticeheightmessage = 0;
+        private double noticeheight = 0;
         private int limitstatus = 0;
-        private string noticemessage = "";
+        private string noticecommand = "";
         private Keys upfirstkey = Keys.None, uplastkey = Keys.None, downfirstkey = Keys.None, downlastkey = Keys.None, memorypos1firstkey = Keys.None, memorypos1lastkey = Keys.None,
             memorypos2firstkey = Keys.None, memorypos2lastkey = Keys.None, memorypos3firstkey = Keys.None, memorypos3lastkey = Keys.None, memorypos4firstkey = Keys.None, memorypos4lastkey = Keys.None;
         private int Hotkeyup = 0;

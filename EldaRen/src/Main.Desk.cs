@@ -35,9 +35,8 @@ namespace EldaRen
         /// </summary>
         public void form1binding()
         {
-            Control.ControlCollection coli = this.Controls;
 
-            foreach (Control path in coli)
+            foreach (Control path in this.Controls)
             {
                 if (path is MenuStrip)
                 {
@@ -113,9 +112,8 @@ namespace EldaRen
 
 
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    string str = ex.Message;
 
                 }
 
@@ -671,8 +669,7 @@ namespace EldaRen
                 //设置memory值前，需要移动到对应高度；在发送对应内存值的指令；
                 if (Math.Abs(double.Parse(lbl_deskheight.Text) - cusheight) > 0.2)
                 {
-                    String num = ble.GetSpecifiedHeight(cusheight);
-                    ble.Write(num);
+                    ble.Write(ble.GetSpecifiedHeight(cusheight));
                 }
                 else
                 {
@@ -705,9 +702,8 @@ namespace EldaRen
                 // 开关
                 if (ispoint)
                 {
-                    var cur_kd = ModifierKeys;
                     // 当组合键停止并且不是鼠标单击
-                    if (cur_kd != upfirstkey && !ismouseclick)
+                    if (ModifierKeys != upfirstkey && !ismouseclick)
                     {
                         uptimer.Enabled = false;
                         ble.Write(ble.PostCommandStop);
@@ -732,8 +728,7 @@ namespace EldaRen
             // Same hold-to-move rule as moving up, checked against downfirstkey.
             if (ispoint)
             {
-                var cur_kd = ModifierKeys;
-                if (cur_kd != downfirstkey && !ismouseclick)
+                if (ModifierKeys != downfirstkey && !ismouseclick)
                 {
                     downtimer.Enabled = false;
                     ble.Write(ble.PostCommandStop);
@@ -760,8 +755,7 @@ namespace EldaRen
                 //设置memory值前，需要移动到对应高度；在发送对应内存值的指令；
                 if (Math.Abs(double.Parse(lbl_deskheight.Text) - customerdeskmemorypos1) > 0.2)
                 {
-                    String num = ble.GetSpecifiedHeight(customerdeskmemorypos1);
-                    ble.Write(num);
+                    ble.Write(ble.GetSpecifiedHeight(customerdeskmemorypos1));
                 }
                 else
                 {
@@ -794,8 +788,7 @@ namespace EldaRen
                 //设置memory值前，需要移动到对应高度；在发送对应内存值的指令；
                 if (Math.Abs(double.Parse(lbl_deskheight.Text) - customerdeskmemorypos2) > 0.2)
                 {
-                    String num = ble.GetSpecifiedHeight(customerdeskmemorypos2);
-                    ble.Write(num);
+                    ble.Write(ble.GetSpecifiedHeight(customerdeskmemorypos2));
                 }
                 else
                 {
@@ -827,8 +820,7 @@ namespace EldaRen
                 //设置memory值前，需要移动到对应高度；在发送对应内存值的指令；
                 if (Math.Abs(double.Parse(lbl_deskheight.Text) - customerdeskmemorypos3) > 0.2)
                 {
-                    String num = ble.GetSpecifiedHeight(customerdeskmemorypos3);
-                    ble.Write(num);
+                    ble.Write(ble.GetSpecifiedHeight(customerdeskmemorypos3));
                 }
                 else
                 {
@@ -860,8 +852,7 @@ namespace EldaRen
                 //设置memory值前，需要移动到对应高度；在发送对应内存值的指令；
                 if (Math.Abs(double.Parse(lbl_deskheight.Text) - customerdeskmemorypos4) > 0.2)
                 {
-                    String num = ble.GetSpecifiedHeight(customerdeskmemorypos4);
-                    ble.Write(num);
+                    ble.Write(ble.GetSpecifiedHeight(customerdeskmemorypos4));
                 }
                 else
                 {

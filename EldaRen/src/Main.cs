@@ -205,7 +205,7 @@ namespace EldaRen
                 SetStyle(ControlStyles.UserPaint, true);
                 SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
                 nt.getnuminit();
-                Language a = new Language();
+                new Language();
                 nt.getvisioninit();
                 // The mascot is only opened here, never closed. A saved false, or a value that is not
                 // "True" or "False", leaves m null.

@@ -382,12 +382,12 @@ namespace EldaRen
             }
         }
         private bool isdelay = false;
-        private void NoticeDelay(bool a)
+        private void NoticeDelay(bool isdelayed)
         {
             timer5.Stop();
             timer5.Enabled = false;
             timer5.Interval = 1000;
-            isdelay = a;
+            isdelay = isdelayed;
             timer5.Start();
             timer5.Enabled = true;
         }
@@ -479,22 +479,22 @@ namespace EldaRen
                 ble.StartMatching(bluetoothLEDevice);
                 ble.FindService();
             }
-            Hashtable a = new Hashtable();
+            Hashtable pickeddesk = new Hashtable();
             // ToString("x") gives lowercase hex with no separators and no leading zeros. For
             // example, 0x00A1B2C3D4E5 becomes "a1b2c3d4e5". The same string is stored as both name
             // and mac.
-            a.Add("name", bluetoothLEDevice.BluetoothAddress.ToString("x"));
-            a.Add("mac", bluetoothLEDevice.BluetoothAddress.ToString("x"));
+            pickeddesk.Add("name", bluetoothLEDevice.BluetoothAddress.ToString("x"));
+            pickeddesk.Add("mac", bluetoothLEDevice.BluetoothAddress.ToString("x"));
             // A desk is added to the saved list only once. The list is then reloaded so blehst
             // reflects the write.
-            if (!NoticeTime.blehst.ContainsValue(a["mac"]))
+            if (!NoticeTime.blehst.ContainsValue(pickeddesk["mac"]))
             {
-                nt.updatebleinit(a);
+                nt.updatebleinit(pickeddesk);
                 nt.getbleinit();
 
             }
             // The picked desk becomes the current one, under its saved name, as on the MAC path.
-            NoticeTime.macaddress = a["mac"].ToString();
+            NoticeTime.macaddress = pickeddesk["mac"].ToString();
             currentinputmacaddress = NoticeTime.macaddress;
             lbl_macaddressconnect.Text = NoticeTime.macaddress;
             foreach (DictionaryEntry bleEntry in NoticeTime.blehst)

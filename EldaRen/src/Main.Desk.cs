@@ -36,47 +36,47 @@ namespace EldaRen
         public void form1binding()
         {
 
-            foreach (Control path in this.Controls)
+            foreach (Control con in this.Controls)
             {
-                if (path is MenuStrip)
+                if (con is MenuStrip)
                 {
                     continue;
                 }
-                if (Language.DicLanguage.ContainsKey(path.Name))
+                if (Language.DicLanguage.ContainsKey(con.Name))
                 {
-                    bindingtext(path);
+                    bindingtext(con);
                 }
-                if (path.Controls.Count != 0)
+                if (con.Controls.Count != 0)
                 {
-                    foreach (Control path1 in path.Controls)
+                    foreach (Control con1 in con.Controls)
                     {
-                        if (Language.DicLanguage.ContainsKey(path1.Name))
+                        if (Language.DicLanguage.ContainsKey(con1.Name))
                         {
-                            bindingtext(path1);
+                            bindingtext(con1);
                         }
-                        if (path1.Controls.Count != 0)
+                        if (con1.Controls.Count != 0)
                         {
-                            foreach (Control path2 in path1.Controls)
+                            foreach (Control con2 in con1.Controls)
                             {
-                                if (Language.DicLanguage.ContainsKey(path2.Name))
+                                if (Language.DicLanguage.ContainsKey(con2.Name))
                                 {
-                                    bindingtext(path2);
+                                    bindingtext(con2);
                                 }
-                                if (path2.Controls.Count != 0)
+                                if (con2.Controls.Count != 0)
                                 {
-                                    foreach (Control path3 in path2.Controls)
+                                    foreach (Control con3 in con2.Controls)
                                     {
-                                        if (Language.DicLanguage.ContainsKey(path3.Name))
+                                        if (Language.DicLanguage.ContainsKey(con3.Name))
                                         {
-                                            bindingtext(path3);
+                                            bindingtext(con3);
                                         }
-                                        if (path3.Controls.Count != 0)
+                                        if (con3.Controls.Count != 0)
                                         {
-                                            foreach (Control path4 in path3.Controls)
+                                            foreach (Control con4 in con3.Controls)
                                             {
-                                                if (Language.DicLanguage.ContainsKey(path4.Name))
+                                                if (Language.DicLanguage.ContainsKey(con4.Name))
                                                 {
-                                                    bindingtext(path4);
+                                                    bindingtext(con4);
                                                 }
                                             }
 

@@ -675,11 +675,11 @@ namespace EldaRen
             {
                 // Each settings dialog is preceded by a layout form at the main window's position.
                 // The layout form is shown first, so the dialog opens above it.
-                layout l1 = new layout();
-                l1.Left = this.Left;
-                l1.Top = this.Top;
-                l1.BringToFront();
-                l1.Show();
+                layout overlay = new layout();
+                overlay.Left = this.Left;
+                overlay.Top = this.Top;
+                overlay.BringToFront();
+                overlay.Show();
                 ActionMode am = new ActionMode();
                 am.Left = this.Left + 315;
                 am.Top = this.Top + 153;
@@ -689,11 +689,11 @@ namespace EldaRen
             }
             else if (index == (int)MainSetForm.MainSetFormSetIndex.Hotkey)
             {
-                layout l2 = new layout();
-                l2.Left = this.Left;
-                l2.Top = this.Top;
-                l2.BringToFront();
-                l2.Show();
+                layout overlay = new layout();
+                overlay.Left = this.Left;
+                overlay.Top = this.Top;
+                overlay.BringToFront();
+                overlay.Show();
                 EldaRen.Hotkey hk = new EldaRen.Hotkey();
                 hk.Left = this.Left + 315;
                 hk.Top = this.Top + 60;
@@ -710,11 +710,11 @@ namespace EldaRen
             else if (index == (int)MainSetForm.MainSetFormSetIndex.mainsetting)
             {
                 #region mainsetting
-                layout l3 = new layout();
-                l3.Left = this.Left;
-                l3.Top = this.Top;
-                l3.BringToFront();
-                l3.Show();
+                layout overlay = new layout();
+                overlay.Left = this.Left;
+                overlay.Top = this.Top;
+                overlay.BringToFront();
+                overlay.Show();
                 Setting st = new Setting();
                 st.Left = this.Left + 315;
                 st.Top = this.Top + 153;
@@ -726,11 +726,11 @@ namespace EldaRen
             else if (index == (int)MainSetForm.MainSetFormSetIndex.about)
             {
                 #region about
-                layout l4 = new layout();
-                l4.Left = this.Left;
-                l4.Top = this.Top;
-                l4.BringToFront();
-                l4.Show();
+                layout overlay = new layout();
+                overlay.Left = this.Left;
+                overlay.Top = this.Top;
+                overlay.BringToFront();
+                overlay.Show();
                 About ab = new About();
                 ab.Left = this.Left + 315;
                 ab.Top = this.Top + 153;

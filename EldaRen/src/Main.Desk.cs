@@ -185,12 +185,12 @@ namespace EldaRen
 
                         // An unknown desk is saved with its hex address as both name and MAC, and
                         // the saved list is then reloaded.
-                        Hashtable hs = new Hashtable();
-                        hs.Add("name", bluetoothLEDevice.BluetoothAddress.ToString("x"));
-                        hs.Add("mac", (bluetoothLEDevice.BluetoothAddress.ToString("x")));
-                        if (!NoticeTime.blehst.ContainsValue(hs["mac"]))
+                        Hashtable founddesk = new Hashtable();
+                        founddesk.Add("name", bluetoothLEDevice.BluetoothAddress.ToString("x"));
+                        founddesk.Add("mac", (bluetoothLEDevice.BluetoothAddress.ToString("x")));
+                        if (!NoticeTime.blehst.ContainsValue(founddesk["mac"]))
                         {
-                            nt.updatebleinit(hs);
+                            nt.updatebleinit(founddesk);
 
                             nt.getbleinit();
                         }

@@ -62,16 +62,16 @@ namespace EldaRen
             {
                 // Each registration gets a fresh global atom made from a new GUID string, so every
                 // hotkey ID is distinct and none collides with an earlier one.
-                var i = GlobalAddAtom(Guid.NewGuid().ToString());
+                var atom = GlobalAddAtom(Guid.NewGuid().ToString());
                 // A combination that another program holds is not registered, and gives ID 0.
-                if (RegisterHotKey(hWnd, i, (uint)keyflags, (uint)Key) == 0)
+                if (RegisterHotKey(hWnd, atom, (uint)keyflags, (uint)Key) == 0)
                 {
-                    GlobalDeleteAtom(i);
+                    GlobalDeleteAtom(atom);
                     return 0;
                 }
 
-                keyIDs.Add(i, i);
-                return (int)i;
+                keyIDs.Add(atom, atom);
+                return (int)atom;
             }
 
             public void UnregisterHotkeys()

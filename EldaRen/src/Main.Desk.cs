@@ -525,7 +525,7 @@ namespace EldaRen
             // the range bottom raises a too-low sit height to that limit. Example: range bottom
             // 62, lower limit 70, sit height 65 gives 70. Standing mirrors this against the range
             // top and the upper limit.
-            string num = "";
+            string command = "";
             //非提示状态，当前的状态才是坐姿，（桌子的高度和限位高度作比较）
             if (NoticeTime.isstand)
             {
@@ -587,11 +587,11 @@ namespace EldaRen
 
             // The height command text has its spaces removed and is stored. noticetimer resends it
             // every 200 ms until the desk arrives. A null or empty command starts no movement.
-            num = ble.GetSpecifiedHeight(noticeheight);
-            if (num != null && !num.Equals(""))
+            command = ble.GetSpecifiedHeight(noticeheight);
+            if (command != null && !command.Equals(""))
             {
-                num = num.Replace(" ", "");
-                noticecommand = num;
+                command = command.Replace(" ", "");
+                noticecommand = command;
                 noticetimer.Interval = 200;
                 noticetimer.Enabled = true;
                 noticetimer.Start();

@@ -998,7 +998,7 @@ namespace EldaRen
                     // Time is recomputed from StartTime on every tick rather than counted in
                     // ticks, so a late or skipped tick does not drift the countdown. dividetime is
                     // in minutes.
-                    TimeSpan NowTime = DateTime.Now - NoticeTime.StartTime;
+                    TimeSpan ElapsedTime = DateTime.Now - NoticeTime.StartTime;
                     TimeSpan RemainTime = (NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime)) - DateTime.Now;
                     TimeSpan TotalTime = (NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime)) - NoticeTime.StartTime;
                     if (RemainTime.TotalSeconds < 0)
@@ -1011,11 +1011,11 @@ namespace EldaRen
                     }
                     // Progress is elapsed over total as a percentage. With dividetime 30 and 15
                     // minutes elapsed the bar shows 50.
-                    rpan_noticedivide.Value = (int)(Math.Abs(NowTime.TotalSeconds) / TotalTime.TotalSeconds * 100);
+                    rpan_noticedivide.Value = (int)(Math.Abs(ElapsedTime.TotalSeconds) / TotalTime.TotalSeconds * 100);
                     // Fires once the whole elapsed minutes reach dividetime. The timer is then
                     // stopped, so the prompt appears once per run until the switch or a delay
                     // restarts it.
-                    if ((int)NowTime.TotalMinutes >= NoticeTime.dividetime)
+                    if ((int)ElapsedTime.TotalMinutes >= NoticeTime.dividetime)
                     {
                         if (NoticeTime.noticemode)
                         {
@@ -1068,15 +1068,15 @@ namespace EldaRen
                 {
                     // Delay branch. DelayTime is an end point in time, while delaytime is a length
                     // in minutes; both are used here. Progress is measured from DelayStartTime.
-                    TimeSpan DelayNowTime = DateTime.Now - NoticeTime.DelayStartTime;
+                    TimeSpan DelayElapsedTime = DateTime.Now - NoticeTime.DelayStartTime;
                     TimeSpan DelayRemainTime = NoticeTime.DelayTime - DateTime.Now;
                     TimeSpan TotalTime = (NoticeTime.StartTime.AddMinutes(NoticeTime.delaytime)) - NoticeTime.StartTime;
 
                     lbl_noticetimeremain.Text = DelayRemainTime.Hours.ToString() + ":" + DelayRemainTime.Minutes.ToString() + ":" + DelayRemainTime.Seconds.ToString();
-                    rpan_noticedivide.Value = (int)(DelayNowTime.TotalSeconds / TotalTime.TotalSeconds * 100);
+                    rpan_noticedivide.Value = (int)(DelayElapsedTime.TotalSeconds / TotalTime.TotalSeconds * 100);
                     // Whole elapsed minutes of the delay are compared with delaytime, as in the
                     // main countdown.
-                    if ((int)DelayNowTime.TotalMinutes >= NoticeTime.delaytime)//>=时间到了
+                    if ((int)DelayElapsedTime.TotalMinutes >= NoticeTime.delaytime)//>=时间到了
                     {
                         if (NoticeTime.noticemode)
                         {

@@ -619,14 +619,14 @@ namespace EldaRen
             rpan_btn_heightsave.BackgroundImage = Image.FromFile(resourcepath + "save-p.png");
             // Converts the cursor position into an offset down the height bar. 394 is the bar's
             // top measured from the form's top edge, and 177 is its travel in pixels.
-            int x = Control.MousePosition.Y - this.Location.Y - 394;
-            if (x < 0)
+            int offset = Control.MousePosition.Y - this.Location.Y - 394;
+            if (offset < 0)
             {
                 pan_heightbar.Top = 0;
                 // Above the bar the value is clamped to the tallest height, 210.
                 lbl_heighthuman.Text = "210";
             }
-            else if (x > 177)//177最大
+            else if (offset > 177)//177最大
             {
                 pan_heightbar.Top = 177;
                 // Below the bar the value is clamped to the shortest height, 140.
@@ -634,10 +634,10 @@ namespace EldaRen
             }
             else
             {
-                pan_heightbar.Top = x;
-                // Maps the offset linearly from 210 at the top to 140 at the bottom. 70 * x / 177
-                // is integer division, so x = 88 gives 210 - 6160 / 177 = 210 - 34 = 176.
-                lbl_heighthuman.Text = ((int)(210 - 70 * x / 177)).ToString();
+                pan_heightbar.Top = offset;
+                // Maps the offset linearly from 210 at the top to 140 at the bottom. 70 * offset / 177
+                // is integer division, so offset = 88 gives 210 - 6160 / 177 = 210 - 34 = 176.
+                lbl_heighthuman.Text = (210 - 70 * offset / 177).ToString();
                 humanheighttext = lbl_heighthuman.Text;//获得人体的身高值
             }
         }

@@ -891,9 +891,9 @@ namespace EldaRen
                 layout lt = new layout();
                 lt.BringToFront();
                 lt.Show();
-                EldaRen.Hotkey hotkey = new EldaRen.Hotkey();
-                hotkey.BringToFront();
-                hotkey.Show();
+                EldaRen.Hotkey hotkeyform = new EldaRen.Hotkey();
+                hotkeyform.BringToFront();
+                hotkeyform.Show();
             }
             else if (lbx_mainset.SelectedIndex == 3)
             {

@@ -539,16 +539,16 @@ namespace EldaRen
         /// </summary>
         private int GetItemAt(ListBox listBox, int X, int Y)
         {
-            int ShowHelp = 999;
+            int index = 999;
             for (int i = 0; i < listBox.Items.Count; i++)
             {
                 if (listBox.GetItemRectangle(i).Contains(new Point(X, Y)))
                 {
-                    ShowHelp = i;
+                    index = i;
                     break;
                 }
             }
-            return ShowHelp;
+            return index;
         }
 
         private void rpan_tip_hotkey_MouseClick(object sender, MouseEventArgs e)

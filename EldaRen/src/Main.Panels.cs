@@ -798,13 +798,11 @@ namespace EldaRen
         {
             if(lbx_macinputset.SelectedIndex==1)
             {
-                Connect c = new Connect();
-                c.Show();
+                new Connect().Show();
             }
             else if(lbx_macinputset.SelectedIndex==2)
             {
-                Disconnect disconnect = new Disconnect();
-                disconnect.ShowDialog();
+                new Disconnect().ShowDialog();
             }
 
             // ClearSelected sets SelectedIndex to -1 and raises this handler once more. That

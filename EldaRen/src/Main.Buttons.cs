@@ -331,16 +331,16 @@ namespace EldaRen
         {
             // The text is read with the current culture's decimal separator. Empty or non-numeric
             // text leaves num unchanged.
-            double k;
-            if (Double.TryParse(str, out k) && k != 0)
+            double height;
+            if (Double.TryParse(str, out height) && height != 0)
             {
                 // A value of 0, or one outside desklowpos to desktoppos inclusive, leaves num
                 // unchanged. The caller then keeps its previous height.
-                if (k >= desklowpos && k <= desktoppos)
+                if (height >= desklowpos && height <= desktoppos)
                 {
-                    if (k != num)
+                    if (height != num)
                     {
-                        num = k;
+                        num = height;
                     }
                 }
             }

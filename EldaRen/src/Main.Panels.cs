@@ -29,7 +29,7 @@ namespace EldaRen
             keyIDs.Clear();
 
             //上限位
-            if (!string.IsNullOrEmpty(lbl_hotkeyup.Text) && (upfirstkey != 0 || uplastkey != 0))
+            if (!string.IsNullOrEmpty(lbl_hotkeyup.Text) && (upfirstkey != Keys.None || uplastkey != Keys.None))
             {
                 // Keys.ControlKey is the key code of the Ctrl key, while Keys.Control is the
                 // modifier flag, and the flag is what gethotkey receives here. The field itself is
@@ -55,7 +55,7 @@ namespace EldaRen
             }
 
             //下限位
-            if (!string.IsNullOrEmpty(lbl_hotkeydown.Text) && (downfirstkey != 0 || downlastkey != 0))
+            if (!string.IsNullOrEmpty(lbl_hotkeydown.Text) && (downfirstkey != Keys.None || downlastkey != Keys.None))
             {
                 // The down hotkey is skipped entirely, including its saved fields, when its label
                 // shows the same text as the up hotkey.
@@ -78,7 +78,7 @@ namespace EldaRen
             }
 
             //停止
-            if (!string.IsNullOrEmpty(lbl_hotkeystop.Text) && (stopfirstkey != 0 || stoplastkey != 0))
+            if (!string.IsNullOrEmpty(lbl_hotkeystop.Text) && (stopfirstkey != Keys.None || stoplastkey != Keys.None))
             {
                 if (stopfirstkey == Keys.ControlKey)
                 {
@@ -95,7 +95,7 @@ namespace EldaRen
             }
 
             //记忆位置一
-            if (!string.IsNullOrEmpty(lbl_hotkeymemorypos1.Text) && (memorypos1firstkey != 0 || memorypos1lastkey != 0))
+            if (!string.IsNullOrEmpty(lbl_hotkeymemorypos1.Text) && (memorypos1firstkey != Keys.None || memorypos1lastkey != Keys.None))
             {
                 if (lbl_hotkeymemorypos1.Text != lbl_hotkeyup.Text && lbl_hotkeymemorypos1.Text != lbl_hotkeydown.Text)
                 {
@@ -116,7 +116,7 @@ namespace EldaRen
             }
 
             //记忆位置二
-            if (!string.IsNullOrEmpty(lbl_hotkeymemorypos2.Text) && (memorypos2firstkey != 0 || memorypos2lastkey != 0))
+            if (!string.IsNullOrEmpty(lbl_hotkeymemorypos2.Text) && (memorypos2firstkey != Keys.None || memorypos2lastkey != Keys.None))
             {
                 if (lbl_hotkeymemorypos2.Text != lbl_hotkeyup.Text && lbl_hotkeymemorypos2.Text != lbl_hotkeydown.Text && lbl_hotkeymemorypos2.Text != lbl_hotkeymemorypos1.Text)
                 {
@@ -137,7 +137,7 @@ namespace EldaRen
             }
 
             //记忆位置三
-            if (!string.IsNullOrEmpty(lbl_hotkeymemorypos3.Text) && (memorypos3firstkey != 0 || memorypos3lastkey != 0))
+            if (!string.IsNullOrEmpty(lbl_hotkeymemorypos3.Text) && (memorypos3firstkey != Keys.None || memorypos3lastkey != Keys.None))
             {
                 if (lbl_hotkeymemorypos3.Text != lbl_hotkeyup.Text && lbl_hotkeymemorypos3.Text != lbl_hotkeydown.Text && lbl_hotkeymemorypos3.Text != lbl_hotkeymemorypos1.Text && lbl_hotkeymemorypos3.Text != lbl_hotkeymemorypos2.Text)
                 {
@@ -158,7 +158,7 @@ namespace EldaRen
             }
 
             //记忆位置四
-            if (!string.IsNullOrEmpty(lbl_hotkeymemorypos4.Text) && (memorypos4firstkey != 0 || memorypos4lastkey != 0))
+            if (!string.IsNullOrEmpty(lbl_hotkeymemorypos4.Text) && (memorypos4firstkey != Keys.None || memorypos4lastkey != Keys.None))
             {
                 if (lbl_hotkeymemorypos4.Text != lbl_hotkeyup.Text && lbl_hotkeymemorypos4.Text != lbl_hotkeydown.Text && lbl_hotkeymemorypos4.Text != lbl_hotkeymemorypos1.Text && lbl_hotkeymemorypos4.Text != lbl_hotkeymemorypos2.Text && lbl_hotkeymemorypos4.Text != lbl_hotkeymemorypos3.Text)
                 {

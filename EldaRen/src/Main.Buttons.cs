@@ -784,11 +784,11 @@ namespace EldaRen
         {
             // The layout overlay is shown non-modally first, so it stays behind each modal step of
             // the guide.
-            layout l = new layout();
-            l.Left = this.Left;
-            l.Top = this.Top;
-            l.BringToFront();
-            l.Show();
+            layout overlay = new layout();
+            overlay.Left = this.Left;
+            overlay.Top = this.Top;
+            overlay.BringToFront();
+            overlay.Show();
             Novice1 n1 = new Novice1();
             n1.Left = this.Left + 49;
             n1.Top = this.Top + 225;
@@ -799,7 +799,7 @@ namespace EldaRen
             if (n1.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
             {
                 n1.Dispose();
-                l.Dispose();
+                overlay.Dispose();
                 NoticeTime.isnovice = false;
                 NoticeTime.updatexml();
             }
@@ -813,7 +813,7 @@ namespace EldaRen
                 if (n2.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
                 {
                     n2.Dispose();
-                    l.Dispose();
+                    overlay.Dispose();
                     NoticeTime.isnovice = false;
                     NoticeTime.updatexml();
                 }
@@ -827,7 +827,7 @@ namespace EldaRen
                     if (n2e.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
                     {
                         n2e.Dispose();
-                        l.Dispose();
+                        overlay.Dispose();
                         NoticeTime.isnovice = false;
                         NoticeTime.updatexml();
                     }
@@ -841,7 +841,7 @@ namespace EldaRen
                         if (n3.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
                         {
                             n3.Dispose();
-                            l.Dispose();
+                            overlay.Dispose();
                             NoticeTime.isnovice = false;
                             NoticeTime.updatexml();
                         }
@@ -855,7 +855,7 @@ namespace EldaRen
                             n4.BringToFront();
                             n4.ShowDialog();//最后一个对话框关闭后整个引导结束，不管他是怎么关闭了
                             n4.Dispose();
-                            l.Dispose();
+                            overlay.Dispose();
                             NoticeTime.isnovice = false;
                             NoticeTime.updatexml();
                         }
@@ -931,11 +931,11 @@ namespace EldaRen
         }
         private void rpan_btn_remindsetting_Click(object sender, EventArgs e)
         {
-            layout l = new layout();
-            l.Left = this.Left;
-            l.Top = this.Top;
-            l.Show();
-            l.BringToFront();
+            layout overlay = new layout();
+            overlay.Left = this.Left;
+            overlay.Top = this.Top;
+            overlay.Show();
+            overlay.BringToFront();
             Notice n = new Notice();
             n.Left = this.Left + 315;
             n.Top = this.Top + 60;
@@ -943,7 +943,7 @@ namespace EldaRen
             n.BringToFront();
             if (n.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
             {
-                l.Close();
+                overlay.Close();
             }
         }
         public static event NoticeTimeChange NoticeTimeChanged;

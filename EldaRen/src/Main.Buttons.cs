@@ -331,16 +331,16 @@ namespace EldaRen
         {
             // The text is read with the current culture's decimal separator. Empty or non-numeric
             // text leaves num unchanged.
-            double k;
-            if (Double.TryParse(str, out k) && k != 0)
+            double height;
+            if (Double.TryParse(str, out height) && height != 0)
             {
                 // A value of 0, or one outside desklowpos to desktoppos inclusive, leaves num
                 // unchanged. The caller then keeps its previous height.
-                if (k >= desklowpos && k <= desktoppos)
+                if (height >= desklowpos && height <= desktoppos)
                 {
-                    if (k != num)
+                    if (height != num)
                     {
-                        num = k;
+                        num = height;
                     }
                 }
             }
@@ -619,14 +619,14 @@ namespace EldaRen
             rpan_btn_heightsave.BackgroundImage = Image.FromFile(resourcepath + "save-p.png");
             // Converts the cursor position into an offset down the height bar. 394 is the bar's
             // top measured from the form's top edge, and 177 is its travel in pixels.
-            int x = Control.MousePosition.Y - this.Location.Y - 394;
-            if (x < 0)
+            int offset = Control.MousePosition.Y - this.Location.Y - 394;
+            if (offset < 0)
             {
                 pan_heightbar.Top = 0;
                 // Above the bar the value is clamped to the tallest height, 210.
                 lbl_heighthuman.Text = "210";
             }
-            else if (x > 177)//177最大
+            else if (offset > 177)//177最大
             {
                 pan_heightbar.Top = 177;
                 // Below the bar the value is clamped to the shortest height, 140.
@@ -634,10 +634,10 @@ namespace EldaRen
             }
             else
             {
-                pan_heightbar.Top = x;
-                // Maps the offset linearly from 210 at the top to 140 at the bottom. 70 * x / 177
-                // is integer division, so x = 88 gives 210 - 6160 / 177 = 210 - 34 = 176.
-                lbl_heighthuman.Text = ((int)(210 - 70 * x / 177)).ToString();
+                pan_heightbar.Top = offset;
+                // Maps the offset linearly from 210 at the top to 140 at the bottom. 70 * offset / 177
+                // is integer division, so offset = 88 gives 210 - 6160 / 177 = 210 - 34 = 176.
+                lbl_heighthuman.Text = (210 - 70 * offset / 177).ToString();
                 humanheighttext = lbl_heighthuman.Text;//获得人体的身高值
             }
         }
@@ -784,11 +784,11 @@ namespace EldaRen
         {
             // The layout overlay is shown non-modally first, so it stays behind each modal step of
             // the guide.
-            layout l = new layout();
-            l.Left = this.Left;
-            l.Top = this.Top;
-            l.BringToFront();
-            l.Show();
+            layout overlay = new layout();
+            overlay.Left = this.Left;
+            overlay.Top = this.Top;
+            overlay.BringToFront();
+            overlay.Show();
             Novice1 n1 = new Novice1();
             n1.Left = this.Left + 49;
             n1.Top = this.Top + 225;
@@ -799,7 +799,7 @@ namespace EldaRen
             if (n1.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
             {
                 n1.Dispose();
-                l.Dispose();
+                overlay.Dispose();
                 NoticeTime.isnovice = false;
                 NoticeTime.updatexml();
             }
@@ -813,7 +813,7 @@ namespace EldaRen
                 if (n2.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
                 {
                     n2.Dispose();
-                    l.Dispose();
+                    overlay.Dispose();
                     NoticeTime.isnovice = false;
                     NoticeTime.updatexml();
                 }
@@ -827,7 +827,7 @@ namespace EldaRen
                     if (n2e.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
                     {
                         n2e.Dispose();
-                        l.Dispose();
+                        overlay.Dispose();
                         NoticeTime.isnovice = false;
                         NoticeTime.updatexml();
                     }
@@ -841,7 +841,7 @@ namespace EldaRen
                         if (n3.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
                         {
                             n3.Dispose();
-                            l.Dispose();
+                            overlay.Dispose();
                             NoticeTime.isnovice = false;
                             NoticeTime.updatexml();
                         }
@@ -855,7 +855,7 @@ namespace EldaRen
                             n4.BringToFront();
                             n4.ShowDialog();//最后一个对话框关闭后整个引导结束，不管他是怎么关闭了
                             n4.Dispose();
-                            l.Dispose();
+                            overlay.Dispose();
                             NoticeTime.isnovice = false;
                             NoticeTime.updatexml();
                         }
@@ -891,9 +891,9 @@ namespace EldaRen
                 layout lt = new layout();
                 lt.BringToFront();
                 lt.Show();
-                EldaRen.Hotkey hotkey = new EldaRen.Hotkey();
-                hotkey.BringToFront();
-                hotkey.Show();
+                EldaRen.Hotkey hotkeyform = new EldaRen.Hotkey();
+                hotkeyform.BringToFront();
+                hotkeyform.Show();
             }
             else if (lbx_mainset.SelectedIndex == 3)
             {
@@ -931,11 +931,11 @@ namespace EldaRen
         }
         private void rpan_btn_remindsetting_Click(object sender, EventArgs e)
         {
-            layout l = new layout();
-            l.Left = this.Left;
-            l.Top = this.Top;
-            l.Show();
-            l.BringToFront();
+            layout overlay = new layout();
+            overlay.Left = this.Left;
+            overlay.Top = this.Top;
+            overlay.Show();
+            overlay.BringToFront();
             Notice n = new Notice();
             n.Left = this.Left + 315;
             n.Top = this.Top + 60;
@@ -943,7 +943,7 @@ namespace EldaRen
             n.BringToFront();
             if (n.DialogResult == DialogResult.Cancel)//如果点击白色区域退出引导
             {
-                l.Close();
+                overlay.Close();
             }
         }
         public static event NoticeTimeChange NoticeTimeChanged;
@@ -998,7 +998,7 @@ namespace EldaRen
                     // Time is recomputed from StartTime on every tick rather than counted in
                     // ticks, so a late or skipped tick does not drift the countdown. dividetime is
                     // in minutes.
-                    TimeSpan NowTime = DateTime.Now - NoticeTime.StartTime;
+                    TimeSpan ElapsedTime = DateTime.Now - NoticeTime.StartTime;
                     TimeSpan RemainTime = (NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime)) - DateTime.Now;
                     TimeSpan TotalTime = (NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime)) - NoticeTime.StartTime;
                     if (RemainTime.TotalSeconds < 0)
@@ -1011,11 +1011,11 @@ namespace EldaRen
                     }
                     // Progress is elapsed over total as a percentage. With dividetime 30 and 15
                     // minutes elapsed the bar shows 50.
-                    rpan_noticedivide.Value = (int)(Math.Abs(NowTime.TotalSeconds) / TotalTime.TotalSeconds * 100);
+                    rpan_noticedivide.Value = (int)(Math.Abs(ElapsedTime.TotalSeconds) / TotalTime.TotalSeconds * 100);
                     // Fires once the whole elapsed minutes reach dividetime. The timer is then
                     // stopped, so the prompt appears once per run until the switch or a delay
                     // restarts it.
-                    if ((int)NowTime.TotalMinutes >= NoticeTime.dividetime)
+                    if ((int)ElapsedTime.TotalMinutes >= NoticeTime.dividetime)
                     {
                         if (NoticeTime.noticemode)
                         {
@@ -1068,15 +1068,15 @@ namespace EldaRen
                 {
                     // Delay branch. DelayTime is an end point in time, while delaytime is a length
                     // in minutes; both are used here. Progress is measured from DelayStartTime.
-                    TimeSpan DelayNowTime = DateTime.Now - NoticeTime.DelayStartTime;
+                    TimeSpan DelayElapsedTime = DateTime.Now - NoticeTime.DelayStartTime;
                     TimeSpan DelayRemainTime = NoticeTime.DelayTime - DateTime.Now;
                     TimeSpan TotalTime = (NoticeTime.StartTime.AddMinutes(NoticeTime.delaytime)) - NoticeTime.StartTime;
 
                     lbl_noticetimeremain.Text = DelayRemainTime.Hours.ToString() + ":" + DelayRemainTime.Minutes.ToString() + ":" + DelayRemainTime.Seconds.ToString();
-                    rpan_noticedivide.Value = (int)(DelayNowTime.TotalSeconds / TotalTime.TotalSeconds * 100);
+                    rpan_noticedivide.Value = (int)(DelayElapsedTime.TotalSeconds / TotalTime.TotalSeconds * 100);
                     // Whole elapsed minutes of the delay are compared with delaytime, as in the
                     // main countdown.
-                    if ((int)DelayNowTime.TotalMinutes >= NoticeTime.delaytime)//>=时间到了
+                    if ((int)DelayElapsedTime.TotalMinutes >= NoticeTime.delaytime)//>=时间到了
                     {
                         if (NoticeTime.noticemode)
                         {

@@ -115,12 +115,12 @@ namespace EldaRen
         public static string getresourcepath()
         {
             string path = string.Empty;
-            string[] ab = Application.StartupPath.Split(System.IO.Path.DirectorySeparatorChar);
+            string[] folders = Application.StartupPath.Split(System.IO.Path.DirectorySeparatorChar);
             // With fewer than three segments the loop does not run, and the result is the relative
             // path Resources\.
-            for (int i = 0; i < ab.Length - 2; i++)
+            for (int i = 0; i < folders.Length - 2; i++)
             {
-                path = path + ab[i] + System.IO.Path.DirectorySeparatorChar;
+                path = path + folders[i] + System.IO.Path.DirectorySeparatorChar;
             }
             path += "Resources" + System.IO.Path.DirectorySeparatorChar;
             return path;
@@ -698,16 +698,16 @@ namespace EldaRen
             // getbleinit reads by index.
             XmlElement newelement = doc.CreateElement("ble" + (bleconnectnum + 1).ToString());
             root.AppendChild(newelement);
-            XmlElement xe1 = doc.CreateElement("Name");
+            XmlElement nameelement = doc.CreateElement("Name");
             // hst must hold "name" and "mac" keys. A missing key gives null, ToString throws, and
             // the exception leaves the method before Save, so the file is unchanged.
-            xe1.InnerText = hst["name"].ToString();
-            newelement.AppendChild(xe1);
+            nameelement.InnerText = hst["name"].ToString();
+            newelement.AppendChild(nameelement);
 
 
-            XmlElement xe2 = doc.CreateElement("Mac");
-            xe2.InnerText = hst["mac"].ToString();
-            newelement.AppendChild(xe2);
+            XmlElement macelement = doc.CreateElement("Mac");
+            macelement.InnerText = hst["mac"].ToString();
+            newelement.AppendChild(macelement);
 
             doc.Save(Application.StartupPath + "\\Bleconnect.xml");
             doc = null;
@@ -764,8 +764,8 @@ namespace EldaRen
             doc.Load(reader);
             XmlNode root = doc.SelectSingleNode("AutoUpdater");
  
-            XmlNode xx = root.SelectSingleNode("Files");
-            foreach (XmlNode node in xx)
+            XmlNode files = root.SelectSingleNode("Files");
+            foreach (XmlNode node in files)
             {
 
                 // Every child of Files must have a Name attribute, otherwise this line throws. If

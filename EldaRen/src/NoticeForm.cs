@@ -122,26 +122,22 @@ namespace EldaRen
         }
 
         public static event NoticeActionDelayHandle NoticeDelay;
-        public delegate void NoticeActionDelayHandle(bool a);
+        public delegate void NoticeActionDelayHandle(bool isdelay);
         private void pan_btn_delay_Click(object sender, EventArgs e)
         {
-            bool flag = true;
-
             // With delaytime 5 and a click at 10:00, the reminder is due at 10:05.
             NoticeTime.DelayTime = DateTime.Now.AddMinutes(NoticeTime.delaytime);
             NoticeTime.DelayStartTime = DateTime.Now;
             // Times are set before raising, so handlers read the new values.
-            NoticeDelay(flag);
+            NoticeDelay(true);
             this.Close();
         }
 
         private void lbl_noticeformdelay_Click(object sender, EventArgs e)
         {
-            bool flag = true;
-
             NoticeTime.DelayTime = DateTime.Now.AddMinutes(NoticeTime.delaytime);
             NoticeTime.DelayStartTime = DateTime.Now;
-            NoticeDelay(flag);
+            NoticeDelay(true);
             this.Close();
         }
 

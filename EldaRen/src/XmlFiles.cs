@@ -34,8 +34,7 @@ namespace EldaRen
         public XmlNode FindNode(string xPath)
         {
             // Returns null when xPath matches nothing.
-            XmlNode Node = this.SelectSingleNode(xPath);
-            return Node;
+            return this.SelectSingleNode(xPath);
         }
         /// <summary>
         /// 获取配置文件中的Value值
@@ -45,8 +44,7 @@ namespace EldaRen
         public string GetNodeValue(string xPath)
         {
             // Throws NullReferenceException when xPath matches nothing.
-            XmlNode Node = this.SelectSingleNode(xPath);
-            return Node.InnerText;
+            return this.SelectSingleNode(xPath).InnerText;
         }
         /// <summary>
         /// 获取配置文件中得节点。
@@ -56,8 +54,7 @@ namespace EldaRen
         public XmlNodeList GetNodeList(string xPath)
         {
             // Throws when xPath matches nothing. An empty node yields an empty list.
-            XmlNodeList xNodeList = this.SelectSingleNode(xPath).ChildNodes;
-            return xNodeList;
+            return this.SelectSingleNode(xPath).ChildNodes;
         }
     }
 }

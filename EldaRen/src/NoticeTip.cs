@@ -25,9 +25,9 @@ namespace EldaRen
             this.PointToScreen(position);
             this.Location = position;
 
-            open = DateTime.Now;
+            opentime = DateTime.Now;
 
-            timer1.Start();
+            closetimer.Start();
             form1binding();
         }
 
@@ -73,8 +73,7 @@ namespace EldaRen
         }
         public void form1binding()
         {
-            Control.ControlCollection cols = this.Controls;
-            foreach (Control c in cols)
+            foreach (Control c in this.Controls)
             {
                 if (c is MenuStrip || c is ContextMenuStrip)
                 {
@@ -101,11 +100,11 @@ namespace EldaRen
 
 
 
-        private DateTime open = new DateTime();
-        private void timer1_Tick(object sender, EventArgs e)
+        private DateTime opentime = new DateTime();
+        private void closetimer_Tick(object sender, EventArgs e)
         {
             // The cast truncates, so the tip closes on the first tick at 46 seconds or later.
-            if ((int)(DateTime.Now - open).TotalSeconds > 45)
+            if ((int)(DateTime.Now - opentime).TotalSeconds > 45)
             {
                 this.Close();
             }
@@ -128,7 +127,7 @@ namespace EldaRen
 
         private Label lbl_noticetiptitle;
         private Label lbl_noticetipdesc;
-        private Timer timer1;
+        private Timer closetimer;
         private IContainer components = null;
 
         protected override void Dispose(bool disposing)
@@ -145,7 +144,7 @@ namespace EldaRen
             this.components = new Container();
             this.lbl_noticetiptitle = new Label();
             this.lbl_noticetipdesc = new Label();
-            this.timer1 = new Timer(this.components);
+            this.closetimer = new Timer(this.components);
             this.SuspendLayout();
 
             this.lbl_noticetiptitle.AutoSize = true;
@@ -166,7 +165,7 @@ namespace EldaRen
             this.lbl_noticetipdesc.TabIndex = 1;
             this.lbl_noticetipdesc.Text = "时间到了，站一会儿吧！";
 
-            this.timer1.Tick += new EventHandler(this.timer1_Tick);
+            this.closetimer.Tick += new EventHandler(this.closetimer_Tick);
 
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;

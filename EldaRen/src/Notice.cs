@@ -95,8 +95,7 @@ namespace EldaRen
         /// </summary>
         public void form1binding()
         {
-            var controls = Controls;
-            foreach (Control c in controls)
+            foreach (Control c in Controls)
             {
                 if (c is MenuStrip || c is ContextMenuStrip)
                 {
@@ -199,14 +198,14 @@ namespace EldaRen
         }
 
         /// <summary>
-        /// When b is true, p1 shows selectc.png and p2 shows selectc-p.png; when false, the images
-        /// swap.
+        /// When firstselected is true, p1 shows selectc.png and p2 shows selectc-p.png; when false,
+        /// the images swap.
         /// </summary>
-        private void backimgchange(Panel p1, Panel p2, bool b)
+        private void backimgchange(Panel p1, Panel p2, bool firstselected)
         {
             p1.BackgroundImage?.Dispose();
             p2.BackgroundImage?.Dispose();
-            if (b)
+            if (firstselected)
             {
                 p1.BackgroundImage = System.Drawing.Image.FromFile(NoticeTime.getresourcepath() + "selectc.png");
                 p2.BackgroundImage = System.Drawing.Image.FromFile(NoticeTime.getresourcepath() + "selectc-p.png");

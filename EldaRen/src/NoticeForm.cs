@@ -25,8 +25,7 @@ namespace EldaRen
         /// </summary>
         public void form1binding()
         {
-            Control.ControlCollection collection = this.Controls;
-            foreach (Control item in collection)
+            foreach (Control item in this.Controls)
             {
                 if((item is MenuStrip) || (item is ContextMenuStrip))
                 {

@@ -86,11 +86,11 @@ namespace EldaRen
                 }
                 if (c.Controls.Count != 0)
                 {
-                    foreach (Control s in c.Controls)
+                    foreach (Control child in c.Controls)
                     {
-                        if (Language.DicLanguage.ContainsKey(s.Name))
+                        if (Language.DicLanguage.ContainsKey(child.Name))
                         {
-                            bindingtext(s);
+                            bindingtext(child);
                         }
                     }
                 }

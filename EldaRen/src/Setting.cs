@@ -414,13 +414,13 @@ namespace EldaRen
         }
 
         /// <summary>
-        /// The single list box serves three menus. num records which menu is open (1 language, 2
+        /// The single list box serves three menus. openmenu records which menu is open (1 language, 2
         /// startup, 3 Chloe) so the selection handler knows what the index means. A left click
         /// opens the menu and any other button hides it.
         /// </summary>
         private void pan_langugaeicon_MouseClick(object sender, MouseEventArgs e)
         {
-            num = 1;
+            openmenu = 1;
             lbx_appsettting.ClearSelected();
             if (e.Button == MouseButtons.Left)
             {
@@ -462,7 +462,7 @@ namespace EldaRen
 
         private void pan_runsetting_MouseClick(object sender, MouseEventArgs e)
         {
-            num = 2;
+            openmenu = 2;
             lbx_appsettting.ClearSelected();
             if (e.Button == MouseButtons.Left)
             {
@@ -485,7 +485,7 @@ namespace EldaRen
 
         private void pan_chloesetting_MouseClick(object sender, MouseEventArgs e)
         {
-            num = 3;
+            openmenu = 3;
             lbx_appsettting.ClearSelected();
             if (e.Button == MouseButtons.Left)
             {
@@ -503,10 +503,10 @@ namespace EldaRen
             }
         }
         /// <summary>
-        /// 0 means no menu is open. A selection seen while num is 0 updates nothing, but the choice
+        /// 0 means no menu is open. A selection seen while openmenu is 0 updates nothing, but the choice
         /// is still written to the XML and the labels are rebound.
         /// </summary>
-        int num = 0;
+        int openmenu = 0;
 
         public static event RunChangeHandle RunChanged;
         public static event ChloeChangeHandle ChloeChanged;
@@ -519,7 +519,7 @@ namespace EldaRen
         {
             if (lbx_appsettting.SelectedItems.Count != 0)
             {
-                if (num == 1)
+                if (openmenu == 1)
                 {
                     if (lbx_appsettting.SelectedIndex == 0)
                     {
@@ -546,7 +546,7 @@ namespace EldaRen
                     LanguageChanged?.Invoke();
                 }
                 //运行启动
-                else if (num == 2)
+                else if (openmenu == 2)
                 {
                     if (lbx_appsettting.SelectedIndex == 0)
                     {
@@ -567,7 +567,7 @@ namespace EldaRen
                     lbl_runsettingdesc.Text = lbx_appsettting.SelectedItem.ToString();
                     RunChanged?.Invoke();
                 }
-                else if (num == 3)
+                else if (openmenu == 3)
                 {
                     if (lbx_appsettting.SelectedIndex == 0)
                     {
@@ -586,7 +586,7 @@ namespace EldaRen
                 NoticeTime.updatexml();
                 descbinding();
             }
-            num = 0;
+            openmenu = 0;
             lbx_appsettting.ClearSelected();
             lbx_appsettting.SendToBack();
             lbx_appsettting.Visible = false;

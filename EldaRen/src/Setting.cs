@@ -254,11 +254,11 @@ namespace EldaRen
                 }
                 else
                 {
-                    foreach (Control cnh in item.Controls)
+                    foreach (Control child in item.Controls)
                     {
-                        if (Language.DicLanguage.ContainsKey(cnh.Name))
+                        if (Language.DicLanguage.ContainsKey(child.Name))
                         {
-                            bindingtext(cnh);
+                            bindingtext(child);
                         }
                     }
                 }
@@ -598,12 +598,12 @@ namespace EldaRen
         /// not throw when the value is absent. A registry error returns false, so the caller keeps
         /// the stored choice.
         /// </summary>
-        private bool runstart(bool b)
+        private bool runstart(bool enable)
         {
             try
             {
                 //开机启动
-                if (b == true)
+                if (enable == true)
                 {
                     RegistryKey local = Registry.CurrentUser;
                     RegistryKey runs = local.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");

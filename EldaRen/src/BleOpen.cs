@@ -74,8 +74,7 @@ namespace EldaRen
         /// </summary>
         public void bindingtext()
         {
-            Control.ControlCollection controls = this.Controls;
-            foreach (Control ctr in controls)
+            foreach (Control ctr in this.Controls)
             {
                 if (ctr is MenuStrip || ctr is ContextMenuStrip)
                 {

@@ -72,8 +72,7 @@ namespace EldaRen
             // Only two levels are walked: the form's controls and their direct children. The
             // textboxes and the save and delete labels sit inside panels, so they are reached at
             // the second level. Anything nested deeper keeps its designer text.
-            Control.ControlCollection allctrls = this.Controls;
-            foreach (Control c in allctrls)
+            foreach (Control c in this.Controls)
             {
                 if (c is MenuStrip || c is ContextMenuStrip)
                 {

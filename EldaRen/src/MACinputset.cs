@@ -86,8 +86,7 @@ namespace EldaRen {
         /// designer text.
         /// </summary>
         public void form1binding() {
-            Control.ControlCollection ccl = this.Controls;
-            foreach (Control c in ccl) {
+            foreach (Control c in this.Controls) {
                 if (c is MenuStrip || c is ContextMenuStrip) {
                     continue;
                 }

@@ -76,8 +76,7 @@ namespace EldaRen
         /// </summary>
         public void form1binding()
         {
-            Control.ControlCollection controlCollection = this.Controls;
-            foreach (Control con in controlCollection)
+            foreach (Control con in this.Controls)
             {
                 if (con is MenuStrip || con is ContextMenuStrip)
                 {

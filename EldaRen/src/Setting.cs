@@ -237,8 +237,7 @@ namespace EldaRen
         public void form1binding()
         {
             // 非静态设置语言
-            Control.ControlCollection ccol = this.Controls;
-            foreach (Control item in ccol)
+            foreach (Control item in this.Controls)
             {
                 if (item is System.Windows.Forms.MenuStrip || item is ContextMenuStrip)
                 {
@@ -529,7 +528,7 @@ namespace EldaRen
                         // The dictionary is emptied before a new Language is created, so no entry
                         // from the previous language remains unless it is added again.
                         Language.DicLanguage.Clear();
-                        Language l = new Language();
+                        new Language();
                         LanguageChanged?.Invoke();
                         labelchange("cn");
                     }
@@ -539,7 +538,7 @@ namespace EldaRen
                         NoticeTime.cuslangtext = "en";
                         NoticeTime.iscustomedlang = true;
                         Language.DicLanguage.Clear();
-                        Language l = new Language();
+                        new Language();
                         LanguageChanged?.Invoke();
                         labelchange("en");
                     }

@@ -82,19 +82,19 @@ namespace EldaRen
             // Trims the right edge of the body: 2 px normally, or 10 px when the 12-px-wide
             // pointer is drawn. For a 324-px rectangle the body ends at 322, or 314 with the
             // pointer.
-            int k = 2;
+            int righttrim = 2;
             g.SmoothingMode = SmoothingMode.AntiAlias;
             LinearGradientBrush brush = new LinearGradientBrush(rectangle, begin_color, end_color, LinearGradientMode.Vertical);
             if (cusp == true)
             {
-                k = 10;
+                righttrim = 10;
                 var p1 = new PointF(rectangle.Width - 12, rectangle.Y + 10);
                 var p2 = new PointF(rectangle.Width - 12, rectangle.Y + 30);
                 var p3 = new PointF(rectangle.Width, rectangle.Y + 20);
                 PointF[] p = new PointF[] { p1, p2, p3 };
                 g.FillPolygon(brush, p);
             }
-            using (GraphicsPath path = DrawRoundRect(rectangle.X, rectangle.Y, rectangle.Width - k, rectangle.Height - 1, _radius))
+            using (GraphicsPath path = DrawRoundRect(rectangle.X, rectangle.Y, rectangle.Width - righttrim, rectangle.Height - 1, _radius))
                 g.FillPath(brush, path);
             brush.Dispose();
         }
@@ -443,11 +443,11 @@ namespace EldaRen
             if (lbx_connectnewble.SelectedItems.Count != 0)
             {
                 // Names in DeviceList are unique, so at most one device matches the selection.
-                foreach (var dlist in DeviceList)
+                foreach (var device in DeviceList)
                 {
-                    if (dlist.Name == lbx_connectnewble.SelectedItem.ToString())
+                    if (device.Name == lbx_connectnewble.SelectedItem.ToString())
                     {
-                        BleMatchChanged.Invoke(dlist);
+                        BleMatchChanged.Invoke(device);
                         this.Close();
                     }
                 };
@@ -457,11 +457,11 @@ namespace EldaRen
 
         private void pan_openble_Click(object sender, EventArgs e)
         {
-            BleOpen f2 = new BleOpen();
+            BleOpen bleopen = new BleOpen();
             // Opens BleOpen modally at a fixed offset from this form's top-left corner.
-            f2.Left = this.Left + 315;
-            f2.Top = this.Top + 210;
-            f2.ShowDialog();
+            bleopen.Left = this.Left + 315;
+            bleopen.Top = this.Top + 210;
+            bleopen.ShowDialog();
         }
 
         /// <summary>
@@ -505,11 +505,11 @@ namespace EldaRen
         {
             if (tplbx_bleadd.SelectedItems.Count != 0)
             {
-                foreach (var dlist in DeviceList)
+                foreach (var device in DeviceList)
                 {
-                    if (dlist.Name == tplbx_bleadd.SelectedItem.ToString())
+                    if (device.Name == tplbx_bleadd.SelectedItem.ToString())
                     {
-                        BleMatchChanged.Invoke(dlist);
+                        BleMatchChanged.Invoke(device);
                         this.Close();
                     }
                 };

@@ -14,7 +14,7 @@ namespace EldaRen
         /// and Menu, not the Control and Alt modifier flags, so the check compares against these
         /// names.
         /// </summary>
-        ArrayList controlname = new ArrayList { "ControlKey", "Menu", "ShiftKey" };
+        ArrayList modifierkeynames = new ArrayList { "ControlKey", "Menu", "ShiftKey" };
         /// <summary>
         /// Each action keeps a pair: the modifier flags (first) and the key code (last). Both stay
         /// Keys.None until they are loaded or captured.
@@ -235,7 +235,7 @@ namespace EldaRen
         private void tbx_hotkeyup_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -254,7 +254,7 @@ namespace EldaRen
         private void tbx_hotkeydown_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -268,7 +268,7 @@ namespace EldaRen
         private void tbx_hotkeystop_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -283,7 +283,7 @@ namespace EldaRen
         private void tbx_hotkeymemory1_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -298,7 +298,7 @@ namespace EldaRen
         private void tbx_hotkeymemory2_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -313,7 +313,7 @@ namespace EldaRen
         private void tbx_hotkeymemory3_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -328,7 +328,7 @@ namespace EldaRen
         private void tbx_hotkeymemory4_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }

@@ -14,7 +14,7 @@ namespace EldaRen
         /// and Menu, not the Control and Alt modifier flags, so the check compares against these
         /// names.
         /// </summary>
-        ArrayList controlname = new ArrayList { "ControlKey", "Menu", "ShiftKey" };
+        ArrayList modifierkeynames = new ArrayList { "ControlKey", "Menu", "ShiftKey" };
         /// <summary>
         /// Each action keeps a pair: the modifier flags (first) and the key code (last). Both stay
         /// Keys.None until they are loaded or captured.
@@ -72,8 +72,7 @@ namespace EldaRen
             // Only two levels are walked: the form's controls and their direct children. The
             // textboxes and the save and delete labels sit inside panels, so they are reached at
             // the second level. Anything nested deeper keeps its designer text.
-            Control.ControlCollection allctrls = this.Controls;
-            foreach (Control c in allctrls)
+            foreach (Control c in this.Controls)
             {
                 if (c is MenuStrip || c is ContextMenuStrip)
                 {
@@ -236,7 +235,7 @@ namespace EldaRen
         private void tbx_hotkeyup_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -255,7 +254,7 @@ namespace EldaRen
         private void tbx_hotkeydown_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -269,7 +268,7 @@ namespace EldaRen
         private void tbx_hotkeystop_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -284,7 +283,7 @@ namespace EldaRen
         private void tbx_hotkeymemory1_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -299,7 +298,7 @@ namespace EldaRen
         private void tbx_hotkeymemory2_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -314,7 +313,7 @@ namespace EldaRen
         private void tbx_hotkeymemory3_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }
@@ -329,7 +328,7 @@ namespace EldaRen
         private void tbx_hotkeymemory4_KeyDown(object sender, KeyEventArgs e)
         {
             //没有修饰符或只按下修饰键时不处理
-            if (e.Modifiers.ToString() == "None" || controlname.Contains(e.KeyCode.ToString()))
+            if (e.Modifiers.ToString() == "None" || modifierkeynames.Contains(e.KeyCode.ToString()))
             {
                 return;
             }

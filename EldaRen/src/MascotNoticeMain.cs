@@ -78,11 +78,11 @@ namespace EldaRen
         {
             // The ring fills with elapsed time. For example, dividetime 60 with 15 min gone gives
             // Value 25 and a label "0:45:0", unpadded.
-            TimeSpan sp = DateTime.Now - NoticeTime.StartTime;
-            TimeSpan tsp = NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime)-DateTime.Now;
+            TimeSpan elapsed = DateTime.Now - NoticeTime.StartTime;
+            TimeSpan remaining = NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime)-DateTime.Now;
             TimeSpan total = NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime) - NoticeTime.StartTime;
-            lbl_mnmtime.Text = tsp.Hours.ToString() + ":" + tsp.Minutes.ToString() + ":" + tsp.Seconds.ToString();
-            roundProcess1.Value = (int)(Math.Abs(sp.TotalSeconds) / total.TotalSeconds * 100);
+            lbl_mnmtime.Text = remaining.Hours.ToString() + ":" + remaining.Minutes.ToString() + ":" + remaining.Seconds.ToString();
+            roundProcess1.Value = (int)(Math.Abs(elapsed.TotalSeconds) / total.TotalSeconds * 100);
         }
 
         private void MascotNoticeMain_Deactivate(object sender, EventArgs e)

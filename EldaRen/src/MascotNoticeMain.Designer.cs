@@ -19,7 +19,7 @@ namespace EldaRen
             this.roundProcess1 = new EldaRen.cuscontrols.RoundProcess();
             this.lbl_mnmtime = new System.Windows.Forms.Label();
             this.ucSwitch1 = new EldaRen.cuscontrols.UCSwitch();
-            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.countdowntimer = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
             // roundProcess1
@@ -65,9 +65,9 @@ namespace EldaRen
             this.ucSwitch1.TrueColor = System.Drawing.Color.FromArgb(34, 163, 169);
             this.ucSwitch1.CheckedChanged += new System.EventHandler(this.ucSwitch1_CheckedChanged);
             // 
-            // timer1
+            // countdowntimer
             // 
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.countdowntimer.Tick += new System.EventHandler(this.countdowntimer_Tick);
             // 
             // MascotNoticeMain
             // 
@@ -90,6 +90,6 @@ namespace EldaRen
         private EldaRen.cuscontrols.RoundProcess roundProcess1;
         private System.Windows.Forms.Label lbl_mnmtime;
         private EldaRen.cuscontrols.UCSwitch ucSwitch1;
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer countdowntimer;
     }
 }

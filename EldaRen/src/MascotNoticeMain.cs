@@ -14,7 +14,7 @@ namespace EldaRen
             InitializeComponent();
             // No Interval is set in the designer, so ticks come at the Timer default of 100 ms
             // from construction.
-            timer1.Start();
+            countdowntimer.Start();
         }
 
         public void SetWindowRegion()
@@ -74,7 +74,7 @@ namespace EldaRen
             // Called after Dispose, so a handler must not touch this form or its controls.
             MascotButtonMainChecked();
         }
-        private void timer1_Tick(object sender, EventArgs e)
+        private void countdowntimer_Tick(object sender, EventArgs e)
         {
             // The ring fills with elapsed time. For example, dividetime 60 with 15 min gone gives
             // Value 25 and a label "0:45:0", unpadded.

@@ -24,8 +24,7 @@ namespace EldaRen
         /// </summary>
         public void form1binding()
         {
-            var cons = this.Controls;
-            foreach (Control c in cons)
+            foreach (Control c in this.Controls)
             {
                 if (c is MenuStrip || c is ContextMenuStrip)
                     continue;

@@ -12,10 +12,10 @@ namespace EldaRen
             // around the bubble image.
             this.BackColor = Color.FromArgb(255, 255, 254);
             this.TransparencyKey = Color.FromArgb(255, 255, 254);
-            Mascot.MascotTipTextChanged += MascotTipTextChanged;
+            Mascot.MascotTipTextChanged += Mascot_MascotTipTextChanged;
         }
 
-        private void MascotTipTextChanged(string str)
+        private void Mascot_MascotTipTextChanged(string str)
         {
             lbl_mtcontent.Text = str;
         }

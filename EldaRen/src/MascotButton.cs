@@ -44,17 +44,17 @@ namespace EldaRen
         /// </summary>
         private void Mascot_MascotButtonClosed()
         {
-            if (mnc != null || !mnc.IsDisposed)
+            if (switchpopup != null || !switchpopup.IsDisposed)
             {
-                mnc.Close();
+                switchpopup.Close();
             }
-            if (mnm != null || !mnm.IsDisposed)
+            if (reminderpanel != null || !reminderpanel.IsDisposed)
             {
-                mnm.Close();
+                reminderpanel.Close();
             }
-            if (mmb != null || !mmb.IsDisposed)
+            if (memorypopup != null || !memorypopup.IsDisposed)
             {
-                mmb.Close();
+                memorypopup.Close();
             }
         }
 
@@ -63,17 +63,17 @@ namespace EldaRen
         /// </summary>
         private void Mascot_MascotClosed()
         {
-            if (mmb != null || !mmb.IsDisposed)
+            if (memorypopup != null || !memorypopup.IsDisposed)
             {
-              mmb.Close();
+              memorypopup.Close();
             }
-            if (mnc != null || !mnc.IsDisposed)
+            if (switchpopup != null || !switchpopup.IsDisposed)
             {
-                mnc.Close();
+                switchpopup.Close();
             }
-            if (mnm != null || !mnm.IsDisposed)
+            if (reminderpanel != null || !reminderpanel.IsDisposed)
             {
-                mnm.Close();
+                reminderpanel.Close();
             }
         }
 
@@ -82,13 +82,13 @@ namespace EldaRen
         /// </summary>
         private void MascotNoticeMain_MascotButtonMainChecked()
         {
-            if (mmb != null || !mmb.IsDisposed)
+            if (memorypopup != null || !memorypopup.IsDisposed)
             {
-               mmb.Close();
+               memorypopup.Close();
             }
-            if (mnc != null || !mnc.IsDisposed)
+            if (switchpopup != null || !switchpopup.IsDisposed)
             {
-                mnc.Close();
+                switchpopup.Close();
             }
         }
 
@@ -97,13 +97,13 @@ namespace EldaRen
         /// </summary>
         private void MascotNoticeCheck_MascotButtonChecked()
         {
-            if (mmb != null || !mmb.IsDisposed)
+            if (memorypopup != null || !memorypopup.IsDisposed)
             {
-              mmb.Close();
+              memorypopup.Close();
             }
-            if (mnm != null || !mnm.IsDisposed)
+            if (reminderpanel != null || !reminderpanel.IsDisposed)
             {
-                mnm.Close();
+                reminderpanel.Close();
             }
         }
 
@@ -112,13 +112,13 @@ namespace EldaRen
         /// </summary>
         private void MascotMemoryButton_MascotButtonClosed()
         {
-            if (mnc != null || !mnc.IsDisposed)
+            if (switchpopup != null || !switchpopup.IsDisposed)
             {
-              mnc.Close();
+              switchpopup.Close();
             }
-            if (mnm != null || !mnm.IsDisposed)
+            if (reminderpanel != null || !reminderpanel.IsDisposed)
             {
-               mnm.Close();
+               reminderpanel.Close();
             }
         }
 
@@ -132,7 +132,7 @@ namespace EldaRen
         /// Starts as an instance that is never shown, so the CanFocus checks in LostFocus have an
         /// object to read before any pop-up is opened.
         /// </summary>
-        private MascotMemoryButton mmb = new MascotMemoryButton();
+        private MascotMemoryButton memorypopup = new MascotMemoryButton();
         /// <summary>
         /// True only while up or down is held.
         /// </summary>
@@ -140,7 +140,7 @@ namespace EldaRen
         private void MascotButton_LostFocus(object sender, EventArgs e)
         {
             // The bar closes only when no pop-up can take focus and no move button is held.
-            if (!mmb.CanFocus && !mnc.CanFocus&&!mnm.CanFocus&&!isrun)
+            if (!memorypopup.CanFocus && !switchpopup.CanFocus&&!reminderpanel.CanFocus&&!isrun)
             {
                 closeFormed(true);
             }
@@ -150,12 +150,12 @@ namespace EldaRen
         public static event closeForm closeFormed;
         private void pan_MBbtnmemory_Click(object sender, EventArgs e)
         {
-            mmb = new MascotMemoryButton();
+            memorypopup = new MascotMemoryButton();
             // Places the pop-up under the memory button (x 104) and 6 px below the bar: with Top
             // 500 and height 40 it opens at Top 546.
-            mmb.Left = this.Left+104;
-            mmb.Top = this.Top+ this.Height + 6;
-            mmb.Show();
+            memorypopup.Left = this.Left+104;
+            memorypopup.Top = this.Top+ this.Height + 6;
+            memorypopup.Show();
           
         }
         public delegate void MascotUpKeyUp();
@@ -202,25 +202,25 @@ namespace EldaRen
             MascotDownKeyUpChanged();
             isrun = false;
         }
-        MascotNoticeMain mnm = new MascotNoticeMain();
-        MascotNoticeCheck mnc = new MascotNoticeCheck();
+        MascotNoticeMain reminderpanel = new MascotNoticeMain();
+        MascotNoticeCheck switchpopup = new MascotNoticeCheck();
         private void pan_MBbtnnotice_MouseDown(object sender, MouseEventArgs e)
         {
             // When reminders are already on, the reminder panel opens; otherwise the switch pop-up
             // that turns them on opens.
             if (NoticeTime.functionopen)
             {
-                mnm = new MascotNoticeMain();
-                mnm.Left = this.Left + 146;
-                mnm.Top = this.Top + this.Height + 6;
-                mnm.Show();
+                reminderpanel = new MascotNoticeMain();
+                reminderpanel.Left = this.Left + 146;
+                reminderpanel.Top = this.Top + this.Height + 6;
+                reminderpanel.Show();
             }
             else
             {
-                mnc = new MascotNoticeCheck();
-                mnc.Left =this.Left + 146;
-                mnc.Top = this.Top + this.Height + 6;
-                mnc.Show();
+                switchpopup = new MascotNoticeCheck();
+                switchpopup.Left =this.Left + 146;
+                switchpopup.Top = this.Top + this.Height + 6;
+                switchpopup.Show();
             }
         }
 

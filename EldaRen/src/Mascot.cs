@@ -38,10 +38,10 @@ namespace EldaRen
 
         // MascotButton and MascotTip subscribe to static events in their constructors and never
         // unsubscribe, so each is created once per mascot and then only shown and hidden.
-        private MascotButton mb;
-        private MascotTip mt;
-        private MascotNoticeChange mnc;
-        private MascotError me;
+        private MascotButton buttonbar;
+        private MascotTip bubble;
+        private MascotNoticeChange reminderanswer;
+        private MascotError errorprompt;
         /// <summary>
         /// When closeFormed last hid the bar. A press on the mascot first takes the focus from the
         /// bar, which hides it; the same press must not show it again.
@@ -81,13 +81,13 @@ namespace EldaRen
         private void languagechange()
         {
             form1binding();
-            if (mnc != null && !mnc.IsDisposed)
+            if (reminderanswer != null && !reminderanswer.IsDisposed)
             {
-                mnc.form1binding();
+                reminderanswer.form1binding();
             }
-            if (me != null && !me.IsDisposed)
+            if (errorprompt != null && !errorprompt.IsDisposed)
             {
-                me.form1binding();
+                errorprompt.form1binding();
             }
         }
 
@@ -143,7 +143,7 @@ namespace EldaRen
                 return;
             }
             // Read before the drag loop, which returns only when the button is released.
-            bool baropen = (mb != null && !mb.IsDisposed && mb.Visible)
+            bool baropen = (buttonbar != null && !buttonbar.IsDisposed && buttonbar.Visible)
                 || (DateTime.Now - buttonHiddenAt).TotalMilliseconds < 300;
             Point before = this.Location;
             ReleaseCapture(); //释放鼠标
@@ -163,19 +163,19 @@ namespace EldaRen
         {
             if (baropen)
             {
-                if (mb != null && !mb.IsDisposed && mb.Visible)
+                if (buttonbar != null && !buttonbar.IsDisposed && buttonbar.Visible)
                 {
-                    mb.Hide();
+                    buttonbar.Hide();
                 }
                 return;
             }
-            if (mb == null || mb.IsDisposed)
+            if (buttonbar == null || buttonbar.IsDisposed)
             {
-                mb = new MascotButton();
+                buttonbar = new MascotButton();
             }
             PlaceSubforms();
-            mb.Show();
-            mb.Activate();
+            buttonbar.Show();
+            buttonbar.Activate();
         }
 
         /// <summary>
@@ -187,9 +187,9 @@ namespace EldaRen
             {
                 return;
             }
-            if (mb != null && !mb.IsDisposed && mb.Visible)
+            if (buttonbar != null && !buttonbar.IsDisposed && buttonbar.Visible)
             {
-                mb.Hide();
+                buttonbar.Hide();
                 buttonHiddenAt = DateTime.Now;
             }
         }
@@ -200,21 +200,21 @@ namespace EldaRen
         /// </summary>
         private void PlaceSubforms()
         {
-            if (mb != null && !mb.IsDisposed)
+            if (buttonbar != null && !buttonbar.IsDisposed)
             {
-                mb.Location = new Point(this.Left + (this.Width - mb.Width) / 2, this.Bottom + 6);
+                buttonbar.Location = new Point(this.Left + (this.Width - buttonbar.Width) / 2, this.Bottom + 6);
             }
-            if (mt != null && !mt.IsDisposed)
+            if (bubble != null && !bubble.IsDisposed)
             {
-                mt.Location = new Point(this.Left + (this.Width - mt.Width) / 2, this.Top - mt.Height - 4);
+                bubble.Location = new Point(this.Left + (this.Width - bubble.Width) / 2, this.Top - bubble.Height - 4);
             }
-            if (mnc != null && !mnc.IsDisposed)
+            if (reminderanswer != null && !reminderanswer.IsDisposed)
             {
-                mnc.Location = new Point(this.Right + 4, this.Bottom - mnc.Height);
+                reminderanswer.Location = new Point(this.Right + 4, this.Bottom - reminderanswer.Height);
             }
-            if (me != null && !me.IsDisposed)
+            if (errorprompt != null && !errorprompt.IsDisposed)
             {
-                me.Location = new Point(this.Left - me.Width - 4, this.Bottom - me.Height);
+                errorprompt.Location = new Point(this.Left - errorprompt.Width - 4, this.Bottom - errorprompt.Height);
             }
         }
 
@@ -223,18 +223,18 @@ namespace EldaRen
         /// </summary>
         private void ShowTip(string text)
         {
-            if (mt == null || mt.IsDisposed)
+            if (bubble == null || bubble.IsDisposed)
             {
-                mt = new MascotTip();
+                bubble = new MascotTip();
             }
             if (MascotTipTextChanged != null)
             {
                 MascotTipTextChanged(text);
             }
             PlaceSubforms();
-            if (!mt.Visible)
+            if (!bubble.Visible)
             {
-                mt.Show();
+                bubble.Show();
             }
         }
 
@@ -304,15 +304,15 @@ namespace EldaRen
             OnUiThread(delegate
             {
                 ShowTip(lbl_mascotnoticedue.Text);
-                if (mnc == null || mnc.IsDisposed)
+                if (reminderanswer == null || reminderanswer.IsDisposed)
                 {
-                    mnc = new MascotNoticeChange();
+                    reminderanswer = new MascotNoticeChange();
                     PlaceSubforms();
-                    mnc.Show();
+                    reminderanswer.Show();
                 }
                 else
                 {
-                    mnc.Activate();
+                    reminderanswer.Activate();
                 }
             }, false);
         }
@@ -323,9 +323,9 @@ namespace EldaRen
             {
                 return;
             }
-            if (mt != null && !mt.IsDisposed)
+            if (bubble != null && !bubble.IsDisposed)
             {
-                mt.Hide();
+                bubble.Hide();
             }
         }
 
@@ -339,20 +339,20 @@ namespace EldaRen
             {
                 if (iserror)
                 {
-                    if (me == null || me.IsDisposed)
+                    if (errorprompt == null || errorprompt.IsDisposed)
                     {
-                        me = new MascotError();
+                        errorprompt = new MascotError();
                         PlaceSubforms();
-                        me.Show();
+                        errorprompt.Show();
                     }
                     else
                     {
-                        me.Activate();
+                        errorprompt.Activate();
                     }
                 }
-                else if (me != null && !me.IsDisposed)
+                else if (errorprompt != null && !errorprompt.IsDisposed)
                 {
-                    me.Close();
+                    errorprompt.Close();
                 }
             }, false);
         }
@@ -384,7 +384,7 @@ namespace EldaRen
             {
                 MascotButtonClosed();
             }
-            Form[] subforms = { mb, mt, mnc, me };
+            Form[] subforms = { buttonbar, bubble, reminderanswer, errorprompt };
             foreach (Form f in subforms)
             {
                 if (f != null && !f.IsDisposed)

@@ -24,10 +24,8 @@ namespace EldaRen
         /// <summary>
         /// 绘制GraphicsPath
         /// </summary>
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
-            // The radius argument is used as the diameter.
-            int diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
             GraphicsPath path = new GraphicsPath();
 

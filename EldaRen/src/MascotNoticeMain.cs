@@ -26,11 +26,10 @@ namespace EldaRen
             FormPath = GetRoundedRectPath(rect, 32);//设置blog那把椭圆的大小
             this.Region = new Region(FormPath);
         }
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
             // The value is used as the arc box width, so 32 gives 32x32 corner arcs, a 16 px
             // rounding.
-            int diameter = radius;
             Rectangle arcRect = new System.Drawing.Rectangle(rect.Location, new System.Drawing.Size(diameter, diameter));
 
             GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();

@@ -14,7 +14,7 @@ namespace EldaRen
             InitializeComponent();
             // No Interval is set in the designer, so ticks come at the Timer default of 100 ms
             // from construction.
-            timer1.Start();
+            countdowntimer.Start();
         }
 
         public void SetWindowRegion()
@@ -26,11 +26,10 @@ namespace EldaRen
             FormPath = GetRoundedRectPath(rect, 32);//设置blog那把椭圆的大小
             this.Region = new Region(FormPath);
         }
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
             // The value is used as the arc box width, so 32 gives 32x32 corner arcs, a 16 px
             // rounding.
-            int diameter = radius;
             Rectangle arcRect = new System.Drawing.Rectangle(rect.Location, new System.Drawing.Size(diameter, diameter));
 
             GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
@@ -74,15 +73,15 @@ namespace EldaRen
             // Called after Dispose, so a handler must not touch this form or its controls.
             MascotButtonMainChecked();
         }
-        private void timer1_Tick(object sender, EventArgs e)
+        private void countdowntimer_Tick(object sender, EventArgs e)
         {
             // The ring fills with elapsed time. For example, dividetime 60 with 15 min gone gives
             // Value 25 and a label "0:45:0", unpadded.
-            TimeSpan sp = DateTime.Now - NoticeTime.StartTime;
-            TimeSpan tsp = NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime)-DateTime.Now;
+            TimeSpan elapsed = DateTime.Now - NoticeTime.StartTime;
+            TimeSpan remaining = NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime)-DateTime.Now;
             TimeSpan total = NoticeTime.StartTime.AddMinutes(NoticeTime.dividetime) - NoticeTime.StartTime;
-            lbl_mnmtime.Text = tsp.Hours.ToString() + ":" + tsp.Minutes.ToString() + ":" + tsp.Seconds.ToString();
-            roundProcess1.Value = (int)(Math.Abs(sp.TotalSeconds) / total.TotalSeconds * 100);
+            lbl_mnmtime.Text = remaining.Hours.ToString() + ":" + remaining.Minutes.ToString() + ":" + remaining.Seconds.ToString();
+            roundProcess1.Value = (int)(Math.Abs(elapsed.TotalSeconds) / total.TotalSeconds * 100);
         }
 
         private void MascotNoticeMain_Deactivate(object sender, EventArgs e)

@@ -111,8 +111,7 @@ namespace EldaRen
         /// </summary>
         public void form1binding()
         {
-            var cons = this.Controls;
-            foreach (Control con in cons)
+            foreach (Control con in this.Controls)
             {
                 if ((con is MenuStrip) || (con is ContextMenuStrip))
                 {

@@ -25,8 +25,7 @@ namespace EldaRen
         }
         public void form1binding()
         {
-            Control.ControlCollection cols = this.Controls;
-            foreach (Control c in cols)
+            foreach (Control c in this.Controls)
             {
                 if (c is MenuStrip || c is ContextMenuStrip)
                 {

@@ -61,11 +61,10 @@ namespace EldaRen
         /// 获取要剪取的圆角区域
         /// </summary>
         /// <param name="rect"></param>
-        /// <param name="radius"></param>
+        /// <param name="diameter"></param>
         /// <returns></returns>
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
-            int diameter = radius;
             // The corners are traced clockwise from the top-left. AddArc joins each arc to the
             // previous one with a straight edge, and CloseFigure adds the left edge. For a 340x294
             // form, the right arcs sit at X = 340 - 32 = 308 and the bottom arcs at Y = 294 - 32 =

@@ -49,11 +49,10 @@ namespace EldaRen
         /// 获取要剪取的圆角区域
         /// </summary>
         /// <param name="rect"></param>
-        /// <param name="radius"></param>
+        /// <param name="diameter"></param>
         /// <returns></returns>
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
-            int diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
             GraphicsPath path = new GraphicsPath();
             //左上角

@@ -62,9 +62,8 @@ namespace EldaRen
         /// AddArc joins each arc to the previous one with a straight edge, going clockwise from top
         /// left at 180, 270, 0 and 90 degrees. CloseFigure adds the left edge.
         /// </summary>
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)//获取圆角路径
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)//获取圆角路径
         {
-            int diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
             GraphicsPath path = new GraphicsPath();
             path.AddArc(arcRect, 180, 90);

@@ -75,14 +75,14 @@ namespace EldaRen
             SetWindowRegion();
         }
         /// <summary>
-        /// When b is true, p1 gets selectc.png and p2 gets selectc-p.png; otherwise the two are
+        /// If isfirstselected, p1 gets selectc.png and p2 gets selectc-p.png; otherwise the two are
         /// swapped. The paths resolve against the working directory, two levels up.
         /// </summary>
-        private void backimgchange(Panel p1, Panel p2, bool b)
+        private void backimgchange(Panel p1, Panel p2, bool isfirstselected)
         {
             p1.BackgroundImage?.Dispose();
             p2.BackgroundImage?.Dispose();
-            if (b)
+            if (isfirstselected)
             {
                 p1.BackgroundImage = Image.FromFile(NoticeTime.getresourcepath() + "selectc.png");
                 p2.BackgroundImage = Image.FromFile(NoticeTime.getresourcepath() + "selectc-p.png");

@@ -49,11 +49,10 @@ namespace EldaRen
         /// 获取要剪取的圆角区域
         /// </summary>
         /// <param name="rect"></param>
-        /// <param name="radius"></param>
+        /// <param name="diameter"></param>
         /// <returns></returns>
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
-            int diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
             GraphicsPath path = new GraphicsPath();
             //左上角
@@ -76,14 +75,14 @@ namespace EldaRen
             SetWindowRegion();
         }
         /// <summary>
-        /// When b is true, p1 gets selectc.png and p2 gets selectc-p.png; otherwise the two are
+        /// If isfirstselected, p1 gets selectc.png and p2 gets selectc-p.png; otherwise the two are
         /// swapped. The paths resolve against the working directory, two levels up.
         /// </summary>
-        private void backimgchange(Panel p1, Panel p2, bool b)
+        private void backimgchange(Panel p1, Panel p2, bool isfirstselected)
         {
             p1.BackgroundImage?.Dispose();
             p2.BackgroundImage?.Dispose();
-            if (b)
+            if (isfirstselected)
             {
                 p1.BackgroundImage = Image.FromFile(NoticeTime.getresourcepath() + "selectc.png");
                 p2.BackgroundImage = Image.FromFile(NoticeTime.getresourcepath() + "selectc-p.png");
@@ -127,8 +126,7 @@ namespace EldaRen
         }
         public void form1binding()
         {
-            var cons = this.Controls;
-            foreach (Control con in cons)
+            foreach (Control con in this.Controls)
             {
                 if ((con is MenuStrip) || (con is ContextMenuStrip))
                 {

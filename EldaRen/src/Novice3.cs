@@ -25,8 +25,7 @@ namespace EldaRen
         }
         public void form1binding()
         {
-            Control.ControlCollection cols = this.Controls;
-            foreach (Control c in cols)
+            foreach (Control c in this.Controls)
             {
                 if (c is MenuStrip || c is ContextMenuStrip)
                 {
@@ -60,9 +59,8 @@ namespace EldaRen
             this.Region = new Region(FormPath);
         }
 
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)//获取圆角路径
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)//获取圆角路径
         {
-            int diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
             GraphicsPath path = new GraphicsPath();
             path.AddArc(arcRect, 180, 90);

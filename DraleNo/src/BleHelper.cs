@@ -942,7 +942,7 @@ namespace DraleNo
             cryptoStream.FlushFinalBlock();
             // The decrypted text is hex, so it is turned back into bytes here. This is the exact
             // payload written to the characteristic.
-            return strToToHexByte(Encoding.UTF8.GetString(stream.ToArray()));
+            return strToHexByte(Encoding.UTF8.GetString(stream.ToArray()));
         }
 
         /// <summary>
@@ -950,7 +950,7 @@ namespace DraleNo
         /// </summary>
         /// <param name="hexString"></param>
         /// <returns></returns>
-        private static byte[] strToToHexByte(string hexString)
+        private static byte[] strToHexByte(string hexString)
         {
             hexString = hexString.Replace(" ", "");
             // An odd-length string gets a trailing space, so its last pair trims to a single

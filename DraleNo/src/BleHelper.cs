@@ -98,12 +98,12 @@ namespace DraleNo
         /// </summary>
         /// <param name="type"></param>
         /// <param name="hst"></param>
-        public delegate void MessAgeChangedEvent(MsgType type, Hashtable hst);
+        public delegate void MessageChangedEvent(MsgType type, Hashtable hst);
 
         /// <summary>
         /// 消息变化事件
         /// </summary>
-        public event MessAgeChangedEvent MessAgeChanged;
+        public event MessageChangedEvent MessAgeChanged;
 
         /// <summary>
         /// 数据接受事件

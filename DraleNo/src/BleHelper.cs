@@ -606,10 +606,10 @@ namespace DraleNo
                 return;
             }
             string vc = BitConverter.ToString(data);
-            // The first four bytes, hex-joined without dashes, form the lookup key for setpos, for
+            // The first four bytes, hex-joined without dashes, form the lookup key for parsereply, for
             // example "F2-F2-01-03-02-D5-..." gives "F2F20103"; the full dashed string is passed
-            // on so setpos can index payload bytes from position 4.
-            var hst = setpos(vc.Split('-')[0] + vc.Split('-')[1] + vc.Split('-')[2] + vc.Split('-')[3], vc);
+            // on so parsereply can index payload bytes from position 4.
+            var hst = parsereply(vc.Split('-')[0] + vc.Split('-')[1] + vc.Split('-')[2] + vc.Split('-')[3], vc);
             MessAgeChanged(MsgType.BleData, hst);
         }
 
@@ -634,7 +634,7 @@ namespace DraleNo
         /// those two keys, and so does an error frame whose code is not listed below, so callers
         /// must not assume "Type" or "Desc" is present.
         /// </summary>
-        private Hashtable setpos(string msg, string fullmsg)
+        private Hashtable parsereply(string msg, string fullmsg)
         {
             var re = new Hashtable();
             re.Add("Num", "");

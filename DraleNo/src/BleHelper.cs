@@ -605,11 +605,11 @@ namespace DraleNo
             {
                 return;
             }
-            string vc = BitConverter.ToString(data);
+            string hexreply = BitConverter.ToString(data);
             // The first four bytes, hex-joined without dashes, form the lookup key for parsereply, for
             // example "F2-F2-01-03-02-D5-..." gives "F2F20103"; the full dashed string is passed
             // on so parsereply can index payload bytes from position 4.
-            var hst = parsereply(vc.Split('-')[0] + vc.Split('-')[1] + vc.Split('-')[2] + vc.Split('-')[3], vc);
+            var hst = parsereply(hexreply.Split('-')[0] + hexreply.Split('-')[1] + hexreply.Split('-')[2] + hexreply.Split('-')[3], hexreply);
             MessAgeChanged(MsgType.BleData, hst);
         }
 

@@ -619,7 +619,7 @@ namespace DraleNo
         /// <param name="msg"></param>
         /// <param name="num1"></param>
         /// <param name="num2"></param>
-        private double getmemoryheight(string msg, int num1, int num2)
+        private double readheight(string msg, int num1, int num2)
         {
             // Joins two hex byte fields as high then low and reads them as tenths, for example
             // "02" and "D5" give 0x02D5 = 725, which returns 72.5.
@@ -642,25 +642,25 @@ namespace DraleNo
             if (msg == "F2F22502")
             {
                 re.Add("Type", "MemoryPos1");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "MemoryPos1");
             }
             else if (msg == "F2F22602")
             {
                 re.Add("Type", "MemoryPos2");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "MemoryPos2");
             }
             else if (msg == "F2F22702")
             {
                 re.Add("Type", "MemoryPos3");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "MemoryPos3");
             }
             else if (msg == "F2F22802")
             {
                 re.Add("Type", "MemoryPos4");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "MemoryPos4");
             }
             else if (msg == "F2F20704")
@@ -668,13 +668,13 @@ namespace DraleNo
                 re["Num"] = "1";
                 re.Add("Type", "DeskRange");
                 re.Add("Desc", "DeskRange");
-                re.Add("DeskTop", getmemoryheight(fullmsg, 4, 5).ToString());
-                re.Add("DeskLow", getmemoryheight(fullmsg, 6, 7).ToString());
+                re.Add("DeskTop", readheight(fullmsg, 4, 5).ToString());
+                re.Add("DeskLow", readheight(fullmsg, 6, 7).ToString());
             }
             else if (msg == "F2F20103")
             {
                 re.Add("Type", "DeskHeight");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "DeskHeight");
             }
             else if (msg == "F2F20400")
@@ -694,13 +694,13 @@ namespace DraleNo
             else if (msg == "F2F22102")
             {
                 re.Add("Type", "DeskLimitUp");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "DeskLimitUp Height");
             }
             else if (msg == "F2F22202")
             {
                 re.Add("Type", "DeskLimitDown");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "DeskLimitDown Height");
             }
             else if (msg == "F2F20201")

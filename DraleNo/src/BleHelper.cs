@@ -617,16 +617,15 @@ namespace DraleNo
         /// 反馈信息处理
         /// </summary>
         /// <param name="msg"></param>
-        /// <param name="num1"></param>
-        /// <param name="num2"></param>
-        private double readheight(string msg, int num1, int num2)
+        /// <param name="highindex"></param>
+        /// <param name="lowindex"></param>
+        private double readheight(string msg, int highindex, int lowindex)
         {
             // Joins two hex byte fields as high then low and reads them as tenths, for example
             // "02" and "D5" give 0x02D5 = 725, which returns 72.5.
-            var abc = msg.Split('-')[num1] + msg.Split('-')[num2];
-            var tempvalue = int.Parse(abc, System.Globalization.NumberStyles.HexNumber);
-            var dou = (double)tempvalue;
-            return dou / 10;
+            var hex = msg.Split('-')[highindex] + msg.Split('-')[lowindex];
+            var tempvalue = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
+            return (double)tempvalue / 10;
         }
 
         /// <summary>

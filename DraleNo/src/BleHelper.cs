@@ -346,7 +346,7 @@ namespace DraleNo
             };
         }
 
-        public async Task SetOpteron(GattCharacteristic gattCharacteristic)
+        public async Task SetOperation(GattCharacteristic gattCharacteristic)
         {
 
             // 根据connect 属性的方法不同在这里针对 Notify和Write 类型进行区分
@@ -372,7 +372,7 @@ namespace DraleNo
             {
                 CurrentWriteCharacteristic = gattCharacteristic;
                 // Reconnect handling is only attached on the Write and WriteWithoutResponse|Notify
-                // paths here. SetOpteron2 never attaches it.
+                // paths here. SetNewOperation never attaches it.
                 CurrentDevice.ConnectionStatusChanged += CurrentDevice_ConnectionStatusChanged;
             }
 
@@ -397,7 +397,7 @@ namespace DraleNo
             }
         }
 
-        public async Task SetOpteron2(GattCharacteristic gattCharacteristic)
+        public async Task SetNewOperation(GattCharacteristic gattCharacteristic)
         {
 
             // 根据connect 属性的方法不同在这里针对 Notify和Write 类型进行区分
@@ -986,8 +986,8 @@ namespace DraleNo
         }
 
         /// <summary>
-        /// The ff01/ff02 characteristics are configured through SetOpteron and fe61/fe62 through
-        /// SetOpteron2, in write-then-read order, so a later match overwrites the Current
+        /// The ff01/ff02 characteristics are configured through SetOperation and fe61/fe62 through
+        /// SetNewOperation, in write-then-read order, so a later match overwrites the Current
         /// characteristics set by an earlier one. The return value is always 0.
         /// </summary>
         public async Task<int> setopteron(List<GattCharacteristic> list)
@@ -1009,25 +1009,25 @@ namespace DraleNo
                 var Writeitem = list.Where(u => u.Uuid == new Guid(WriteOperation)).FirstOrDefault();
                 if (Writeitem != null)
                 {
-                    await SetOpteron(Writeitem);
+                    await SetOperation(Writeitem);
                 }
                 //旧读操作轮询
                 var Readitem = list.Where(u => u.Uuid == new Guid(ReadOperation)).FirstOrDefault();
                 if (Readitem != null)
                 {
-                    await SetOpteron(Readitem);
+                    await SetOperation(Readitem);
                 }
                 //新写操作轮询
                 var newWriteitem = list.Where(u => u.Uuid == new Guid(newWriteOperation)).FirstOrDefault();
                 if (newWriteitem != null)
                 {
-                    await SetOpteron2(newWriteitem);
+                    await SetNewOperation(newWriteitem);
                 }
                 //新读操作轮询
                 var newReaditem = list.Where(u => u.Uuid == new Guid(newReadOperation)).FirstOrDefault();
                 if (newReaditem != null)
                 {
-                    await SetOpteron2(newReaditem);
+                    await SetNewOperation(newReaditem);
                 }
                 return num;
             }

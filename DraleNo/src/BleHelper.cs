@@ -327,8 +327,8 @@ namespace DraleNo
             {
                 if (asyncStatus == AsyncStatus.Completed)
                 {
-                    IReadOnlyList<GattCharacteristic> character = asyncInfo.GetResults().Characteristics;
-                    foreach (var c in character)
+                    IReadOnlyList<GattCharacteristic> characteristics = asyncInfo.GetResults().Characteristics;
+                    foreach (var c in characteristics)
                     {
                         // ff01/ff02 belong to the ff12 service and fe61/fe62 to the fe60 service.
                         // Each match is raised separately, so a subscriber may receive up to four

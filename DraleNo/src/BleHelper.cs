@@ -820,20 +820,20 @@ namespace DraleNo
 
             h = tempvalue.Substring(tempvalue.Length - 4, 2);
             l = tempvalue.Substring(tempvalue.Length - 2, 2);
-            var one = Convert.ToInt32("1B", 16);
-            var two = Convert.ToInt32("02", 16);
-            var three = Convert.ToInt32(h, 16);
-            var four = Convert.ToInt32(l, 16);
+            var commandbyte = Convert.ToInt32("1B", 16);
+            var lengthbyte = Convert.ToInt32("02", 16);
+            var highbyte = Convert.ToInt32(h, 16);
+            var lowbyte = Convert.ToInt32(l, 16);
             // The checksum is the sum of the command byte, the length byte and both height bytes,
             // truncated to the low byte. For 72.5 that is 0x1B + 0x02 + 0x02 + 0xD5 = 0xF4, giving
             // the frame "F1F11B0202D5F47E".
-            var sum1 = one + two + three + four;
+            var sum = commandbyte + lengthbyte + highbyte + lowbyte;
 
-            var sum11 = sum1.ToString("X4");
+            var sumhex = sum.ToString("X4");
             // Only the last two hex digits are kept, so a sum above 0xFF drops its carry, for
             // example 0x1F4 becomes "F4".
-            sum11 = sum11.Substring(sum11.Length - 2);
-            return Encrypt("F1F11B02" + h + l + sum11 + "7E");
+            sumhex = sumhex.Substring(sumhex.Length - 2);
+            return Encrypt("F1F11B02" + h + l + sumhex + "7E");
         }
 
         public string GetlimitupSpecifiedHeight(double height)
@@ -844,17 +844,17 @@ namespace DraleNo
 
             h = tempvalue.Substring(tempvalue.Length - 4, 2);
             l = tempvalue.Substring(tempvalue.Length - 2, 2);
-            var one = Convert.ToInt32("21", 16);
-            var two = Convert.ToInt32("02", 16);
-            var three = Convert.ToInt32(h, 16);
-            var four = Convert.ToInt32(l, 16);
+            var commandbyte = Convert.ToInt32("21", 16);
+            var lengthbyte = Convert.ToInt32("02", 16);
+            var highbyte = Convert.ToInt32(h, 16);
+            var lowbyte = Convert.ToInt32(l, 16);
             // Same layout and checksum as GetSpecifiedHeight, but with command byte 0x21, so it is
             // 0x21 + 0x02 + high + low, truncated to one byte.
-            var sum1 = one + two + three + four;
+            var sum = commandbyte + lengthbyte + highbyte + lowbyte;
 
-            var sum11 = sum1.ToString("X4");
-            sum11 = sum11.Substring(sum11.Length - 2);
-            return Encrypt("F1F12102" + h + l + sum11 + "7E");
+            var sumhex = sum.ToString("X4");
+            sumhex = sumhex.Substring(sumhex.Length - 2);
+            return Encrypt("F1F12102" + h + l + sumhex + "7E");
         }
 
         public string GetlimitdownSpecifiedHeight(double height)
@@ -865,16 +865,16 @@ namespace DraleNo
 
             h = tempvalue.Substring(tempvalue.Length - 4, 2);
             l = tempvalue.Substring(tempvalue.Length - 2, 2);
-            var one = Convert.ToInt32("22", 16);
-            var two = Convert.ToInt32("02", 16);
-            var three = Convert.ToInt32(h, 16);
-            var four = Convert.ToInt32(l, 16);
+            var commandbyte = Convert.ToInt32("22", 16);
+            var lengthbyte = Convert.ToInt32("02", 16);
+            var highbyte = Convert.ToInt32(h, 16);
+            var lowbyte = Convert.ToInt32(l, 16);
             // Same layout and checksum as GetSpecifiedHeight, but with command byte 0x22.
-            var sum1 = one + two + three + four;
+            var sum = commandbyte + lengthbyte + highbyte + lowbyte;
 
-            var sum11 = sum1.ToString("X4");
-            sum11 = sum11.Substring(sum11.Length - 2);
-            return Encrypt("F1F12202" + h + l + sum11 + "7E");
+            var sumhex = sum.ToString("X4");
+            sumhex = sumhex.Substring(sumhex.Length - 2);
+            return Encrypt("F1F12202" + h + l + sumhex + "7E");
         }
 
         /// <summary>

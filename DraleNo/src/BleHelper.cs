@@ -98,12 +98,12 @@ namespace DraleNo
         /// </summary>
         /// <param name="type"></param>
         /// <param name="hst"></param>
-        public delegate void MessAgeChangedEvent(MsgType type, Hashtable hst);
+        public delegate void MessageChangedEvent(MsgType type, Hashtable hst);
 
         /// <summary>
         /// 消息变化事件
         /// </summary>
-        public event MessAgeChangedEvent MessAgeChanged;
+        public event MessageChangedEvent MessAgeChanged;
 
         /// <summary>
         /// 数据接受事件
@@ -327,8 +327,8 @@ namespace DraleNo
             {
                 if (asyncStatus == AsyncStatus.Completed)
                 {
-                    IReadOnlyList<GattCharacteristic> character = asyncInfo.GetResults().Characteristics;
-                    foreach (var c in character)
+                    IReadOnlyList<GattCharacteristic> characteristics = asyncInfo.GetResults().Characteristics;
+                    foreach (var c in characteristics)
                     {
                         // ff01/ff02 belong to the ff12 service and fe61/fe62 to the fe60 service.
                         // Each match is raised separately, so a subscriber may receive up to four
@@ -346,7 +346,7 @@ namespace DraleNo
             };
         }
 
-        public async Task SetOpteron(GattCharacteristic gattCharacteristic)
+        public async Task SetOperation(GattCharacteristic gattCharacteristic)
         {
 
             // 根据connect 属性的方法不同在这里针对 Notify和Write 类型进行区分
@@ -372,7 +372,7 @@ namespace DraleNo
             {
                 CurrentWriteCharacteristic = gattCharacteristic;
                 // Reconnect handling is only attached on the Write and WriteWithoutResponse|Notify
-                // paths here. SetOpteron2 never attaches it.
+                // paths here. SetNewOperation never attaches it.
                 CurrentDevice.ConnectionStatusChanged += CurrentDevice_ConnectionStatusChanged;
             }
 
@@ -397,7 +397,7 @@ namespace DraleNo
             }
         }
 
-        public async Task SetOpteron2(GattCharacteristic gattCharacteristic)
+        public async Task SetNewOperation(GattCharacteristic gattCharacteristic)
         {
 
             // 根据connect 属性的方法不同在这里针对 Notify和Write 类型进行区分
@@ -605,11 +605,11 @@ namespace DraleNo
             {
                 return;
             }
-            string vc = BitConverter.ToString(data);
-            // The first four bytes, hex-joined without dashes, form the lookup key for setpos, for
+            string hexreply = BitConverter.ToString(data);
+            // The first four bytes, hex-joined without dashes, form the lookup key for parsereply, for
             // example "F2-F2-01-03-02-D5-..." gives "F2F20103"; the full dashed string is passed
-            // on so setpos can index payload bytes from position 4.
-            var hst = setpos(vc.Split('-')[0] + vc.Split('-')[1] + vc.Split('-')[2] + vc.Split('-')[3], vc);
+            // on so parsereply can index payload bytes from position 4.
+            var hst = parsereply(hexreply.Split('-')[0] + hexreply.Split('-')[1] + hexreply.Split('-')[2] + hexreply.Split('-')[3], hexreply);
             MessAgeChanged(MsgType.BleData, hst);
         }
 
@@ -617,16 +617,15 @@ namespace DraleNo
         /// 反馈信息处理
         /// </summary>
         /// <param name="msg"></param>
-        /// <param name="num1"></param>
-        /// <param name="num2"></param>
-        private double getmemoryheight(string msg, int num1, int num2)
+        /// <param name="highindex"></param>
+        /// <param name="lowindex"></param>
+        private double readheight(string msg, int highindex, int lowindex)
         {
             // Joins two hex byte fields as high then low and reads them as tenths, for example
             // "02" and "D5" give 0x02D5 = 725, which returns 72.5.
-            var abc = msg.Split('-')[num1] + msg.Split('-')[num2];
-            var tempvalue = int.Parse(abc, System.Globalization.NumberStyles.HexNumber);
-            var dou = (double)tempvalue;
-            return dou / 10;
+            var hex = msg.Split('-')[highindex] + msg.Split('-')[lowindex];
+            var tempvalue = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
+            return (double)tempvalue / 10;
         }
 
         /// <summary>
@@ -634,7 +633,7 @@ namespace DraleNo
         /// those two keys, and so does an error frame whose code is not listed below, so callers
         /// must not assume "Type" or "Desc" is present.
         /// </summary>
-        private Hashtable setpos(string msg, string fullmsg)
+        private Hashtable parsereply(string msg, string fullmsg)
         {
             var re = new Hashtable();
             re.Add("Num", "");
@@ -642,25 +641,25 @@ namespace DraleNo
             if (msg == "F2F22502")
             {
                 re.Add("Type", "MemoryPos1");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "MemoryPos1");
             }
             else if (msg == "F2F22602")
             {
                 re.Add("Type", "MemoryPos2");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "MemoryPos2");
             }
             else if (msg == "F2F22702")
             {
                 re.Add("Type", "MemoryPos3");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "MemoryPos3");
             }
             else if (msg == "F2F22802")
             {
                 re.Add("Type", "MemoryPos4");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "MemoryPos4");
             }
             else if (msg == "F2F20704")
@@ -668,13 +667,13 @@ namespace DraleNo
                 re["Num"] = "1";
                 re.Add("Type", "DeskRange");
                 re.Add("Desc", "DeskRange");
-                re.Add("DeskTop", getmemoryheight(fullmsg, 4, 5).ToString());
-                re.Add("DeskLow", getmemoryheight(fullmsg, 6, 7).ToString());
+                re.Add("DeskTop", readheight(fullmsg, 4, 5).ToString());
+                re.Add("DeskLow", readheight(fullmsg, 6, 7).ToString());
             }
             else if (msg == "F2F20103")
             {
                 re.Add("Type", "DeskHeight");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "DeskHeight");
             }
             else if (msg == "F2F20400")
@@ -694,13 +693,13 @@ namespace DraleNo
             else if (msg == "F2F22102")
             {
                 re.Add("Type", "DeskLimitUp");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "DeskLimitUp Height");
             }
             else if (msg == "F2F22202")
             {
                 re.Add("Type", "DeskLimitDown");
-                re["Num"] = getmemoryheight(fullmsg, 4, 5).ToString();
+                re["Num"] = readheight(fullmsg, 4, 5).ToString();
                 re.Add("Desc", "DeskLimitDown Height");
             }
             else if (msg == "F2F20201")
@@ -821,20 +820,20 @@ namespace DraleNo
 
             h = tempvalue.Substring(tempvalue.Length - 4, 2);
             l = tempvalue.Substring(tempvalue.Length - 2, 2);
-            var one = Convert.ToInt32("1B", 16);
-            var two = Convert.ToInt32("02", 16);
-            var three = Convert.ToInt32(h, 16);
-            var four = Convert.ToInt32(l, 16);
+            var commandbyte = Convert.ToInt32("1B", 16);
+            var lengthbyte = Convert.ToInt32("02", 16);
+            var highbyte = Convert.ToInt32(h, 16);
+            var lowbyte = Convert.ToInt32(l, 16);
             // The checksum is the sum of the command byte, the length byte and both height bytes,
             // truncated to the low byte. For 72.5 that is 0x1B + 0x02 + 0x02 + 0xD5 = 0xF4, giving
             // the frame "F1F11B0202D5F47E".
-            var sum1 = one + two + three + four;
+            var sum = commandbyte + lengthbyte + highbyte + lowbyte;
 
-            var sum11 = sum1.ToString("X4");
+            var sumhex = sum.ToString("X4");
             // Only the last two hex digits are kept, so a sum above 0xFF drops its carry, for
             // example 0x1F4 becomes "F4".
-            sum11 = sum11.Substring(sum11.Length - 2);
-            return Encrypt("F1F11B02" + h + l + sum11 + "7E");
+            sumhex = sumhex.Substring(sumhex.Length - 2);
+            return Encrypt("F1F11B02" + h + l + sumhex + "7E");
         }
 
         public string GetlimitupSpecifiedHeight(double height)
@@ -845,17 +844,17 @@ namespace DraleNo
 
             h = tempvalue.Substring(tempvalue.Length - 4, 2);
             l = tempvalue.Substring(tempvalue.Length - 2, 2);
-            var one = Convert.ToInt32("21", 16);
-            var two = Convert.ToInt32("02", 16);
-            var three = Convert.ToInt32(h, 16);
-            var four = Convert.ToInt32(l, 16);
+            var commandbyte = Convert.ToInt32("21", 16);
+            var lengthbyte = Convert.ToInt32("02", 16);
+            var highbyte = Convert.ToInt32(h, 16);
+            var lowbyte = Convert.ToInt32(l, 16);
             // Same layout and checksum as GetSpecifiedHeight, but with command byte 0x21, so it is
             // 0x21 + 0x02 + high + low, truncated to one byte.
-            var sum1 = one + two + three + four;
+            var sum = commandbyte + lengthbyte + highbyte + lowbyte;
 
-            var sum11 = sum1.ToString("X4");
-            sum11 = sum11.Substring(sum11.Length - 2);
-            return Encrypt("F1F12102" + h + l + sum11 + "7E");
+            var sumhex = sum.ToString("X4");
+            sumhex = sumhex.Substring(sumhex.Length - 2);
+            return Encrypt("F1F12102" + h + l + sumhex + "7E");
         }
 
         public string GetlimitdownSpecifiedHeight(double height)
@@ -866,16 +865,16 @@ namespace DraleNo
 
             h = tempvalue.Substring(tempvalue.Length - 4, 2);
             l = tempvalue.Substring(tempvalue.Length - 2, 2);
-            var one = Convert.ToInt32("22", 16);
-            var two = Convert.ToInt32("02", 16);
-            var three = Convert.ToInt32(h, 16);
-            var four = Convert.ToInt32(l, 16);
+            var commandbyte = Convert.ToInt32("22", 16);
+            var lengthbyte = Convert.ToInt32("02", 16);
+            var highbyte = Convert.ToInt32(h, 16);
+            var lowbyte = Convert.ToInt32(l, 16);
             // Same layout and checksum as GetSpecifiedHeight, but with command byte 0x22.
-            var sum1 = one + two + three + four;
+            var sum = commandbyte + lengthbyte + highbyte + lowbyte;
 
-            var sum11 = sum1.ToString("X4");
-            sum11 = sum11.Substring(sum11.Length - 2);
-            return Encrypt("F1F12202" + h + l + sum11 + "7E");
+            var sumhex = sum.ToString("X4");
+            sumhex = sumhex.Substring(sumhex.Length - 2);
+            return Encrypt("F1F12202" + h + l + sumhex + "7E");
         }
 
         /// <summary>
@@ -942,7 +941,7 @@ namespace DraleNo
             cryptoStream.FlushFinalBlock();
             // The decrypted text is hex, so it is turned back into bytes here. This is the exact
             // payload written to the characteristic.
-            return strToToHexByte(Encoding.UTF8.GetString(stream.ToArray()));
+            return strToHexByte(Encoding.UTF8.GetString(stream.ToArray()));
         }
 
         /// <summary>
@@ -950,7 +949,7 @@ namespace DraleNo
         /// </summary>
         /// <param name="hexString"></param>
         /// <returns></returns>
-        private static byte[] strToToHexByte(string hexString)
+        private static byte[] strToHexByte(string hexString)
         {
             hexString = hexString.Replace(" ", "");
             // An odd-length string gets a trailing space, so its last pair trims to a single
@@ -987,8 +986,8 @@ namespace DraleNo
         }
 
         /// <summary>
-        /// The ff01/ff02 characteristics are configured through SetOpteron and fe61/fe62 through
-        /// SetOpteron2, in write-then-read order, so a later match overwrites the Current
+        /// The ff01/ff02 characteristics are configured through SetOperation and fe61/fe62 through
+        /// SetNewOperation, in write-then-read order, so a later match overwrites the Current
         /// characteristics set by an earlier one. The return value is always 0.
         /// </summary>
         public async Task<int> setopteron(List<GattCharacteristic> list)
@@ -1010,25 +1009,25 @@ namespace DraleNo
                 var Writeitem = list.Where(u => u.Uuid == new Guid(WriteOperation)).FirstOrDefault();
                 if (Writeitem != null)
                 {
-                    await SetOpteron(Writeitem);
+                    await SetOperation(Writeitem);
                 }
                 //旧读操作轮询
                 var Readitem = list.Where(u => u.Uuid == new Guid(ReadOperation)).FirstOrDefault();
                 if (Readitem != null)
                 {
-                    await SetOpteron(Readitem);
+                    await SetOperation(Readitem);
                 }
                 //新写操作轮询
                 var newWriteitem = list.Where(u => u.Uuid == new Guid(newWriteOperation)).FirstOrDefault();
                 if (newWriteitem != null)
                 {
-                    await SetOpteron2(newWriteitem);
+                    await SetNewOperation(newWriteitem);
                 }
                 //新读操作轮询
                 var newReaditem = list.Where(u => u.Uuid == new Guid(newReadOperation)).FirstOrDefault();
                 if (newReaditem != null)
                 {
-                    await SetOpteron2(newReaditem);
+                    await SetNewOperation(newReaditem);
                 }
                 return num;
             }

@@ -103,7 +103,7 @@ namespace DraleNo
         /// <summary>
         /// 消息变化事件
         /// </summary>
-        public event MessageChangedEvent MessAgeChanged;
+        public event MessageChangedEvent MessageChanged;
 
         /// <summary>
         /// 数据接受事件
@@ -610,7 +610,7 @@ namespace DraleNo
             // example "F2-F2-01-03-02-D5-..." gives "F2F20103"; the full dashed string is passed
             // on so parsereply can index payload bytes from position 4.
             var hst = parsereply(hexreply.Split('-')[0] + hexreply.Split('-')[1] + hexreply.Split('-')[2] + hexreply.Split('-')[3], hexreply);
-            MessAgeChanged(MsgType.BleData, hst);
+            MessageChanged(MsgType.BleData, hst);
         }
 
         /// <summary>
@@ -990,7 +990,7 @@ namespace DraleNo
         /// SetNewOperation, in write-then-read order, so a later match overwrites the Current
         /// characteristics set by an earlier one. The return value is always 0.
         /// </summary>
-        public async Task<int> setopteron(List<GattCharacteristic> list)
+        public async Task<int> setoperations(List<GattCharacteristic> list)
         {
             try
             {

@@ -256,7 +256,7 @@ namespace EldaRen
                     GattCharacteristics.Add(gattCharacteristic);
                     // Each new characteristic passes the whole list again. The status, range and
                     // limit queries are then resent, so they run once per characteristic found.
-                    ble.setopteron(GattCharacteristics);
+                    ble.setoperations(GattCharacteristics);
 
                     deskmemoryInit();
                     limitanddownsetting(limitstatus);

@@ -234,7 +234,7 @@ namespace EldaRen
                 {
                     timer.SynchronizingObject = this;
                 }
-                ble.MessAgeChanged += BleCore_MessageChanged;
+                ble.MessageChanged += BleCore_MessageChanged;
                 ble.DeviceWatcherChanged += BleCore_DeviceWatcherChanged;
                 ble.GattDeviceServiceAdded += BleCore_GattDeviceServiceAdded;
                 ble.CharacteristicAdded += BleCore_CharacteristicAdded;

@@ -28,7 +28,7 @@ namespace EldaRen.Tests
             Main main = App.ConnectedMain();
             BleHelper ble = App.Get<BleHelper>(main, "ble");
             var replies = new BlockingCollection<Hashtable>();
-            ble.MessAgeChanged += (type, hst) => replies.Add(hst);
+            ble.MessageChanged += (type, hst) => replies.Add(hst);
 
             ble.Write(ble.PostCommandGetHeightRange);
             Hashtable range = Next(replies, "DeskRange");

@@ -8,7 +8,7 @@ namespace EldaRen
 {
     /// <summary>
     /// Fetches the server's version list and compares it with the local one. Both lists have the
-    /// layout that NoticeTime.getvisioninit reads: root AutoUpdater, a Url element, and under Files
+    /// layout that NoticeTime.getversioninit reads: root AutoUpdater, a Url element, and under Files
     /// one element per file with Name and Ver attributes, e.g.
     /// &lt;File Name="EldaRen.exe" Ver="1.0.0.0" /&gt;.
     /// </summary>
@@ -77,7 +77,7 @@ namespace EldaRen
 
         /// <summary>
         /// Name to Ver for each element under AutoUpdater/Files. Comments and entries without a
-        /// Name or Ver are skipped; a repeated Name keeps the last one, as getvisioninit does.
+        /// Name or Ver are skipped; a repeated Name keeps the last one, as getversioninit does.
         /// </summary>
         private static Hashtable ReadVersions(XmlFiles xmlFiles)
         {

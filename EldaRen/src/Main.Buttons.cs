@@ -985,7 +985,7 @@ namespace EldaRen
             }
         }
 
-        public static event CholeNoticeChange CholeNoticeChanged;
+        public static event ChloeNoticeChange ChloeNoticeChanged;
         /// <summary>
         /// 主窗口计时器，包括提醒计时器和延时计时器
         /// </summary>
@@ -1037,9 +1037,9 @@ namespace EldaRen
                             }
                             else
                             {
-                                // Scholar mode hands the reminder to CholeNoticeChanged
+                                // Scholar mode hands the reminder to ChloeNoticeChanged
                                 // subscribers instead of opening a window here.
-                                CholeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
+                                ChloeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
                             }
                         }
                         else
@@ -1057,7 +1057,7 @@ namespace EldaRen
                             }
                             else
                             {
-                                CholeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
+                                ChloeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
                             }
                         }
                         timer5.Stop();
@@ -1097,7 +1097,7 @@ namespace EldaRen
                             }
                             else
                             {
-                                CholeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
+                                ChloeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
                             }
                         }
                         else
@@ -1115,7 +1115,7 @@ namespace EldaRen
                             }
                             else
                             {
-                                CholeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
+                                ChloeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
                             }
                         }
                         timer5.Stop();

@@ -8,7 +8,7 @@ namespace EldaRen
 {
     public partial class Main : Form
     {
-        public delegate void CholeNoticeChange();
+        public delegate void ChloeNoticeChange();
 
         public delegate void ErrorChange(Hashtable hst, bool iserror);
 

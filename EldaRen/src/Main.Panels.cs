@@ -582,17 +582,17 @@ namespace EldaRen
         /// </summary>
         private void rpan_cbx_showhotkey_Click(object sender, EventArgs e)
         {
-            if (!isshwohotkeytext)
+            if (!isshowhotkeytext)
             {
-                isshwohotkeytext = true;
+                isshowhotkeytext = true;
                 rpan_cbx_showhotkey.BackgroundImage = System.Drawing.Image.FromFile(resourcepath + "select-p.png");
             }
             else
             {
-                isshwohotkeytext = false;
+                isshowhotkeytext = false;
                 rpan_cbx_showhotkey.BackgroundImage = System.Drawing.Image.FromFile(resourcepath + "select.png");
             }
-            hotkeytext(isshwohotkeytext);
+            hotkeytext(isshowhotkeytext);
         }
 
         /// <summary>

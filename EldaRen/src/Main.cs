@@ -55,7 +55,7 @@ namespace EldaRen
         [DllImport("user32.dll")]
         public static extern bool SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
         private Hotkey hotkey;
-        private bool isshwohotkeytext = false;
+        private bool isshowhotkeytext = false;
         private string resourcepath = NoticeTime.getresourcepath();
         private MainSetForm msf;
         private MACinputset macinput;
@@ -206,7 +206,7 @@ namespace EldaRen
                 SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
                 nt.getnuminit();
                 new Language();
-                nt.getvisioninit();
+                nt.getversioninit();
                 // The mascot is only opened here, never closed. A saved false, or a value that is not
                 // "True" or "False", leaves m null.
                 bool chloe;

@@ -64,7 +64,7 @@ namespace EldaRen
             this.Left = area.Right - this.Width - 179;
             this.Top = area.Bottom - this.Height - 204;
             Main.MascotClosed += Main_MascotClosed;
-            Main.CholeNoticeChanged += Main_CholeNoticeChanged;
+            Main.ChloeNoticeChanged += Main_ChloeNoticeChanged;
             Main.NoticeTimeChanged += Main_NoticeTimeChanged;
             Main.MascotHeightChanged += Main_MascotHeightChanged;
             Main.ErrorChanged += Main_ErrorChanged;
@@ -299,7 +299,7 @@ namespace EldaRen
         /// A reminder is due: the bubble says so and MascotNoticeChange offers "OK" and "later".
         /// Either answer raises MascotTipChanged, which hides the bubble.
         /// </summary>
-        private void Main_CholeNoticeChanged()
+        private void Main_ChloeNoticeChanged()
         {
             OnUiThread(delegate
             {
@@ -404,7 +404,7 @@ namespace EldaRen
         {
             CloseSubforms();
             Main.MascotClosed -= Main_MascotClosed;
-            Main.CholeNoticeChanged -= Main_CholeNoticeChanged;
+            Main.ChloeNoticeChanged -= Main_ChloeNoticeChanged;
             Main.NoticeTimeChanged -= Main_NoticeTimeChanged;
             Main.MascotHeightChanged -= Main_MascotHeightChanged;
             Main.ErrorChanged -= Main_ErrorChanged;

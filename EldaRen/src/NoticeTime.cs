@@ -753,7 +753,7 @@ namespace EldaRen
         /// Reads the installed version from the Ver attribute of the EldaRen.exe entry under
         /// AutoUpdater/Files. If there is no such entry, Versionnow keeps its previous value.
         /// </summary>
-        public void getvisioninit()
+        public void getversioninit()
         {
             XmlDocument doc = new XmlDocument();
             XmlReaderSettings settings = new XmlReaderSettings();

@@ -33,7 +33,7 @@ namespace EldaRen.Tests
         {
             Main main = App.StartMain(() => App.Setting("cuschloe", "True"));
             Form mascot = App.OpenForm<Mascot>();
-            App.Ui(() => App.Call(mascot, "Main_CholeNoticeChanged"));
+            App.Ui(() => App.Call(mascot, "Main_ChloeNoticeChanged"));
             App.Ui(() => App.Call(mascot, "Main_ErrorChanged", null, true));
             var chinese = new XmlDocument();
             chinese.Load(Path.Combine(App.StartupPath, "text-cn.xml"));
@@ -65,7 +65,7 @@ namespace EldaRen.Tests
                 NoticeTime.functionopen = on;
                 App.Raise(App.Get<Control>(bar, "pan_MBbtnnotice"), "OnMouseDown");
             }
-            App.Ui(() => App.Call(mascot, "Main_CholeNoticeChanged"));
+            App.Ui(() => App.Call(mascot, "Main_ChloeNoticeChanged"));
             App.Ui(() => App.Call(mascot, "Main_ErrorChanged", null, true));
 
             var forms = App.Ui(() => Application.OpenForms.Cast<Form>().ToDictionary(f => f.Name, f => f.Bounds));

@@ -244,10 +244,10 @@ namespace EldaRen
         private void ResetStart()
         {
             // A move still running would answer each tick with a height, so the move timers are
-            // stopped first, as the stop button does. The sitting reminder (timer5) keeps going.
-            bool reminding = timer5.Enabled;
+            // stopped first, as the stop button does. The sitting reminder (remindertimer) keeps going.
+            bool reminding = remindertimer.Enabled;
             Timerallstop();
-            timer5.Enabled = reminding;
+            remindertimer.Enabled = reminding;
             // Runs every 200 ms and repeats until Resetload switches to the wait timer.
             rsttimer.Interval = 200;
             rsttimer.AutoReset = true;
@@ -956,13 +956,13 @@ namespace EldaRen
             {
                 NoticeTime.functionopen = true;
                 NoticeTime.StartTime = DateTime.Now;
-                timer5.Interval = 1000;
+                remindertimer.Interval = 1000;
                 // Initial label in hours:minutes:seconds from a minute count. For example,
                 // dividetime 90 gives "1:30:0".
                 lbl_noticetimeremain.Text = (NoticeTime.dividetime / 60).ToString() + ":" + (NoticeTime.dividetime % 60).ToString() + ":0";
                 lbl_noticetimeremain.Visible = true;
-                timer5.Start();
-                timer5.Enabled = true;
+                remindertimer.Start();
+                remindertimer.Enabled = true;
                 if (m != null && !m.IsDisposed)//主窗口没有被释放
                 {
                     // Subscribers are told the reminder is now active. The call is made only while
@@ -973,8 +973,8 @@ namespace EldaRen
             else
             {
                 NoticeTime.functionopen = false;
-                timer5.Stop();
-                timer5.Enabled = false;
+                remindertimer.Stop();
+                remindertimer.Enabled = false;
                 // Switching off fills the bar to 100 and blanks the remaining time.
                 rpan_noticedivide.Value = 100;
                 lbl_noticetimeremain.Text = "--:--:--";
@@ -989,7 +989,7 @@ namespace EldaRen
         /// <summary>
         /// 主窗口计时器，包括提醒计时器和延时计时器
         /// </summary>
-        private void timer5_Tick(object sender, EventArgs e)
+        private void remindertimer_Tick(object sender, EventArgs e)
         {
             if (NoticeTime.functionopen && NoticeTime.dividetime > 0)
             {
@@ -1060,8 +1060,8 @@ namespace EldaRen
                                 ChloeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
                             }
                         }
-                        timer5.Stop();
-                        timer5.Enabled = false;
+                        remindertimer.Stop();
+                        remindertimer.Enabled = false;
                     }
                 }
                 else
@@ -1118,8 +1118,8 @@ namespace EldaRen
                                 ChloeNoticeChanged();//临时的模式修改为FiftyFifty然后调用学者模式
                             }
                         }
-                        timer5.Stop();
-                        timer5.Enabled = false;
+                        remindertimer.Stop();
+                        remindertimer.Enabled = false;
                     }
                 }
             }

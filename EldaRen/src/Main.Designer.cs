@@ -18,7 +18,7 @@ namespace EldaRen
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
-            this.timer5 = new System.Windows.Forms.Timer(this.components);
+            this.remindertimer = new System.Windows.Forms.Timer(this.components);
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
             this.timermove = new System.Windows.Forms.Timer(this.components);
             this.panelEnhanced2 = new EldaRen.cuscontrols.PanelEnhanced();
@@ -161,9 +161,9 @@ namespace EldaRen
             this.panel6.SuspendLayout();
             this.SuspendLayout();
             // 
-            // timer5
+            // remindertimer
             // 
-            this.timer5.Tick += new System.EventHandler(this.timer5_Tick);
+            this.remindertimer.Tick += new System.EventHandler(this.remindertimer_Tick);
             // 
             // notifyIcon1
             // 

@@ -606,7 +606,7 @@ namespace EldaRen
         {
             // An empty command or a zero target means there is nowhere to go. It ends the same way
             // as an arrival: the timer stops, the change is reported when ischloe is set, and
-            // timer5 starts.
+            // remindertimer starts.
             if (!String.IsNullOrEmpty(noticecommand) && noticeheight != 0)
             {
                 // Heights are compared in tenths of a centimetre, truncated to whole numbers. For
@@ -626,8 +626,8 @@ namespace EldaRen
                         NoticeTimeChanged(true);
                     }
                     #region
-                    timer5.Enabled = true;
-                    timer5.Start();
+                    remindertimer.Enabled = true;
+                    remindertimer.Start();
                     #endregion
                 }
             }
@@ -640,8 +640,8 @@ namespace EldaRen
                     NoticeTimeChanged(true);
                 }
                 #region
-                timer5.Enabled = true;
-                timer5.Start();
+                remindertimer.Enabled = true;
+                remindertimer.Start();
                 #endregion
             }
 
@@ -1106,10 +1106,10 @@ namespace EldaRen
             memorypos3timer.Enabled = false;
             memorypos4timer.Enabled = false;
 
-            // timer5 is included because noticetimer_Tick starts it after an automatic move
+            // remindertimer is included because noticetimer_Tick starts it after an automatic move
             // finishes.
-            timer5.Enabled = false;
-            timer5.Stop();
+            remindertimer.Enabled = false;
+            remindertimer.Stop();
         }
 
         public void hotkeyinit()

@@ -17,7 +17,7 @@ namespace EldaRen
         private BleHelper ble = new BleHelper();
         /// <summary>
         /// Every System.Timers.Timer field here raises Elapsed on this window's thread, through
-        /// SynchronizingObject. noticetimer, timer5 and timermove are Windows Forms timers and
+        /// SynchronizingObject. noticetimer, remindertimer and timermove are Windows Forms timers and
         /// tick there too.
         /// </summary>
         private System.Timers.Timer connectstatustimer = new System.Timers.Timer();
@@ -187,7 +187,7 @@ namespace EldaRen
         private UCSwitch switch_notice;
         private Panel pan_back_noticeicon;
         private Label lbl_noticetimeremain;
-        private System.Windows.Forms.Timer timer5;
+        private System.Windows.Forms.Timer remindertimer;
         private NotifyIcon notifyIcon1;
         private Panel pan_heightbar;
         private System.Windows.Forms.Timer timermove;
@@ -364,8 +364,8 @@ namespace EldaRen
             else
             {
                 NoticeTime.StartTime = DateTime.Now;
-                timer5.Enabled = true;
-                timer5.Start();
+                remindertimer.Enabled = true;
+                remindertimer.Start();
             }
         }
         private void NoticeChanged()
@@ -377,28 +377,28 @@ namespace EldaRen
             else
             {
                 NoticeTime.StartTime = DateTime.Now;
-                timer5.Enabled = true;
-                timer5.Start();
+                remindertimer.Enabled = true;
+                remindertimer.Start();
             }
         }
         private bool isdelay = false;
         private void NoticeDelay(bool isdelayed)
         {
-            timer5.Stop();
-            timer5.Enabled = false;
-            timer5.Interval = 1000;
+            remindertimer.Stop();
+            remindertimer.Enabled = false;
+            remindertimer.Interval = 1000;
             isdelay = isdelayed;
-            timer5.Start();
-            timer5.Enabled = true;
+            remindertimer.Start();
+            remindertimer.Enabled = true;
         }
         private void NoticeCancel()
         {
             // Same restart as NoticeDelay, but isdelay is left as it was.
-            timer5.Stop();
-            timer5.Enabled = false;
-            timer5.Interval = 1000;
-            timer5.Start();
-            timer5.Enabled = true;
+            remindertimer.Stop();
+            remindertimer.Enabled = false;
+            remindertimer.Interval = 1000;
+            remindertimer.Start();
+            remindertimer.Enabled = true;
         }
         private void RunChanged()
         {
@@ -509,8 +509,8 @@ namespace EldaRen
         }
         private void TimerRestarted()
         {
-            timer5.Enabled = true;
-            timer5.Start();
+            remindertimer.Enabled = true;
+            remindertimer.Start();
         }
         private void Showmainformed()
         {
@@ -605,15 +605,15 @@ namespace EldaRen
         }
         private void MascotNoticeChange_NoticeDelayChanged()
         {
-            // The notice time is changed while timer5 is stopped, so no tick can run with the old
+            // The notice time is changed while remindertimer is stopped, so no tick can run with the old
             // state in between.
-            timer5.Stop();
-            timer5.Enabled = false;
-            timer5.Interval = 1000;
+            remindertimer.Stop();
+            remindertimer.Enabled = false;
+            remindertimer.Interval = 1000;
             isdelay = true;
             NoticeTimeChanged(true);
-            timer5.Start();
-            timer5.Enabled = true;
+            remindertimer.Start();
+            remindertimer.Enabled = true;
         }
         private void ResetCheckForm_ResetChanged(bool isreset)
         {

@@ -38,7 +38,7 @@ namespace EldaRen.Tests
 
         private static void WaitCountdownRestarted(Main main)
         {
-            App.Until(() => App.Get<Timer>(main, "timer5").Enabled && (DateTime.Now - NoticeTime.StartTime).TotalSeconds < 30, "the countdown's restart");
+            App.Until(() => App.Get<Timer>(main, "remindertimer").Enabled && (DateTime.Now - NoticeTime.StartTime).TotalSeconds < 30, "the countdown's restart");
         }
 
         [Fact]

@@ -963,10 +963,10 @@ namespace EldaRen
                 lbl_noticetimeremain.Visible = true;
                 remindertimer.Start();
                 remindertimer.Enabled = true;
-                if (m != null && !m.IsDisposed)//主窗口没有被释放
+                if (mascot != null && !mascot.IsDisposed)//主窗口没有被释放
                 {
                     // Subscribers are told the reminder is now active. The call is made only while
-                    // m is still a live window.
+                    // mascot is still a live window.
                     NoticeTimeChanged(true);//选中了就要设置为会被触发的状态了
                 }
             }
@@ -978,7 +978,7 @@ namespace EldaRen
                 // Switching off fills the bar to 100 and blanks the remaining time.
                 rpan_noticedivide.Value = 100;
                 lbl_noticetimeremain.Text = "--:--:--";
-                if (m != null && !m.IsDisposed)//主窗口没有被释放
+                if (mascot != null && !mascot.IsDisposed)//主窗口没有被释放
                 {
                     NoticeTimeChanged(false);//选否就会不被触发的状态
                 }

@@ -13,7 +13,7 @@ namespace EldaRen
     public partial class Main : Form
     {
         #region variable
-        private Mascot m;
+        private Mascot mascot;
         private BleHelper ble = new BleHelper();
         /// <summary>
         /// Every System.Timers.Timer field here raises Elapsed on this window's thread, through
@@ -208,7 +208,7 @@ namespace EldaRen
                 new Language();
                 nt.getversioninit();
                 // The mascot is only opened here, never closed. A saved false, or a value that is not
-                // "True" or "False", leaves m null.
+                // "True" or "False", leaves mascot null.
                 bool chloe;
                 if (bool.TryParse(NoticeTime.cuschloe, out chloe) && chloe)
                 {
@@ -415,24 +415,24 @@ namespace EldaRen
             {
                 // At most one live mascot is kept. A second open request brings the existing
                 // window forward instead of creating another.
-                if (m == null || m.IsDisposed)
+                if (mascot == null || mascot.IsDisposed)
                 {
-                    m = new Mascot();
-                    m.Show();
+                    mascot = new Mascot();
+                    mascot.Show();
                 }
                 else
                 {
-                    m.Activate();
+                    mascot.Activate();
                 }
             }
             else
             {
-                if (m != null && !m.IsDisposed)
+                if (mascot != null && !mascot.IsDisposed)
                 {
                     // MascotClosed is raised before Dispose, so subscribers run while the mascot
                     // is still alive.
                     MascotClosed();
-                    m.Dispose();
+                    mascot.Dispose();
                 }
             }
             // The setting is written even when nothing changed, for example when closing with no

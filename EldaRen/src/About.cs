@@ -30,10 +30,10 @@ namespace EldaRen
         public About()
         {
             InitializeComponent();
-            form1binding();
+            formbinding();
             layout.closeformchanged += Layout_closeformchanged;
             this.Disposed += (sender, e) => layout.closeformchanged -= Layout_closeformchanged;
-            // This runs after form1binding, so a dictionary entry for lbl_version can never
+            // This runs after formbinding, so a dictionary entry for lbl_version can never
             // replace the version text.
             lbl_version.Text = "Version  " + NoticeTime.Versionnow;
         }
@@ -108,7 +108,7 @@ namespace EldaRen
         /// Only top-level controls and their direct children are translated; controls nested deeper
         /// keep their designer text. Menu strips are skipped.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control con in this.Controls)
             {

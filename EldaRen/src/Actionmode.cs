@@ -23,7 +23,7 @@ namespace EldaRen
             // The initial images follow the stored setting rather than the designer images, which
             // show both options unselected.
             backimgchange(this.pan_cbx_point, this.pan_cbx_continuous, NoticeTime.ispoint);
-            form1binding();
+            formbinding();
             layout.closeformchanged += Layout_closeformchanged;
             this.Disposed += (sender, e) => layout.closeformchanged -= Layout_closeformchanged;
         }
@@ -124,7 +124,7 @@ namespace EldaRen
         {
             con.Text = Language.DicLanguage[con.Name];
         }
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control con in this.Controls)
             {

@@ -29,7 +29,7 @@ namespace EldaRen
         public Connect()
         {
             InitializeComponent();
-            form1binding();
+            formbinding();
             getconnectlist();
             ntcon.getbleinit();
             // Subscribe before starting the watcher so devices reported straight away are not
@@ -145,7 +145,7 @@ namespace EldaRen
         /// <summary>
         /// 绑定Form1
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             // Walks at most three levels: form, panel, then children such as the connect label and
             // the MAC text box. Deeper controls keep their designer text.

@@ -20,7 +20,7 @@ namespace EldaRen
         public Ctm_min()
         {
             InitializeComponent();
-            form1binding();
+            formbinding();
         }
 
         //设置窗体的圆角效果
@@ -61,7 +61,7 @@ namespace EldaRen
             con.Text = Language.DicLanguage[con.Name];
         }
 
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control con in this.Controls)
             {

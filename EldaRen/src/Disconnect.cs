@@ -16,7 +16,7 @@ namespace EldaRen
         public Disconnect()
         {
             InitializeComponent();
-            form1binding();
+            formbinding();
         }
 
         //设置窗体的圆角效果
@@ -62,7 +62,7 @@ namespace EldaRen
         /// Translates the form's children and their direct children (the button labels sit inside
         /// their panels), as the other dialogs do.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control con in this.Controls)
             {

@@ -48,7 +48,7 @@ namespace EldaRen
         {
             InitializeComponent();
             hotkeyinit();
-            form1binding();
+            formbinding();
             // Closes this dialog whenever layout raises closeformchanged, until it is disposed.
             layout.closeformchanged += Layout_closeformchanged;
             this.Disposed += (sender, e) => layout.closeformchanged -= Layout_closeformchanged;
@@ -67,7 +67,7 @@ namespace EldaRen
             con.Text = Language.DicLanguage[con.Name];
         }
         //form1的绑定方法
-        public void form1binding()
+        public void formbinding()
         {
             // Only two levels are walked: the form's controls and their direct children. The
             // textboxes and the save and delete labels sit inside panels, so they are reached at

@@ -38,7 +38,7 @@ namespace EldaRen {
             } else if (NoticeTime.macinputstatus == "Reconnect") {
                 this.reconnect();
             }
-            this.form1binding();
+            this.formbinding();
         }
 
         public void SetWindowRegion() {
@@ -85,7 +85,7 @@ namespace EldaRen {
         /// Translates only top-level controls and their direct children. Deeper controls keep their
         /// designer text.
         /// </summary>
-        public void form1binding() {
+        public void formbinding() {
             foreach (Control c in this.Controls) {
                 if (c is MenuStrip || c is ContextMenuStrip) {
                     continue;

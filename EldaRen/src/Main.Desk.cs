@@ -33,7 +33,7 @@ namespace EldaRen
         /// Walks the control tree five levels deep and applies translated text to controls named in
         /// DicLanguage. A top-level MenuStrip is skipped, and deeper controls are not translated.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
 
             foreach (Control con in this.Controls)

@@ -288,7 +288,7 @@ namespace EldaRen
                 MACinputset.BleChanged += MACinputset_BleChanged;
                 hotkeyinit();
                 bindingbtnhandle();
-                form1binding();
+                formbinding();
                 Disconnect.Disconnectchanged += Disconnectchanged;
                 lbl_macaddressconnect.Text = NoticeTime.macaddress;
                 // An empty saved address means no scan is started. The desk is then connected
@@ -406,7 +406,7 @@ namespace EldaRen
         }
         private void MainLanguageChanged()
         {
-            form1binding();
+            formbinding();
         }
         public static event MascotClose MascotClosed;
         private void ChloeChanged(bool isopen)
@@ -776,7 +776,7 @@ namespace EldaRen
         }
         public void languagechange()
         {
-            form1binding();
+            formbinding();
             // Texts are rebound first, then the list contents are rebuilt. This way the lists pick
             // up the newly loaded language.
             hotkeytext(false);

@@ -31,7 +31,7 @@ namespace EldaRen
         public MainSetForm()
         {
             InitializeComponent();
-            form1binding();
+            formbinding();
         }
 
         //设置窗体的圆角效果
@@ -75,7 +75,7 @@ namespace EldaRen
         /// <summary>
         /// Translates the form's children and their direct children, as the other dialogs do.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control con in this.Controls)
             {

@@ -15,7 +15,7 @@ namespace EldaRen
 
         /// <summary>
         /// lbl_mascotpicture fills the form and takes the presses. The three hidden labels only
-        /// hold the bubble texts, so that form1binding translates them like any other text.
+        /// hold the bubble texts, so that formbinding translates them like any other text.
         /// </summary>
         private void InitializeComponent()
         {

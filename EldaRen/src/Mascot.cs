@@ -56,7 +56,7 @@ namespace EldaRen
             // the picture shows.
             BackColor = Color.FromArgb(255, 255, 254);
             this.TransparencyKey = Color.FromArgb(255, 255, 254);
-            form1binding();
+            formbinding();
             // Main shows the mascot without placing it: it starts at the bottom right of the
             // primary screen's working area, with room to the right for the reminder answer (4 +
             // 175 px as laid out) and below for the bar and its memory pop-up (6 + 47 + 6 + 145).
@@ -80,14 +80,14 @@ namespace EldaRen
         /// </summary>
         private void languagechange()
         {
-            form1binding();
+            formbinding();
             if (reminderanswer != null && !reminderanswer.IsDisposed)
             {
-                reminderanswer.form1binding();
+                reminderanswer.formbinding();
             }
             if (errorprompt != null && !errorprompt.IsDisposed)
             {
-                errorprompt.form1binding();
+                errorprompt.formbinding();
             }
         }
 
@@ -100,7 +100,7 @@ namespace EldaRen
         /// Same lookup as the other Mascot forms: top level and one level of children, only names
         /// found in DicLanguage.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control c in this.Controls)
             {

@@ -11,7 +11,7 @@ namespace EldaRen
             InitializeComponent();
             BackColor = Color.FromArgb(255, 255, 254);
             this.TransparencyKey = Color.FromArgb(255, 255, 254);
-            form1binding();
+            formbinding();
         }
 
         public delegate void MascotErrorChange();
@@ -36,7 +36,7 @@ namespace EldaRen
         /// Only top-level controls and their direct children are translated, so deeper controls
         /// keep their designer text.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control c in this.Controls)
             {

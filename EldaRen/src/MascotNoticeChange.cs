@@ -11,7 +11,7 @@ namespace EldaRen
             InitializeComponent();
             BackColor = Color.FromArgb(255, 255, 254);
             this.TransparencyKey = Color.FromArgb(255, 255, 254);
-            form1binding();
+            formbinding();
         }
 
         public void bindingtext(Control con)
@@ -22,7 +22,7 @@ namespace EldaRen
         /// Same lookup as MascotError: top level and one level of children only, and only names
         /// found in DicLanguage.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control c in this.Controls)
             {

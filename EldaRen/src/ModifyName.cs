@@ -11,7 +11,7 @@ namespace EldaRen
         {
             InitializeComponent();
             // Must run after InitializeComponent so the controls exist to be translated.
-            form1binding();
+            formbinding();
             // This replaces the designer placeholder, or its translation, with the current device
             // name.
             tbx_macinputname.Text = NoticeTime.bleconnectname;
@@ -74,7 +74,7 @@ namespace EldaRen
         /// roundPanel1 is reached, but deeper controls are not. Menu strips are skipped together
         /// with their items.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control con in this.Controls)
             {

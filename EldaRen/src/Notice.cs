@@ -61,7 +61,7 @@ namespace EldaRen
             this.tbx_sitdivide.Text = NoticeTime.customerdivideheight.ToString();
             this.tbx_noticedivide.Text = NoticeTime.dividetime.ToString();
             this.tbx_delaydivide.Text = NoticeTime.delaytime.ToString();
-            this.form1binding();
+            this.formbinding();
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace EldaRen
         /// Replaces designer text with the translated text. It visits top-level controls and their
         /// direct children only; deeper controls and names with no entry keep their designer text.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control c in Controls)
             {

@@ -11,7 +11,7 @@ namespace EldaRen
         {
             InitializeComponent();
             // Must follow InitializeComponent, since the controls only exist after it.
-            form1binding();
+            formbinding();
         }
 
         public void bindingtext(Control con)
@@ -23,7 +23,7 @@ namespace EldaRen
         /// Reaches only the form's controls and their direct children, such as labels inside button
         /// panels; anything deeper keeps its designer text.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control item in this.Controls)
             {

@@ -28,7 +28,7 @@ namespace EldaRen
             opentime = DateTime.Now;
 
             closetimer.Start();
-            form1binding();
+            formbinding();
         }
 
         //圆角功能
@@ -71,7 +71,7 @@ namespace EldaRen
         {
             con.Text = Language.DicLanguage[con.Name];
         }
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control c in this.Controls)
             {

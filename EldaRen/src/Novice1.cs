@@ -14,7 +14,7 @@ namespace EldaRen
         public Novice1()
         {
             this.InitializeComponent();
-            form1binding();
+            formbinding();
         }
         public void bindingtext(Control con)
         {
@@ -24,7 +24,7 @@ namespace EldaRen
         /// Walks only the form's controls and their direct children. A control whose Name has no
         /// entry keeps its designer text.
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control c in this.Controls)
             {

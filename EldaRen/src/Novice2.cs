@@ -14,15 +14,15 @@ namespace EldaRen
         public Novice2()
         {
             this.InitializeComponent();
-            form1binding();
+            formbinding();
         }
         public void bindingtext(Control con)
         {
-            // Throws if the name has no entry, so form1binding checks ContainsKey before calling
+            // Throws if the name has no entry, so formbinding checks ContainsKey before calling
             // this.
             con.Text = Language.DicLanguage[con.Name];
         }
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control c in this.Controls)
             {

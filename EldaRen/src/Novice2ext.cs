@@ -15,13 +15,13 @@ namespace EldaRen
         public Novice2ext()
         {
             this.InitializeComponent();
-            form1binding();
+            formbinding();
         }
         public void bindingtext(Control con)
         {
             con.Text = Language.DicLanguage[con.Name];
         }
-        public void form1binding()
+        public void formbinding()
         {
             foreach (Control c in this.Controls)
             {

@@ -20,7 +20,7 @@ namespace EldaRen
             lbxlanguageadd();//初始化后进行添加，避免选项值跳动
 
             descbinding();
-            form1binding();
+            formbinding();
 
             // LanguageChanged is static, so every open Setting instance rebinds its texts when any
             // instance raises it. A disposed instance takes its handlers off both events.
@@ -219,7 +219,7 @@ namespace EldaRen
         public static event LanguageChangeHandle LanguageChanged;
         public void languagechange()
         {
-            form1binding();
+            formbinding();
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace EldaRen
         /// <summary>
         /// 窗体语言绑定
         /// </summary>
-        public void form1binding()
+        public void formbinding()
         {
             // 非静态设置语言
             foreach (Control item in this.Controls)

@@ -17,8 +17,8 @@ namespace EldaRen {
         public delegate void BleChange();
         public static event BleChange BleChanged;
 
-        public delegate void macisdisconnect();
-        public static event macisdisconnect macisdisconnected;
+        public delegate void disconnectrequest();
+        public static event disconnectrequest disconnectrequested;
 
         private Label lbl_macischangename;
         private Label lbl_macischangeble;
@@ -166,7 +166,7 @@ namespace EldaRen {
 
         private void lbl_macisdisconnect_Click(object sender, EventArgs e) {
             this.Close();
-            macisdisconnected();
+            disconnectrequested();
         }
 
         protected override void Dispose(bool disposing) {

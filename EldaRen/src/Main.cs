@@ -279,12 +279,12 @@ namespace EldaRen
                 EldaRen.Hotkey.CancelHotkeyChanged += Hotkey_CancelHotkeyChanged;
                 MascotNoticeMain.WorkStatusChanged += MascotNoticeMain_WorkStatusChanged;
                 MACinputset.macReconnected += MACinputset_macReconnected;
-                MACinputset.macisdisconnected += MACinputset_macisdisconnected;
+                MACinputset.disconnectrequested += MACinputset_disconnectrequested;
                 ModifyName.MacnameChanged += ModifyName_MacnameChanged; ;
                 ResetCheckForm.ResetChanged += ResetCheckForm_ResetChanged;
                 MascotNoticeChange.NoticeDelayChanged += MascotNoticeChange_NoticeDelayChanged;
                 DeskRangeForm.DeskRangeFormChanged += DeskRangeForm_DeskRangeFormChanged;
-                MainSetForm.Actionmodeopened += MainSetForm_Actionmodeopened;
+                MainSetForm.Itemselected += MainSetForm_Itemselected;
                 MACinputset.BleChanged += MACinputset_BleChanged;
                 hotkeyinit();
                 bindingbtnhandle();
@@ -661,7 +661,7 @@ namespace EldaRen
                 NoticeTime.updatexml();
             }
         }
-        private void MACinputset_macisdisconnected()
+        private void MACinputset_disconnectrequested()
         {
             Disconnect dis = new Disconnect();
             dis.Left = this.Left + 316;
@@ -669,7 +669,7 @@ namespace EldaRen
             dis.BringToFront();
             dis.Show();
         }
-        private void MainSetForm_Actionmodeopened(int index)
+        private void MainSetForm_Itemselected(int index)
         {
             if (index == (int)MainSetForm.MainSetFormSetIndex.ActionMode)
             {

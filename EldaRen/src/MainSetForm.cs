@@ -7,12 +7,12 @@ namespace EldaRen
 {
     /// <summary>
     /// Settings menu opened under the gear button of the main window. Each item raises
-    /// Actionmodeopened with its MainSetFormSetIndex value and closes the menu.
+    /// Itemselected with its MainSetFormSetIndex value and closes the menu.
     /// </summary>
     public partial class MainSetForm : Form
     {
         /// <summary>
-        /// Menu items; Main's MainSetForm_Actionmodeopened compares the index against these values.
+        /// Menu items; Main's MainSetForm_Itemselected compares the index against these values.
         /// </summary>
         public enum MainSetFormSetIndex
         {
@@ -25,8 +25,8 @@ namespace EldaRen
             report
         }
 
-        public delegate void Actionmodeopen(int index);
-        public static event Actionmodeopen Actionmodeopened;
+        public delegate void Itemselect(int index);
+        public static event Itemselect Itemselected;
 
         public MainSetForm()
         {
@@ -106,7 +106,7 @@ namespace EldaRen
         /// </summary>
         private void itemclick(MainSetFormSetIndex index)
         {
-            Actionmodeopened?.Invoke((int)index);
+            Itemselected?.Invoke((int)index);
             if (!this.IsDisposed)
             {
                 this.Close();

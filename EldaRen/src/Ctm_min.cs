@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace EldaRen
 {
     /// <summary>
-    /// Right-click menu of the tray icon. Leaving the menu raises ChloeChanged(false) so Main
+    /// Right-click menu of the tray icon. Leaving the menu raises MenuShowChanged(false) so Main
     /// closes it.
     /// </summary>
     public partial class Ctm_min : Form
@@ -14,8 +14,8 @@ namespace EldaRen
         public delegate void Showmainform();
         public static event Showmainform Showmainformed;
 
-        public delegate void ChloeChange(bool isshow);
-        public static event ChloeChange ChloeChanged;
+        public delegate void MenuShowChange(bool isshow);
+        public static event MenuShowChange MenuShowChanged;
 
         public Ctm_min()
         {
@@ -106,7 +106,7 @@ namespace EldaRen
         //离开菜单时通知主界面关闭菜单
         private void Ctm_min_Deactivate(object sender, EventArgs e)
         {
-            ChloeChanged?.Invoke(false);
+            MenuShowChanged?.Invoke(false);
         }
     }
 }

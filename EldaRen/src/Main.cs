@@ -265,7 +265,7 @@ namespace EldaRen
                 Setting.ChloeChanged += ChloeChanged;
                 NoticeTip.TimerRestarted += TimerRestarted;
                 Ctm_min.Showmainformed += Showmainformed;
-                Ctm_min.ChloeChanged += Ctm_min_ChloeChanged;
+                Ctm_min.MenuShowChanged += Ctm_min_MenuShowChanged;
                 MascotButton.MascotUpKeyUpChanged += MascotUpKeyUpChanged;
                 MascotButton.MascotUpKeyDownChanged += MascotUpKeyDownChanged;
                 MascotButton.MascotDownKeyUpChanged += MascotDownKeyUpChanged;
@@ -355,8 +355,8 @@ namespace EldaRen
         }
         private void NoticeAction()
         {
-            // With reminders off, the desk change runs at once. Otherwise the countdown restarts
-            // from now.
+            // When the reminder also moves the desk (isNotice false), the desk change runs at once.
+            // In notice-only mode the countdown restarts from now.
             if (!NoticeTime.isNotice)
             {
                 noticeDeskChange();
@@ -439,7 +439,7 @@ namespace EldaRen
             // mascot open.
             NoticeTime.ischloe = isopen;
         }
-        private void Ctm_min_ChloeChanged(bool isshow)
+        private void Ctm_min_MenuShowChanged(bool isshow)
         {
             if (!isshow)
             {
@@ -824,7 +824,7 @@ namespace EldaRen
             numberfilter(sender, e);
         }
         /// <summary>
-        /// The filter of Notice's tbx_sitdivide: backspace, digits and at most one '.'.
+        /// Lets through what Notice's tbx_sitdivide does: backspace, digits and at most one '.'.
         /// </summary>
         private void numberfilter(object sender, KeyPressEventArgs e)
         {

@@ -49,10 +49,9 @@ namespace EldaRen {
             this.Region = new System.Drawing.Region(FormPath);
         }
 
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius) {
-            // Arc boxes are radius wide, so a radius of 16 draws 16-pixel boxes, giving corners
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter) {
+            // Arc boxes are diameter wide, so 16 draws 16-pixel boxes, giving corners
             // about 8 pixels in radius.
-            int diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
             GraphicsPath path = new GraphicsPath();
 

@@ -27,10 +27,9 @@ namespace EldaRen
             this.Region = new Region(FormPath);
             FormPath.Dispose();
         }
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
             // Used as the arc box width, so 32 yields 32x32 corners.
-            int diameter = radius;
             Rectangle arcRect = new System.Drawing.Rectangle(rect.Location, new System.Drawing.Size(diameter, diameter));
 
             GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();

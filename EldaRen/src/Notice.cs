@@ -131,12 +131,11 @@ namespace EldaRen
         }
 
         /// <summary>
-        /// Each arc box is radius pixels wide, so the drawn corner has half that radius: 32 gives
+        /// Each arc box is diameter pixels wide, so the drawn corner has half that radius: 32 gives
         /// 16 px corners.
         /// </summary>
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
-            var diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
             GraphicsPath path = new GraphicsPath();
             // Corners are added clockwise from top-left. arcRect is moved in place, so each step

@@ -42,9 +42,8 @@ namespace EldaRen
             FormPath.Dispose();
         }
 
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)//获取圆角路径
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)//获取圆角路径
         {
-            int diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
             GraphicsPath path = new GraphicsPath();
             path.AddArc(arcRect, 180, 90);

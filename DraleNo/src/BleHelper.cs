@@ -186,6 +186,9 @@ namespace DraleNo
         {
             try
             {
+                // A scan that is still running is stopped first, so StopBleDeviceWatcher always
+                // stops the only one.
+                watcher?.Stop();
                 watcher = new BluetoothLEAdvertisementWatcher();
                 //扫描模式主动扫描
                 watcher.ScanningMode = BluetoothLEScanningMode.Active;

@@ -190,15 +190,19 @@ namespace EldaRen.Tests
         public void DisconnectThenReconnect()
         {
             Main main = App.ConnectedMain();
+            // After a switch by typed address, which scans while a desk is held.
+            TypeAddress(main, "lbl_macischangeble", DeskB);
+            WaitConnected(main, DeskB);
+            App.Until(() => App.Get<DraleNo.BleHelper>(main, "ble").isconnected, "the link's status poll");
             DeviceMenu(main, "lbl_macisdisconnect");
             Form disconnect = App.OpenForm<Disconnect>();
             Click(disconnect, "lbl_ok_disconnect");
             App.Until(() => !App.Get<Control>(main, "rpan_btn_up").Enabled, "the desk's buttons off");
-            System.Threading.Thread.Sleep(500);
+            System.Threading.Thread.Sleep(1500);
             Assert.Null(App.Get<DraleNo.BleHelper>(main, "ble").CurrentDevice);
 
             DeviceMenu(main, "lbl_macisreconnect");
-            WaitConnected(main, App.DeskA.Address.ToString("x"));
+            WaitConnected(main, DeskB);
         }
     }
 }

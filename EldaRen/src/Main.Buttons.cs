@@ -606,7 +606,10 @@ namespace EldaRen
         {
             timermove.Stop();
             // Every release of the bar stores the current texts and writes them out with
-            // updatexml. A hidden body height ("***") keeps the stored one.
+            // updatexml. A hidden body height ("***") keeps the stored one. An empty or
+            // non-numeric box stores nothing.
+            if (!Double.TryParse(tbx_heightdown.Text, out _) || !Double.TryParse(tbx_heightstand.Text, out _))
+                return;
             if (lbl_heighthuman.Text != "***")
                 NoticeTime.customerheight = Double.Parse(lbl_heighthuman.Text);
             NoticeTime.customersitheight = Double.Parse(tbx_heightdown.Text);

@@ -627,8 +627,10 @@ namespace EldaRen
             if (ischange)
             {
                 // The sit height is clamped to the desk range [desklowpos, desktoppos]. For
-                // example, with a range of 62 to 127, a sit height of 55 becomes 62. double.Parse
-                // throws FormatException on non-numeric box text.
+                // example, with a range of 62 to 127, a sit height of 55 becomes 62. An empty or
+                // non-numeric box stores nothing.
+                if (!double.TryParse(tbx_heightdown.Text, out _) || !double.TryParse(tbx_heightstand.Text, out _))
+                    return;
                 if (double.Parse(tbx_heightdown.Text) < desklowpos)
                 {
                     tbx_heightdown.Text = desklowpos.ToString();

@@ -68,6 +68,18 @@ namespace EldaRen.Tests
             App.Until(() => App.DeskA.UpLimit == null && App.DeskA.DownLimit == null, "both limits cancelled");
         }
 
+        /// <summary>A click on the ruler's knob without a drag: no tick of the drag timer comes in between.</summary>
+        private static void ClickKnob(Main main)
+        {
+            var knob = App.Get<Panel>(main, "pan_heightbar");
+            var press = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+            App.Ui(() =>
+            {
+                App.Call(knob, "OnMouseDown", press);
+                App.Call(knob, "OnMouseUp", press);
+            });
+        }
+
         [Fact]
         public void SavingOrClickingTheKnobWithTheBodyHeightHiddenKeepsTheStoredOne()
         {
@@ -76,13 +88,7 @@ namespace EldaRen.Tests
             var knob = App.Get<Panel>(main, "pan_heightbar");
             Assert.InRange(App.Ui(() => knob.Top), 0, 177);
             Click(main, "rpan_btn_hideheighthuman");
-            // A click on the knob without a drag: no tick of the drag timer comes in between.
-            var press = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
-            App.Ui(() =>
-            {
-                App.Call(knob, "OnMouseDown", press);
-                App.Call(knob, "OnMouseUp", press);
-            });
+            ClickKnob(main);
             Assert.Equal(170, NoticeTime.customerheight);
             Text(main, "tbx_heightdown", "72");
             Text(main, "tbx_heightstand", "110");
@@ -114,9 +120,19 @@ namespace EldaRen.Tests
             Text(main, "tbx_heightstand", "110");
             Click(main, "rpan_btn_heightsave");
             Click(main, "lbl_heightsave");
+            Text(main, "tbx_heightdown", "");
+            ClickKnob(main);
             Assert.NotEqual(110, NoticeTime.customerstandheight);
             Assert.Null(App.OpenForm<DeskRangeForm>());
             Assert.Null(App.DeskA.UpLimit);
+
+            // The sit box emptied while the range dialog is open.
+            Text(main, "tbx_heightdown", "72");
+            Text(main, "tbx_heightstand", "130");
+            Click(main, "rpan_btn_heightsave");
+            Text(main, "tbx_heightdown", "");
+            App.Raise(App.Get<Control>(App.OpenForm<DeskRangeForm>(), "lbl_ok_deskrange"), "OnClick", System.EventArgs.Empty);
+            Assert.NotEqual(127, NoticeTime.customerstandheight);
         }
 
         [Fact]

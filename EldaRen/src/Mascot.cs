@@ -225,7 +225,7 @@ namespace EldaRen
         {
             if (bubble == null || bubble.IsDisposed)
             {
-                bubble = new MascotTip();
+                bubble = new QuietTip();
             }
             if (MascotTipTextChanged != null)
             {
@@ -235,6 +235,29 @@ namespace EldaRen
             if (!bubble.Visible)
             {
                 bubble.Show();
+            }
+        }
+
+        /// <summary>
+        /// The bubble appears on its own (the desk height, the reminder state), so it is shown
+        /// without taking the focus from whatever the user is doing, and stays on top like the
+        /// mascot. Topmost comes from the window style: setting TopMost would activate it.
+        /// </summary>
+        private sealed class QuietTip : MascotTip
+        {
+            protected override bool ShowWithoutActivation
+            {
+                get { return true; }
+            }
+
+            protected override CreateParams CreateParams
+            {
+                get
+                {
+                    CreateParams cp = base.CreateParams;
+                    cp.ExStyle |= 0x00000008; // WS_EX_TOPMOST
+                    return cp;
+                }
             }
         }
 

@@ -47,7 +47,7 @@ namespace EldaRen.Tests
             App.Ui(() => App.Get<ListBox>(setting, "lbx_appsettting").SelectedIndex = 0);
 
             App.Ui(() => App.Call(mascot, "Main_NoticeTimeChanged", true));
-            Assert.Equal(text("lbl_mascotnoticeon"), App.Ui(() => App.Get<Label>(App.OpenForm<MascotTip>(), "lbl_mtcontent").Text));
+            Assert.Equal(text("lbl_mascotnoticeon"), App.Ui(() => App.OpenForm<MascotTip>().Controls.Find("lbl_mtcontent", true)[0].Text));
             Assert.Equal(text("lbl_mnccontent"), App.Ui(() => App.Get<Label>(App.OpenForm<MascotNoticeChange>(), "lbl_mnccontent").Text));
             Assert.Equal(text("lbl_mascoterrormecontent"), App.Ui(() => App.Get<Label>(App.OpenForm<MascotError>(), "lbl_mascoterrormecontent").Text));
         }

@@ -250,6 +250,17 @@ namespace EldaRen
                 get { return true; }
             }
 
+            /// <summary>
+            /// Mono focuses every form it shows, whatever ShowWithoutActivation says; a disabled
+            /// form can't take the focus, so the bubble is enabled again once it is up.
+            /// </summary>
+            protected override void SetVisibleCore(bool value)
+            {
+                Enabled = false;
+                base.SetVisibleCore(value);
+                Enabled = true;
+            }
+
             protected override CreateParams CreateParams
             {
                 get

@@ -29,6 +29,33 @@ namespace EldaRen.Tests
         }
 
         [Fact]
+        public void BarUpStartsAMoveThatTheBarsUpStopsWhenTheBubbleOpensMeanwhile()
+        {
+            Main main = App.ConnectedMain();
+            App.Raise(App.Get<Control>(main, "rpan_btn_setting"), "OnMouseClick");
+            App.Raise(App.Get<Control>(App.OpenForm<MainSetForm>(), "lbl_mainset_mainsetting"), "OnClick", EventArgs.Empty);
+            Form setting = App.OpenForm<Setting>();
+            App.Raise(App.Get<Control>(setting, "pan_chloesetting"), "OnMouseClick");
+            App.Ui(() => App.Get<ListBox>(setting, "lbx_appsettting").SelectedIndex = 0);
+            App.Until(() => App.OpenForm<Mascot>() != null, "the mascot");
+            Assert.Null(App.OpenForm<MascotTip>());
+            App.Raise(App.Get<Control>(App.OpenForm<Mascot>(), "lbl_mascotpicture"), "OnMouseDown");
+            Form bar = App.OpenForm<MascotButton>();
+            Control up = App.Get<Control>(bar, "pan_MBbtnup");
+            App.Raise(up, "OnMouseDown");
+            App.Raise(up, "OnMouseUp");
+            App.Until(() => App.OpenForm<MascotTip>() != null, "the height bubble");
+            System.Threading.Thread.Sleep(500);
+            Assert.True(App.Ui(() => bar.Visible));
+            App.Raise(up, "OnMouseDown");
+            App.Raise(up, "OnMouseUp");
+            System.Threading.Thread.Sleep(500);
+            string height = App.Ui(() => App.Get<Label>(main, "lbl_deskheight").Text);
+            System.Threading.Thread.Sleep(1000);
+            Assert.Equal(height, App.Ui(() => App.Get<Label>(main, "lbl_deskheight").Text));
+        }
+
+        [Fact]
         public void LanguageChosenInSettingReachesTheOpenMascotAndItsPopUps()
         {
             Main main = App.StartMain(() => App.Setting("cuschloe", "True"));

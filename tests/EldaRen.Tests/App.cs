@@ -207,6 +207,15 @@ namespace EldaRen.Tests
             Ui(() => Call(control, onMethod, args ?? new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
         }
 
+        /// <summary>Clicks the settings button, then item in its menu, which closes the menu.</summary>
+        public static void OpenSettingsItem(Main main, string item)
+        {
+            Raise(Get<Control>(main, "rpan_btn_setting"), "OnMouseClick");
+            Form menu = OpenForm<MainSetForm>();
+            Raise(Get<Control>(menu, item), "OnClick", EventArgs.Empty);
+            Xunit.Assert.True(Ui(() => menu.IsDisposed));
+        }
+
         public static Form OpenForm<T>() where T : Form
         {
             return Ui(() => Application.OpenForms.OfType<T>().FirstOrDefault());

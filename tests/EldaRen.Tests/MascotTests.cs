@@ -32,8 +32,7 @@ namespace EldaRen.Tests
         public void BarUpStartsAMoveThatTheBarsUpStopsWhenTheBubbleOpensMeanwhile()
         {
             Main main = App.ConnectedMain();
-            App.Raise(App.Get<Control>(main, "rpan_btn_setting"), "OnMouseClick");
-            App.Raise(App.Get<Control>(App.OpenForm<MainSetForm>(), "lbl_mainset_mainsetting"), "OnClick", EventArgs.Empty);
+            App.OpenSettingsItem(main, "lbl_mainset_mainsetting");
             Form setting = App.OpenForm<Setting>();
             App.Raise(App.Get<Control>(setting, "pan_chloesetting"), "OnMouseClick");
             App.Ui(() => App.Get<ListBox>(setting, "lbx_appsettting").SelectedIndex = 0);
@@ -67,8 +66,7 @@ namespace EldaRen.Tests
             Func<string, string> text = name => chinese.SelectSingleNode("main/" + name).InnerText;
             Assert.NotEqual(text("lbl_mnccontent"), App.Ui(() => App.Get<Label>(App.OpenForm<MascotNoticeChange>(), "lbl_mnccontent").Text));
 
-            App.Raise(App.Get<Control>(main, "rpan_btn_setting"), "OnMouseClick");
-            App.Raise(App.Get<Control>(App.OpenForm<MainSetForm>(), "lbl_mainset_mainsetting"), "OnClick", EventArgs.Empty);
+            App.OpenSettingsItem(main, "lbl_mainset_mainsetting");
             Form setting = App.OpenForm<Setting>();
             App.Raise(App.Get<Control>(setting, "pan_langugaeicon"), "OnMouseClick");
             App.Ui(() => App.Get<ListBox>(setting, "lbx_appsettting").SelectedIndex = 0);

@@ -10,20 +10,11 @@ namespace EldaRen.Tests
     [Collection("App")]
     public class ProgramTests
     {
-        private static Form OpenSettingsItem(Main main, string item)
-        {
-            App.Raise(App.Get<Control>(main, "rpan_btn_setting"), "OnMouseClick");
-            Form menu = App.OpenForm<MainSetForm>();
-            App.Raise(App.Get<Control>(menu, item), "OnClick", System.EventArgs.Empty);
-            Assert.True(App.Ui(() => menu.IsDisposed));
-            return menu;
-        }
-
         [Fact]
         public void SettingsMenuOpensAboutWithTheVersionFromUpdateList()
         {
             Main main = App.StartMain();
-            OpenSettingsItem(main, "lbl_mainset_about");
+            App.OpenSettingsItem(main, "lbl_mainset_about");
             Form about = App.OpenForm<About>();
             Assert.Equal("Version  1.0.0", App.Ui(() => App.Get<Label>(about, "lbl_version").Text));
         }
@@ -37,7 +28,7 @@ namespace EldaRen.Tests
             string chinese = texts.SelectSingleNode("main/lbl_memorytitle").InnerText;
             Assert.NotEqual(chinese, App.Ui(() => App.Get<Label>(main, "lbl_memorytitle").Text));
 
-            OpenSettingsItem(main, "lbl_mainset_mainsetting");
+            App.OpenSettingsItem(main, "lbl_mainset_mainsetting");
             Form setting = App.OpenForm<Setting>();
             App.Raise(App.Get<Control>(setting, "pan_langugaeicon"), "OnMouseClick");
             App.Ui(() => App.Get<ListBox>(setting, "lbx_appsettting").SelectedIndex = 0);
@@ -94,7 +85,7 @@ namespace EldaRen.Tests
         {
             Main main = App.ConnectedMain(() => App.Setting("cuschloe", "yes"));
             Assert.Null(App.OpenForm<Mascot>());
-            OpenSettingsItem(main, "lbl_mainset_mainsetting");
+            App.OpenSettingsItem(main, "lbl_mainset_mainsetting");
             Assert.NotNull(App.OpenForm<Setting>());
         }
 
@@ -102,7 +93,7 @@ namespace EldaRen.Tests
         public void AClosedSettingLeavesNoHandlersAndAnOverlayClosesOnAClick()
         {
             Main main = App.StartMain();
-            OpenSettingsItem(main, "lbl_mainset_mainsetting");
+            App.OpenSettingsItem(main, "lbl_mainset_mainsetting");
             Form overlay = App.OpenForm<layout>();
             App.Raise(App.Get<Control>(App.OpenForm<Setting>(), "pan_appsettingclose"), "OnClick", System.EventArgs.Empty);
             Assert.True(App.Ui(() => overlay.IsDisposed));
@@ -125,7 +116,7 @@ namespace EldaRen.Tests
         public void MascotSwitchedOnInSettingShowsTheDesksError()
         {
             Main main = App.ConnectedMain();
-            OpenSettingsItem(main, "lbl_mainset_mainsetting");
+            App.OpenSettingsItem(main, "lbl_mainset_mainsetting");
             Form setting = App.OpenForm<Setting>();
             App.Raise(App.Get<Control>(setting, "pan_chloesetting"), "OnMouseClick");
             App.Ui(() => App.Get<ListBox>(setting, "lbx_appsettting").SelectedIndex = 0);
